@@ -1,0 +1,660 @@
+using System;
+using System.Data;
+using IdeaBlade.Util;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Persistence;
+using TELVITRA.Models.Interfaces;
+
+namespace TELVITRA.Models
+{
+    /// <summary>
+    /// Base row for a bundle. Each property reads and writes its column through the entity's get
+    /// and set interceptors, so registered interceptors can replace or block the plain column
+    /// access.
+    /// </summary>
+    [System.Serializable]
+    public abstract class BundleDataRow : Entity, IRdbEntity
+    {
+        protected BundleDataRow(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+
+        /// <summary>
+        /// Type-safe accessor to the underlying table.
+        /// </summary>
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public new BundleDataTable TypedTable => (BundleDataTable)base.Table;
+
+        /// <summary>
+        /// Returns the System.Type of the table underlying the row.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static new System.Type GetTableType()
+        {
+            return typeof(BundleDataTable);
+        }
+
+        /// <summary>
+        /// An empty string means no extra filter is added to queries for this entity.
+        /// </summary>
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual string SqlWhereClause => "";
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual bool ForceSqlDistinct => false;
+
+        [RelationProperty("Bundle_BundleItem", QueryDirection.ChildQuery)]
+        public virtual ReadOnlyEntityList<BundleItem> BundleItems
+        {
+            get
+            {
+                ReadOnlyEntityList<BundleItem> result;
+                // When an interceptor handles the read, its result is returned and
+                // GetBundleItemsImpl is not called directly here.
+                if (base.GetInterceptor<ReadOnlyEntityList<BundleItem>>("BundleItems", GetBundleItemsImpl, out result))
+                    return result;
+                return GetBundleItemsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<BundleItem> GetBundleItemsImpl()
+        {
+            // Children come from the Bundle_BundleItem relation, the same one named in the
+            // RelationProperty attribute above; the list is read-only, so items are added or
+            // removed through the manager, not through this list.
+            return GetManagedChildren<BundleItem>(EntityRelations.Bundle_BundleItem);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn IdColumn => TypedTable.IdColumn;
+
+        /// <summary>
+        /// Id has only a getter; the key is set by the framework, not assigned through this
+        /// property.
+        /// </summary>
+        [DBDataType(typeof(long))]
+        public virtual long Id
+        {
+            get
+            {
+                long result;
+                if (base.GetInterceptor<long>("Id", GetIdImpl, out result))
+                    return result;
+                return GetIdImpl();
+            }
+        }
+
+        private long GetIdImpl()
+        {
+            return (long)GetColumnValue(IdColumn, typeof(long), false);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn BundleBarcodeColumn => TypedTable.BundleBarcodeColumn;
+
+        /// <summary>
+        /// The 30-character limit is declared metadata for this column; this setter passes the
+        /// value through without trimming or checking length.
+        /// </summary>
+        [MaxTextLength(30)]
+        [DBDataType(typeof(string))]
+        public virtual string BundleBarcode
+        {
+            get
+            {
+                string result;
+                if (base.GetInterceptor<string>("BundleBarcode", GetBundleBarcodeImpl, out result))
+                    return result;
+                return GetBundleBarcodeImpl();
+            }
+            set
+            {
+                // The setter falls back to writing the column directly only when no interceptor
+                // takes the assignment.
+                if (!base.SetInterceptor<string>("BundleBarcode", value, (let) => SetBundleBarcodeImpl(let)))
+                {
+					SetBundleBarcodeImpl(value);
+                }
+            }
+        }
+
+        private string GetBundleBarcodeImpl()
+        {
+            return (string)GetColumnValue(BundleBarcodeColumn, typeof(string), false);
+        }
+
+        private void SetBundleBarcodeImpl(string value)
+        {
+            SetColumnValue(BundleBarcodeColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn BundleNameColumn => TypedTable.BundleNameColumn;
+
+        [MaxTextLength(50)]
+        [DBDataType(typeof(string))]
+        public virtual string BundleName
+        {
+            get
+            {
+                string result;
+                if (base.GetInterceptor<string>("BundleName", GetBundleNameImpl, out result))
+                    return result;
+                return GetBundleNameImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<string>("BundleName", value, (let) => SetBundleNameImpl(let)))
+                {
+					SetBundleNameImpl(value);
+                }
+            }
+        }
+
+        private string GetBundleNameImpl()
+        {
+            return (string)GetColumnValue(BundleNameColumn, typeof(string), false);
+        }
+
+        private void SetBundleNameImpl(string value)
+        {
+            SetColumnValue(BundleNameColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn BundlePriceColumn => TypedTable.BundlePriceColumn;
+
+        [DBDataType(typeof(decimal))]
+        public virtual decimal BundlePrice
+        {
+            get
+            {
+                decimal result;
+                if (base.GetInterceptor<decimal>("BundlePrice", GetBundlePriceImpl, out result))
+                    return result;
+                return GetBundlePriceImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<decimal>("BundlePrice", value, (let) => SetBundlePriceImpl(let)))
+                {
+					SetBundlePriceImpl(value);
+                }
+            }
+        }
+
+        private decimal GetBundlePriceImpl()
+        {
+            return (decimal)GetColumnValue(BundlePriceColumn, typeof(decimal), false);
+        }
+
+        private void SetBundlePriceImpl(decimal value)
+        {
+            SetColumnValue(BundlePriceColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn InactiveColumn => TypedTable.InactiveColumn;
+
+        [DBDataType(typeof(bool))]
+        public virtual bool Inactive
+        {
+            get
+            {
+                bool result;
+                if (base.GetInterceptor<bool>("Inactive", GetInactiveImpl, out result))
+                    return result;
+                return GetInactiveImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<bool>("Inactive", value, (let) => SetInactiveImpl(let)))
+                {
+					SetInactiveImpl(value);
+                }
+            }
+        }
+
+        private bool GetInactiveImpl()
+        {
+            return (bool)GetColumnValue(InactiveColumn, typeof(bool), false);
+        }
+
+        private void SetInactiveImpl(bool value)
+        {
+            SetColumnValue(InactiveColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn CreateDateColumn => TypedTable.CreateDateColumn;
+
+        [DBDataType(typeof(System.DateTime))]
+        public virtual System.DateTime CreateDate
+        {
+            get
+            {
+                System.DateTime result;
+                if (base.GetInterceptor<System.DateTime>("CreateDate", GetCreateDateImpl, out result))
+                    return result;
+                return GetCreateDateImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<System.DateTime>("CreateDate", value, (let) => SetCreateDateImpl(let)))
+                {
+					SetCreateDateImpl(value);
+                }
+            }
+        }
+
+        private System.DateTime GetCreateDateImpl()
+        {
+            return (System.DateTime)GetColumnValue(CreateDateColumn, typeof(System.DateTime), false);
+        }
+
+        private void SetCreateDateImpl(System.DateTime value)
+        {
+            SetColumnValue(CreateDateColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn ModifyDateColumn => TypedTable.ModifyDateColumn;
+
+        [DBDataType(typeof(System.DateTime))]
+        public virtual System.DateTime ModifyDate
+        {
+            get
+            {
+                System.DateTime result;
+                if (base.GetInterceptor<System.DateTime>("ModifyDate", GetModifyDateImpl, out result))
+                    return result;
+                return GetModifyDateImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<System.DateTime>("ModifyDate", value, (let) => SetModifyDateImpl(let)))
+                {
+					SetModifyDateImpl(value);
+                }
+            }
+        }
+
+        private System.DateTime GetModifyDateImpl()
+        {
+            return (System.DateTime)GetColumnValue(ModifyDateColumn, typeof(System.DateTime), false);
+        }
+
+        private void SetModifyDateImpl(System.DateTime value)
+        {
+            SetColumnValue(ModifyDateColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn CreatedByColumn => TypedTable.CreatedByColumn;
+
+        [DBDataType(typeof(long))]
+        public virtual long CreatedBy
+        {
+            get
+            {
+                long result;
+                if (base.GetInterceptor<long>("CreatedBy", GetCreatedByImpl, out result))
+                    return result;
+                return GetCreatedByImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<long>("CreatedBy", value, (let) => SetCreatedByImpl(let)))
+                {
+					SetCreatedByImpl(value);
+                }
+            }
+        }
+
+        private long GetCreatedByImpl()
+        {
+            return (long)GetColumnValue(CreatedByColumn, typeof(long), false);
+        }
+
+        private void SetCreatedByImpl(long value)
+        {
+            SetColumnValue(CreatedByColumn, value);
+        }
+
+        [BindingBrowsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public virtual System.Data.DataColumn ModifiedByColumn => TypedTable.ModifiedByColumn;
+
+        [DBDataType(typeof(long))]
+        public virtual long ModifiedBy
+        {
+            get
+            {
+                long result;
+                if (base.GetInterceptor<long>("ModifiedBy", GetModifiedByImpl, out result))
+                    return result;
+                return GetModifiedByImpl();
+            }
+            set
+            {
+                if (!base.SetInterceptor<long>("ModifiedBy", value, (let) => SetModifiedByImpl(let)))
+                {
+					SetModifiedByImpl(value);
+                }
+            }
+        }
+
+        private long GetModifiedByImpl()
+        {
+            return (long)GetColumnValue(ModifiedByColumn, typeof(long), false);
+        }
+
+        private void SetModifiedByImpl(long value)
+        {
+            SetColumnValue(ModifiedByColumn, value);
+        }
+
+        /// <summary>
+        /// These descriptors name each column of Bundle for the framework; Id is the only one whose
+        /// fifth argument is true, unlike every other column.
+        /// </summary>
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Bundle), "Id", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn BundleBarcodeEntityColumn = new EntityColumn(typeof(Bundle), "BundleBarcode", typeof(string), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn BundleNameEntityColumn = new EntityColumn(typeof(Bundle), "BundleName", typeof(string), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn BundlePriceEntityColumn = new EntityColumn(typeof(Bundle), "BundlePrice", typeof(decimal), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Bundle), "Inactive", typeof(bool), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Bundle), "CreateDate", typeof(System.DateTime), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Bundle), "ModifyDate", typeof(System.DateTime), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Bundle), "CreatedBy", typeof(long), false, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(Bundle), "ModifiedBy", typeof(long), false, false, false, DataSourceAccessType.ReadWrite);
+    }
+
+    /// <summary>
+    /// Concrete line-item entity; new instances should come from Create so they get an id and are
+    /// tracked by the manager.
+    /// </summary>
+    [System.Serializable]
+    public sealed class BundleItem : BundleItemDataRow
+    {
+        /// <summary>
+        /// For Serialization, do not call or reference this entity
+        /// </summary>
+        private BundleItem() : this(null)
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new entity
+        /// </summary>
+        public BundleItem(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+        /// <summary>
+        /// Creates a new BundleItem entity and adds it to the PersistenceManager.
+        /// </summary>
+        public static BundleItem Create(PersistenceManager manager, long bundleId, long productId, decimal price, long createdBy, int quantity, ILoggingService logger, Unmapped.ExCoreInfo exCoreInfo)
+        {
+            // The checkpoint opened here brackets id generation and the add to the manager, so a
+            // failure anywhere in the block can be undone by RollbackCheckpoint in the catch
+            // without leaving a half-built item in the cache.
+            try
+            {
+                manager.BeginCheckpoint();
+                // Add to manager
+                var bundleItem = manager.CreateEntity<BundleItem>();
+                // The id must be generated before AddToManager, because the manager keys cached
+                // entities by primary key and the new row has no usable key until this call
+                // assigns one.
+                manager.GenerateId(bundleItem, BundleItemDataRow.IdEntityColumn);
+                // Adding to the manager before the values are assigned means the entity is already
+                // tracked when the setters run, so every value below goes through the managed
+                // setter path and is part of the pending insert.
+                bundleItem.AddToManager();
+
+                // Assign Vals
+                bundleItem.ProductId = productId;
+                bundleItem.BundleId = bundleId;
+                bundleItem.ItemPrice = price;
+                bundleItem.CreatedBy = createdBy;
+                // ModifiedBy starts equal to CreatedBy, so a new item reads as last changed by its
+                // creator until a later edit sets it.
+                bundleItem.ModifiedBy = createdBy;
+                // CreateDate and ModifyDate are not assigned here; the insert map in
+                // UpdateTableMappingInfo fills both on the database side.
+                bundleItem.Quantity = quantity;
+
+                // On success the checkpoint opened above is left open; nothing here commits or
+                // clears it.
+                return bundleItem;
+
+            }
+            catch (Exception ex)
+            {
+                logger.LogException(ex, exCoreInfo);
+                // Rolling back discards the entity and generated id created since BeginCheckpoint;
+                // callers receive null rather than an exception, so they must check the result.
+                manager.RollbackCheckpoint();
+                // A null return is the only failure signal; the exception itself is visible only
+                // through the logger.
+                return null;
+            }
+        }
+
+    }
+
+    /// <summary>
+    /// Table class for the BundleItems table in the dbo schema, holding the column mappings and the
+    /// server-side date rules used on insert and update.
+    /// </summary>
+    [System.Serializable, BindingBrowsable(false)]
+    public class BundleItemDataTable : EntityTable, IRdbTable
+    {
+        DataColumn mIdColumn;
+        DataColumn mBundleIdColumn;
+        DataColumn mProductIdColumn;
+        DataColumn mItemPriceColumn;
+        DataColumn mQuantityColumn;
+        DataColumn mCreateDateColumn;
+        DataColumn mModifyDateColumn;
+        DataColumn mCreatedByColumn;
+        DataColumn mModifiedByColumn;
+
+        /// <summary>
+        /// Default contructor
+        /// </summary>
+
+        public BundleItemDataTable()
+        {
+        }
+
+        /// <summary>
+        /// Deserialization constructor; serializable DataTable subclasses need it to rebuild from a
+        /// serialized stream.
+        /// </summary>
+        protected BundleItemDataTable(System.Runtime.Serialization.SerializationInfo pInfo, System.Runtime.Serialization.StreamingContext pContext) : base(pInfo, pContext)
+        {
+        }
+
+        /// <summary>
+        /// Returns a new BundleItemDataRow (only for use by DataTable classes).
+        /// </summary>
+        protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder)
+        {
+            // Rows built for this table are always the sealed BundleItem type, matching GetRowType
+            // below.
+            return new BundleItem(pRowBuilder);
+        }
+
+        /// <summary>
+        /// Returns the Type for this row.
+        /// </summary>
+        protected override System.Type GetRowType()
+        {
+            return typeof(BundleItem);
+        }
+
+        /// <summary>
+        /// The "default" key selects which configured data source this table reads from and saves
+        /// to.
+        /// </summary>
+        public override string DataSourceKeyName => "default";
+
+        public DataColumn IdColumn
+        {
+			get
+            {
+                if (mIdColumn != null)
+                    return mIdColumn;
+                // The column is looked up once and cached in the field; later calls return the
+                // cached DataColumn without another lookup.
+                mIdColumn = GetColumn("Id", true);
+                return mIdColumn;
+            }
+        }
+
+        public DataColumn BundleIdColumn
+        {
+			get
+            {
+                if (mBundleIdColumn != null)
+                    return mBundleIdColumn;
+                mBundleIdColumn = GetColumn("BundleId", true);
+                return mBundleIdColumn;
+            }
+        }
+
+        public DataColumn ProductIdColumn
+        {
+			get
+            {
+                if (mProductIdColumn != null)
+                    return mProductIdColumn;
+                mProductIdColumn = GetColumn("ProductId", true);
+                return mProductIdColumn;
+            }
+        }
+
+        public DataColumn ItemPriceColumn
+        {
+			get
+            {
+                if (mItemPriceColumn != null)
+                    return mItemPriceColumn;
+                mItemPriceColumn = GetColumn("ItemPrice", true);
+                return mItemPriceColumn;
+            }
+        }
+
+        public DataColumn QuantityColumn
+        {
+			get
+            {
+                if (mQuantityColumn != null)
+                    return mQuantityColumn;
+                mQuantityColumn = GetColumn("Quantity", true);
+                return mQuantityColumn;
+            }
+        }
+
+        public DataColumn CreateDateColumn
+        {
+			get
+            {
+                if (mCreateDateColumn != null)
+                    return mCreateDateColumn;
+                mCreateDateColumn = GetColumn("CreateDate", true);
+                return mCreateDateColumn;
+            }
+        }
+
+        public DataColumn ModifyDateColumn
+        {
+			get
+            {
+                if (mModifyDateColumn != null)
+                    return mModifyDateColumn;
+                mModifyDateColumn = GetColumn("ModifyDate", true);
+                return mModifyDateColumn;
+            }
+        }
+
+        public DataColumn CreatedByColumn
+        {
+			get
+            {
+                if (mCreatedByColumn != null)
+                    return mCreatedByColumn;
+                mCreatedByColumn = GetColumn("CreatedBy", true);
+                return mCreatedByColumn;
+            }
+        }
+
+        public DataColumn ModifiedByColumn
+        {
+			get
+            {
+                if (mModifiedByColumn != null)
+                    return mModifiedByColumn;
+                mModifiedByColumn = GetColumn("ModifiedBy", true);
+                return mModifiedByColumn;
+            }
+        }
+
+        protected override TableMappingInfo CreateTableMappingInfo()
+        {
+            var info = new RdbTableMappingInfo(this);
+            info.SourceOwnerName = "dbo";
+            info.SourceTableName = "BundleItems";
+            // An empty concurrency column name means no column is used for optimistic concurrency
+            // checks on this table.
+            info.ConcurrencyColumnName = "";
+            // This list and the column mappings below must name the same columns in the same
+            // order; adding a column to one without the other breaks loading or saving that field.
+            info.SourceColumnNames = "\"Id\", \"BundleId\", \"ProductId\", \"ItemPrice\", \"Quantity\", \"CreateDate\", \"ModifyDate\", \"CreatedBy\", \"ModifiedBy\" ";
+            var columnMappings = info.TableMapping.ColumnMappings;
+			// Clearing first keeps repeated calls from adding the same mapping twice.
+			columnMappings.Clear();
+            columnMappings.Add("Id", "Id");
+            columnMappings.Add("BundleId", "BundleId");
+            columnMappings.Add("ProductId", "ProductId");
+            columnMappings.Add("ItemPrice", "ItemPrice");
+            columnMappings.Add("Quantity", "Quantity");
+            columnMappings.Add("CreateDate", "CreateDate");
+            columnMappings.Add("ModifyDate", "ModifyDate");
+            columnMappings.Add("CreatedBy", "CreatedBy");
+            columnMappings.Add("ModifiedBy", "ModifiedBy");
+
+            return info;
+        }
+
+        protected override void UpdateTableMappingInfo()
+        {
+            // The base mapping has to be built first; the insert and update maps changed below
+            // belong to that result and would not exist or would be replaced if the order were
+            // reversed.
+            base.UpdateTableMappingInfo();
+
+            // Column values in these maps are emitted as SQL expressions instead of parameters, so
+            // the server clock sets CreateDate on insert and any value assigned in code for that
+            // column is not what gets stored.
+            base.TableMappingInfo.ColumnInsertMap["CreateDate"] = "GetDate()";
+            // ModifyDate is refreshed by the server on every update, and the line below also sets
+            // it on insert, so a new row starts with both dates equal.
+            base.TableMappingInfo.ColumnUpdateMap["ModifyDate"] = "GetDate()";
+            base.TableMappingInfo.ColumnInsertMap["ModifyDate"] = "GetDate()";
+        }
+
+        public override void InitColumnProperties()
+        {
+            base.InitColumnProperties();
+            IdColumn.Caption = "Id";
+            BundleIdColumn.Caption = "BundleId";
+            ProductIdColumn.Caption = "ProductId";
+            ItemPriceColumn.Caption = "ItemPrice";
+            QuantityColumn.Caption = "Quantity";
+            CreateDateColumn.Caption = "CreateDate";
+            ModifyDateColumn.Caption = "ModifyDate";
+            CreatedByColumn.Caption = "CreatedBy";
+            ModifiedByColumn.Caption = "ModifiedBy";
+        }
+    }
+}

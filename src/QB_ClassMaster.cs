@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using TELVITRA.Models.Interfaces;
+
+namespace TELVITRA.Models
+{
+    [Serializable]
+    public sealed class QB_ClassMaster : QB_ClassMasterDataRow
+    {
+        #region 1) Constructors =============================================
+        QB_ClassMaster() : this(null) { }
+        public QB_ClassMaster(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+        #endregion
+
+        #region 5) public static methods ============================
+        public static QB_ClassMaster Create(PersistenceManager manager, long companyCode, string quickbookId, ILoggingService logger, string loggingLevel)
+        {
+            try
+            {
+                var dr = (QB_ClassMaster)manager.CreateEntity(typeof(QB_ClassMaster));
+
+                // The key is generated before the entity is added to the manager, so the record is
+                // registered with its final key.
+                manager.GenerateId(dr, ClassIdEntityColumn);
+                dr.AddToManager();
+
+                dr.CompanyCode = companyCode;
+                dr.QuickBookId = quickbookId;
+                dr.Active = true;
+
+                return dr;
+            }
+            catch (Exception ex)
+            {
+                logger.LogException(ex, loggingLevel);
+
+                // Rolling back is only attempted while a checkpoint is open.
+                if (manager.IsCheckpointing)
+                {
+                    manager.RollbackCheckpoint();
+                }
+
+                // Callers must handle a null result when creation fails.
+                return null;
+            }
+            finally
+            {
+                // The finally block always clears checkpoints, on success or failure, so no
+                // checkpoint from this call or earlier survives it.
+                manager.ClearCheckpoints();
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+
+using IdeaBlade.Util;
+using TELVITRA.Models.Interfaces;
+using TELVITRA.Models.Unmapped;
+namespace TELVITRA.Models {
+  #region Entity Class
+
+  /// <summary>
+  /// Represents a single instance of a <see cref="ShopifyOrder"/> entity. This is a subclass of <see cref="ShopifyOrderDataRow"/>.
+  /// </summary>
+  /// <remarks>
+  /// This class exposes one ctor as well as static <c>Create</c> methods that
+  /// mimic the ctor.  The reason static <c>CreateXXX</c> methods should
+  /// generally be preferred to direct calls to the ctor is that most real
+  /// applications will have custom Entity subclasses mapped to their database
+  /// tables, and in such scenarios, the corresponding <c>CreateXXX</c> 
+  /// methods will create instances of the appropriate custom entity subclass 
+  /// rather than of the base class. 
+  /// <para>
+  /// Note that you can never create a new instance by passing in the
+  /// <see cref="System.Data.DataRowBuilder"/> (supplied primarily for deserialization).  Instead,
+  /// instances are created using one of the CreateXXX methods, where XXX has 
+  /// one of several forms, usually <c>Create</c>, <c>Create&lt;Type&gt;`&lt;Key&gt;</c>, 
+  /// or <c>Create&lt;RelatedType&gt;</c>.
+  /// </para>
+  /// </remarks>
+  [Serializable]
+  public sealed class ShopifyOrder : ShopifyOrderDataRow{
+    /// <summary>
+    /// Private default ctor.
+    /// </summary>
+    private ShopifyOrder() : this((System.Data.DataRowBuilder)null) {}
+   
+    /// <summary>
+    /// This ctor is used for creation and deserialization.
+    /// </summary>
+    /// <param name="pRowBuilder">Supplied by the framework during creation and deserialization.</param>
+    /// <remarks>
+    /// This constructor should never be called by an application either directly or indirectly.
+    /// Call the Create or CreateXXX static methods instead.
+    /// </remarks>
+    public ShopifyOrder(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+      
+    }
+
+    #region Create
+
+    /// <summary>
+    /// Creates and returns a new strongly-typed instance of the <see cref="ShopifyOrder"/> entity
+    /// and attaches it to the passed <see cref="PersistenceManager"/>.
+    /// </summary>
+    /// <param name="persistenceManager">The <see cref="PersistenceManager"/> to attach this new entity to.</param>
+    public static ShopifyOrder Create(PersistenceManager persistenceManager,ILoggingService instance,ExCoreInfo exCoreInfo ) {
+      try {
+        // The checkpoint is started before the entity is created, so the new entity falls inside
+        // it. On failure the checkpoint is left open and not rolled back here.
+        persistenceManager.BeginCheckpoint();
+        var entity = (ShopifyOrder)persistenceManager.CreateEntity(typeof(ShopifyOrder));
+        // The id is generated before AddToManager, so the entity enters the manager with its
+        // RTPKId already set.
+        persistenceManager.GenerateId(entity, ShopifyOrderDataRow.RTPKIdEntityColumn);
+        entity.AddToManager();
+        return entity;
+      } catch(Exception e) {
+                instance.LogException(e, exCoreInfo);
+                return null;
+      }
+    }
+
+
+    /// <summary>
+    /// Creates and returns a new strongly-typed instance of the <see cref="ShopifyOrder"/> entity		
+    /// and attaches it to the passed <see cref="PersistenceManager"/>.
+    /// </summary>
+    /// <param name="persistenceManager">The <see cref="PersistenceManager"/> to attach this new entity to.</param>
+    public static ShopifyOrder Create(PersistenceManager persistenceManager,ILoggingService instance,string loggingLevel    )
+    {
+    	try {
+	        // This overload runs the same steps as the one above and differs only in logging the
+	        // failure with a level string.
+	        persistenceManager.BeginCheckpoint();
+	        var entity = (ShopifyOrder)persistenceManager.CreateEntity(typeof(ShopifyOrder));
+	        persistenceManager.GenerateId(entity, ShopifyOrderDataRow.RTPKIdEntityColumn);
+            entity.AddToManager();
+            return entity;
+    	} catch(Exception e) {
+                instance.LogException(e, loggingLevel);
+                return null;
+    	}
+    }
+
+   
+
+    #endregion
+  }
+  #endregion 
+}

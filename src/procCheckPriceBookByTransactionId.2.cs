@@ -1,0 +1,5 @@
+namespace TELVITRA.Models {
+    using IdeaBlade.Persistence;
+    using IdeaBlade.Persistence.Rdb;
+    using IdeaBlade.Util;
+}
