@@ -9,19 +9,19 @@ using System.Linq.Expressions;
 namespace TELVITRA.Models
 {
   [Serializable]
-  public sealed class Api2CartCred : Api2CartCredDataRow
+  public sealed class A2Cv1_1_Creds : A2Cv1_1_CredsDataRow
   {
-    private Api2CartCred() : this(null) { }
-		public Api2CartCred(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+    private A2Cv1_1_Creds() : this(null) { }
+		public A2Cv1_1_Creds(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 		
-		public static Api2CartCred Create(PersistenceManager manager, ILoggingService logger, string loggingLevel)
+		public static A2Cv1_1_Creds Create(PersistenceManager manager, ILoggingService logger, string loggingLevel)
 		{
 			try
 			{
 				// The checkpoint lets a failure undo the partial create; finally clears it on both
 				// success and failure.
 				manager.BeginCheckpoint();
-				var entity = (Api2CartCred)manager.CreateEntity(typeof(Api2CartCred));
+				var entity = (A2Cv1_1_Creds)manager.CreateEntity(typeof(A2Cv1_1_Creds));
 				manager.GenerateId(entity, IdEntityColumn);
 				entity.AddToManager();
 				return entity;

@@ -4,7 +4,6 @@ using Newtonsoft.Json.Serialization;
 using System;
 using System.Data;
 using System.Dynamic;
-using static TELVITRA.Models.StoredProcs.ExportFilterData;
 
 
 namespace TELVITRA.Models {
@@ -33,7 +32,7 @@ namespace TELVITRA.Models {
         return entityDataRow;
       }
       catch (System.Exception ex) {
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel: loggingLevel);
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
         // Rolls back only when a checkpoint is open; otherwise pending changes are left as they
         // are.
         if (manager.IsCheckpointing) {

@@ -2,6 +2,7 @@ using DevExpress.XtraPrinting;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using TELVITRA.Models.Interfaces;
+using AspDotNetStorefrontImportResultGetOrdersResponse;
 using System;
 
 namespace TELVITRA.Models {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using TELVITRA.Models.Interfaces;
+using AspDotNetStorefrontImportResultGetOrdersResponse;
 
 namespace TELVITRA.Models {
     [System.Serializable()]

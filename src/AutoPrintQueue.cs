@@ -1,6 +1,7 @@
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using System;
+using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Principal;

@@ -6,7 +6,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
 using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.Utilities.FileLogger;
 
 namespace TELVITRA.Models {
 	/// <summary>

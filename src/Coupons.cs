@@ -500,10 +500,10 @@ namespace TELVITRA.Models {
       catch (Exception ex) {
         logger.LogException(
           ex: ex,
-          message: string.Empty,
-          filename: string.Empty,
-          trace: string.Empty,
-          LOG_LEVEL: loggingLevel
+          companyName: string.Empty,
+          workstationName: string.Empty,
+          username: string.Empty,
+          loggingLevel: loggingLevel
         );
         
         // The check guards against calling rollback when no checkpoint is open, for example if

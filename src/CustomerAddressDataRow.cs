@@ -337,7 +337,7 @@ namespace TELVITRA.Models
 		#region Customer Property
 
 		/// <exclude/>
-		[RelationProperty(RelationNames.Customer_CustomerAddress)]
+		[RelationProperty(EntityRelations.NameConstants.Customer_CustomerAddress)]
 		public virtual Customer Customer
 		{
 			get 

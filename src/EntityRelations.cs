@@ -11,7 +11,7 @@ namespace TELVITRA.Models {
 	/// </summary>
 	[Serializable]
 	[System.Runtime.InteropServices.GuidAttribute("afaf9e52-cdda-44ea-a585-39f7358ac63a")]
-	public class EntityRelations {
+	public partial class EntityRelations {
 		/// <summary>
 		/// An <see cref="IdeaBlade.Persistence.EntityRelation"/> for the A2Cv1_1_Creds_A2Cv1_1_Carrier relation.
 		/// </summary>

@@ -593,7 +593,7 @@ namespace TELVITRA.Models {
         // Any failure during creation, including a null manager, is logged with empty context
         // strings at the caller's logging level and swallowed, so callers must check the result
         // for null instead of catching an exception.
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel: loggingLevel);
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
         // Returning null means no entity was returned, but if the failure came after AddToManager,
         // a partly initialised entity may still be in the manager.
         return null;

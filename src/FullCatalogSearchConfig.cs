@@ -9,9 +9,7 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using TELVITRA.Models.Extensions;
-using TELVITRA.Models.MixIns;
 using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.ClassesJSON;
 
 namespace TELVITRA.Models {
   [Serializable]

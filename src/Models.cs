@@ -1,5 +1,3 @@
-using eStore.Helpers;
-using TELVITRA.ViewModels;
 using System.Linq.Expressions;
 
 namespace TELVITRA.Models {
@@ -468,25 +466,6 @@ namespace TELVITRA.Models {
 
     public static readonly IdeaBlade.Persistence.EntityColumn UOMQtyEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(TELVITRA.Models.viewProductQuantitiesSold), "UOMQty", typeof(decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     #endregion
-  }
-
-  [System.Serializable()]
-  public sealed class viewProductQuickInfo : viewProductQuickInfoDataRow {
-    
-    /// <summary>
-    /// The private parameterless constructor passes a null row builder to the base, so it gives no
-    /// usable row for normal code, which must use the public constructor.
-    /// </summary>
-    private viewProductQuickInfo() : 
-            this(null) {
-    }
-    
-    /// <summary>
-    /// Rows are created by the table through NewRowFromBuilder, which supplies the builder.
-    /// </summary>
-    public viewProductQuickInfo(System.Data.DataRowBuilder pRowBuilder) : 
-            base(pRowBuilder) {
-    }
   }
   
   /// <summary>

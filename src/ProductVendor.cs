@@ -1,5 +1,6 @@
 using IdeaBlade.Persistence;
 using System;
+using System.Data;
 using System.Diagnostics;
 
 namespace TELVITRA.Models

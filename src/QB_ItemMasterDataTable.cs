@@ -1,6 +1,7 @@
 namespace TELVITRA.Models {
 	using System;
 	using System.Data;
+	using System.Data.Common;
   using System.Data.SqlTypes;
   using IdeaBlade.Persistence;
 	using IdeaBlade.Persistence.Rdb;

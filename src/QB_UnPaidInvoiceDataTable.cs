@@ -3,6 +3,7 @@ using System.Data;
 using System.Runtime.Serialization;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
 namespace TELVITRA.Models {
     /// <summary>
     /// Represents a table of QB_UnPaidInvoice entities

@@ -4,7 +4,6 @@ using IdeaBlade.Util;
 using TELVITRA.Models;
 using TELVITRA.Models.Constants;
 using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.Services;
 using System;
 using System.Data;
 namespace TELVITRA.Models {

@@ -5,7 +5,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Rdb;
 using IdeaBlade.Util;
-using TELVITRA.DataLibrary;
 
 namespace TELVITRA.Models {
   /// <summary>

@@ -473,17 +473,4 @@ namespace TELVITRA.Models {
         #endregion
         #endregion
     }
-    /// <summary>
-    /// Represents a single 'ReturnType' row in the 'default' <see cref="PersistenceManager"/>.
-    /// </summary>
-    [Serializable]
-    public sealed class ReturnType : ReturnTypeDataRow {
-        /// <summary>
-        /// A parameterless constructor that passes a null builder, for code that needs one.
-        /// </summary>
-        private ReturnType()
-            : this(null) { }
-
-        public ReturnType(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
-    }
 }

@@ -6,6 +6,7 @@ namespace TELVITRA.Models
   using IdeaBlade.Util;
   using IdeaBlade.Persistence;
   using IdeaBlade.Persistence.Rdb;
+  using IdeaBlade.Rdb;
 
   ///<summary>
   ///The generated base class for <see cref="SearchCustomers"/>.

@@ -1,6 +1,7 @@
 #region using
 
 using System;
+using System.Data;
 using System.ComponentModel;
 using IdeaBlade.Persistence;
 using TELVITRA.Models.Interfaces;

@@ -60,15 +60,15 @@ namespace TELVITRA.Models {
 
       } catch (Exception ex) {
 
-        // The three empty strings fill the logger's context arguments, and the stack trace is
-        // logged without verbose detail.
+        // The three empty strings fill the logger's context arguments, and nothing is sent to
+        // the task tracker.
         logger.LogException(
           ex,
-          string.Empty,
-          string.Empty,
-          string.Empty,
           loggingLevel,
-          verboseStackTrace: false
+          string.Empty,
+          string.Empty,
+          string.Empty,
+          sendToClickUp: false
         );
 
         // This rolls back without checking IsCheckpointing. If the failure happened inside

@@ -44,11 +44,11 @@ namespace TELVITRA.Models {
 
         logger.LogException(
           ex,
-          string.Empty,
-          string.Empty,
-          string.Empty,
           loggingLevel,
-          verboseStackTrace: false
+          string.Empty,
+          string.Empty,
+          string.Empty,
+          sendToClickUp: false
         );
 
         // The rollback runs only when a checkpoint is open, so a failure inside BeginCheckpoint

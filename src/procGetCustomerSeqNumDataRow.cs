@@ -11,8 +11,6 @@ namespace TELVITRA.Models
     using Newtonsoft;
     using Newtonsoft.Json;
     using CsvHelper;
-    using TELVITRA.Data;
-    using TELVITRA.Data;
     
     
     /// <summary>

@@ -10,9 +10,7 @@ namespace TELVITRA.Models
     using Newtonsoft;
     using Newtonsoft.Json;
     using CsvHelper;
-    using TELVITRA.Data;
     using System.Runtime.Serialization;
-    using TELVITRA.Data;
     
     /// <summary>
     /// Represents a strongly named <see cref="DataTable"/> class.

@@ -9,7 +9,6 @@ namespace TELVITRA.Models
     using Newtonsoft;
     using Newtonsoft.Json;
     using CsvHelper;
-    using TELVITRA.Data;
     
     /// <summary>
     /// Sealed concrete row used for customer transaction detail results.

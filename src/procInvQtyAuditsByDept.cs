@@ -26,7 +26,7 @@ namespace TELVITRA.Models {
     private procInvQtyAuditsByDept() : this(null) { }
 
     // This constructor is called by the CreateRow method of the DataTable.
-    [SecurityPermissionAttribute(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.MemberAccess)]
+    [ReflectionPermissionAttribute(SecurityAction.LinkDemand, Flags = ReflectionPermissionFlag.MemberAccess)]
     public procInvQtyAuditsByDept(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 
   }

@@ -25,7 +25,7 @@ namespace TELVITRA.Models {
     private procInvScorecardData() : this(null) { }
 
     // This constructor is called by the CreateRow method of the DataTable.
-    [SecurityPermissionAttribute(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.MemberAccess)]
+    [ReflectionPermissionAttribute(SecurityAction.LinkDemand, Flags = ReflectionPermissionFlag.MemberAccess)]
     public procInvScorecardData(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 
   }

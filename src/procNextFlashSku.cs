@@ -23,7 +23,7 @@ namespace TELVITRA.Models {
     private procNextFlashSku() : this(null) { }
 
     // This constructor is called by the CreateRow method of the DataTable.
-    [SecurityPermissionAttribute(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.MemberAccess)]
+    [ReflectionPermissionAttribute(SecurityAction.LinkDemand, Flags = ReflectionPermissionFlag.MemberAccess)]
     public procNextFlashSku(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 
   }

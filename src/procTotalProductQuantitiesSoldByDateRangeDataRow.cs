@@ -85,10 +85,10 @@ public abstract class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity,
     [DBDataType(typeof(Int64))]
     public virtual Nullable<Int64> PkId {
       get {
-      PropertyGetterCore< Nullable<Int64> > getter;
-      // The interceptor may supply its own getter; only if it does not is the column read
+      Nullable<Int64> value;
+      // The interceptor may supply the value itself; only if it does not is the column read
       // directly.
-      if (this.GetInterceptor< Nullable<Int64> > ("PkId", new PropertyGetterCore< Nullable<Int64> >(this.GetPkIdImpl), out getter)) return getter();
+      if (this.GetInterceptor< Nullable<Int64> > ("PkId", new PropertyGetterCore< Nullable<Int64> >(this.GetPkIdImpl), out value)) return value;
       return GetPkIdImpl();
       }
       set {
@@ -131,8 +131,8 @@ public abstract class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity,
     public virtual String  Sku  {
       // Sku is limited to 20 characters by the MaxTextLength attribute above.
       get {
-      PropertyGetterCore< String > getter;
-      if (this.GetInterceptor< String > ("Sku", new PropertyGetterCore< String >(this.GetSkuImpl), out getter)) return getter();
+      String value;
+      if (this.GetInterceptor< String > ("Sku", new PropertyGetterCore< String >(this.GetSkuImpl), out value)) return value;
       return GetSkuImpl();
       }
       set {
@@ -172,8 +172,8 @@ public abstract class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity,
     public virtual String  Description  {
       // Description is limited to 100 characters by the MaxTextLength attribute above.
       get {
-      PropertyGetterCore< String > getter;
-      if (this.GetInterceptor< String > ("Description", new PropertyGetterCore< String >(this.GetDescriptionImpl), out getter)) return getter();
+      String value;
+      if (this.GetInterceptor< String > ("Description", new PropertyGetterCore< String >(this.GetDescriptionImpl), out value)) return value;
       return GetDescriptionImpl();
       }
       set {
@@ -212,8 +212,8 @@ public abstract class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity,
     [DBDataType(typeof(Int32))]
     public virtual Nullable<Int32> TotalQuantity {
       get {
-      PropertyGetterCore< Nullable<Int32> > getter;
-      if (this.GetInterceptor< Nullable<Int32> > ("TotalQuantity", new PropertyGetterCore< Nullable<Int32> >(this.GetTotalQuantityImpl), out getter)) return getter();
+      Nullable<Int32> value;
+      if (this.GetInterceptor< Nullable<Int32> > ("TotalQuantity", new PropertyGetterCore< Nullable<Int32> >(this.GetTotalQuantityImpl), out value)) return value;
       return GetTotalQuantityImpl();
       }
       set {
@@ -254,8 +254,8 @@ public abstract class procTotalProductQuantitiesSoldByDateRangeDataRow : Entity,
     [DBDataType(typeof(Decimal))]
     public virtual Nullable<Decimal> UOMQty {
       get {
-      PropertyGetterCore< Nullable<Decimal> > getter;
-      if (this.GetInterceptor< Nullable<Decimal> > ("UOMQty", new PropertyGetterCore< Nullable<Decimal> >(this.GetUOMQtyImpl), out getter)) return getter();
+      Nullable<Decimal> value;
+      if (this.GetInterceptor< Nullable<Decimal> > ("UOMQty", new PropertyGetterCore< Nullable<Decimal> >(this.GetUOMQtyImpl), out value)) return value;
       return GetUOMQtyImpl();
       }
       set {

@@ -83,9 +83,9 @@ public abstract class procTotalSalesByDateRangeDataRow : Entity, IRdbEntity {
     [DBDataType(typeof(Int64))]
     public virtual Nullable<Int64> PkId {
       get {
-      PropertyGetterCore< Nullable<Int64> > getter;
-      // An interceptor may supply its own getter; otherwise the column is read directly.
-      if (this.GetInterceptor< Nullable<Int64> > ("PkId", new PropertyGetterCore< Nullable<Int64> >(this.GetPkIdImpl), out getter)) return getter();
+      Nullable<Int64> value;
+      // An interceptor may supply the value itself; otherwise the column is read directly.
+      if (this.GetInterceptor< Nullable<Int64> > ("PkId", new PropertyGetterCore< Nullable<Int64> >(this.GetPkIdImpl), out value)) return value;
       return GetPkIdImpl();
       }
       set {
@@ -125,8 +125,8 @@ public abstract class procTotalSalesByDateRangeDataRow : Entity, IRdbEntity {
     [DBDataType(typeof(Int64))]
     public virtual Nullable<Int64> CompanyCode {
       get {
-      PropertyGetterCore< Nullable<Int64> > getter;
-      if (this.GetInterceptor< Nullable<Int64> > ("CompanyCode", new PropertyGetterCore< Nullable<Int64> >(this.GetCompanyCodeImpl), out getter)) return getter();
+      Nullable<Int64> value;
+      if (this.GetInterceptor< Nullable<Int64> > ("CompanyCode", new PropertyGetterCore< Nullable<Int64> >(this.GetCompanyCodeImpl), out value)) return value;
       return GetCompanyCodeImpl();
       }
       set {
@@ -167,8 +167,8 @@ public abstract class procTotalSalesByDateRangeDataRow : Entity, IRdbEntity {
     [DBDataType(typeof(Decimal))]
     public virtual Nullable<Decimal> Total {
       get {
-      PropertyGetterCore< Nullable<Decimal> > getter;
-      if (this.GetInterceptor< Nullable<Decimal> > ("Total", new PropertyGetterCore< Nullable<Decimal> >(this.GetTotalImpl), out getter)) return getter();
+      Nullable<Decimal> value;
+      if (this.GetInterceptor< Nullable<Decimal> > ("Total", new PropertyGetterCore< Nullable<Decimal> >(this.GetTotalImpl), out value)) return value;
       return GetTotalImpl();
       }
       set {

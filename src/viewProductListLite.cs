@@ -11,9 +11,7 @@ using IdeaBlade.Rdb;
 using IdeaBlade.Validation;
 using TELVITRA.Models;
 using Newtonsoft.Json;
-using TELVITRA.Models.BLL;
 using TELVITRA.Models.Interfaces;
-using TELVITRA.Models.Items;
 namespace TELVITRA.Models {
 
 	/// <summary>

@@ -1,6 +1,7 @@
 namespace TELVITRA.Models {
   using System;
   using System.Data;
+  using System.Data.Common;
   using System.ComponentModel;
   using IdeaBlade.Persistence;
   using IdeaBlade.Persistence.Rdb;

@@ -69,12 +69,12 @@ namespace TELVITRA.Models {
       get {
         // Each getter follows the same order: the interceptor is tried first, and the column is
         // read only when no interceptor supplied a value.
-        long interceptorValue; if (GetInterceptor<long>("Id", PropertyGetterCore<long>(GetIdImpl), out interceptorValue)) return interceptorValue; return GetIdImpl();
+        long interceptorValue; if (GetInterceptor<long>("Id", new PropertyGetterCore<long>(GetIdImpl), out interceptorValue)) return interceptorValue; return GetIdImpl();
       }
       set {
         // Each setter follows the same order: the interceptor is tried first, and the column is
         // written only when the interceptor did not handle it.
-        if (!SetInterceptor<long>("Id", value, PropertySetterCore<long>(SetIdImpl))) {
+        if (!SetInterceptor<long>("Id", value, new PropertySetterCore<long>(SetIdImpl))) {
           SetIdImpl(value);
         }
       }
@@ -107,10 +107,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(long))]
     public virtual long CompanyCode {
       get {
-        long interceptorValue; if (GetInterceptor<long>("CompanyCode", PropertyGetterCore<long>(GetCompanyCodeImpl), out interceptorValue)) return interceptorValue; return GetCompanyCodeImpl();
+        long interceptorValue; if (GetInterceptor<long>("CompanyCode", new PropertyGetterCore<long>(GetCompanyCodeImpl), out interceptorValue)) return interceptorValue; return GetCompanyCodeImpl();
       }
       set {
-        if (!SetInterceptor<long>("CompanyCode", value, PropertySetterCore<long>(SetCompanyCodeImpl))) {
+        if (!SetInterceptor<long>("CompanyCode", value, new PropertySetterCore<long>(SetCompanyCodeImpl))) {
           SetCompanyCodeImpl(value);
         }
       }
@@ -141,10 +141,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(System.DateTime))]
     public virtual System.DateTime CreateDate {
       get {
-        System.DateTime interceptorValue; if (GetInterceptor<System.DateTime>("CreateDate", PropertyGetterCore<System.DateTime>(GetCreateDateImpl), out interceptorValue)) return interceptorValue; return GetCreateDateImpl();
+        System.DateTime interceptorValue; if (GetInterceptor<System.DateTime>("CreateDate", new PropertyGetterCore<System.DateTime>(GetCreateDateImpl), out interceptorValue)) return interceptorValue; return GetCreateDateImpl();
       }
       set {
-        if (!SetInterceptor<System.DateTime>("CreateDate", value, PropertySetterCore<System.DateTime>(SetCreateDateImpl))) {
+        if (!SetInterceptor<System.DateTime>("CreateDate", value, new PropertySetterCore<System.DateTime>(SetCreateDateImpl))) {
           SetCreateDateImpl(value);
         }
       }
@@ -176,10 +176,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(long))]
     public virtual long CreatedBy {
       get {
-        long interceptorValue; if (GetInterceptor<long>("CreatedBy", PropertyGetterCore<long>(GetCreatedByImpl), out interceptorValue)) return interceptorValue; return GetCreatedByImpl();
+        long interceptorValue; if (GetInterceptor<long>("CreatedBy", new PropertyGetterCore<long>(GetCreatedByImpl), out interceptorValue)) return interceptorValue; return GetCreatedByImpl();
       }
       set {
-        if (!SetInterceptor<long>("CreatedBy", value, PropertySetterCore<long>(SetCreatedByImpl))) {
+        if (!SetInterceptor<long>("CreatedBy", value, new PropertySetterCore<long>(SetCreatedByImpl))) {
           SetCreatedByImpl(value);
         }
       }
@@ -211,10 +211,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string UserName {
       get {
-        string interceptorValue; if (GetInterceptor<string>("UserName", PropertyGetterCore<string>(GetUserNameImpl), out interceptorValue)) return interceptorValue; return GetUserNameImpl();
+        string interceptorValue; if (GetInterceptor<string>("UserName", new PropertyGetterCore<string>(GetUserNameImpl), out interceptorValue)) return interceptorValue; return GetUserNameImpl();
       }
       set {
-        if (!SetInterceptor<string>("UserName", value, PropertySetterCore<string>(SetUserNameImpl))) {
+        if (!SetInterceptor<string>("UserName", value, new PropertySetterCore<string>(SetUserNameImpl))) {
           SetUserNameImpl(value);
         }
       }
@@ -245,10 +245,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(long))]
     public virtual long InvGroupId {
       get {
-        long interceptorValue; if (GetInterceptor<long>("InvGroupId", PropertyGetterCore<long>(GetInvGroupIdImpl), out interceptorValue)) return interceptorValue; return GetInvGroupIdImpl();
+        long interceptorValue; if (GetInterceptor<long>("InvGroupId", new PropertyGetterCore<long>(GetInvGroupIdImpl), out interceptorValue)) return interceptorValue; return GetInvGroupIdImpl();
       }
       set {
-        if (!SetInterceptor<long>("InvGroupId", value, PropertySetterCore<long>(SetInvGroupIdImpl))) {
+        if (!SetInterceptor<long>("InvGroupId", value, new PropertySetterCore<long>(SetInvGroupIdImpl))) {
           SetInvGroupIdImpl(value);
         }
       }
@@ -280,10 +280,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string StoreName {
       get {
-        string interceptorValue; if (GetInterceptor<string>("StoreName", PropertyGetterCore<string>(GetStoreNameImpl), out interceptorValue)) return interceptorValue; return GetStoreNameImpl();
+        string interceptorValue; if (GetInterceptor<string>("StoreName", new PropertyGetterCore<string>(GetStoreNameImpl), out interceptorValue)) return interceptorValue; return GetStoreNameImpl();
       }
       set {
-        if (!SetInterceptor<string>("StoreName", value, PropertySetterCore<string>(SetStoreNameImpl))) {
+        if (!SetInterceptor<string>("StoreName", value, new PropertySetterCore<string>(SetStoreNameImpl))) {
           SetStoreNameImpl(value);
         }
       }
@@ -316,10 +316,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(long))]
     public virtual long WorkstationId {
       get {
-        long interceptorValue; if (GetInterceptor<long>("WorkstationId", PropertyGetterCore<long>(GetWorkstationIdImpl), out interceptorValue)) return interceptorValue; return GetWorkstationIdImpl();
+        long interceptorValue; if (GetInterceptor<long>("WorkstationId", new PropertyGetterCore<long>(GetWorkstationIdImpl), out interceptorValue)) return interceptorValue; return GetWorkstationIdImpl();
       }
       set {
-        if (!SetInterceptor<long>("WorkstationId", value, PropertySetterCore<long>(SetWorkstationIdImpl))) {
+        if (!SetInterceptor<long>("WorkstationId", value, new PropertySetterCore<long>(SetWorkstationIdImpl))) {
           SetWorkstationIdImpl(value);
         }
       }
@@ -351,10 +351,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string WorkstationName {
       get {
-        string interceptorValue; if (GetInterceptor<string>("WorkstationName", PropertyGetterCore<string>(GetWorkstationNameImpl), out interceptorValue)) return interceptorValue; return GetWorkstationNameImpl();
+        string interceptorValue; if (GetInterceptor<string>("WorkstationName", new PropertyGetterCore<string>(GetWorkstationNameImpl), out interceptorValue)) return interceptorValue; return GetWorkstationNameImpl();
       }
       set {
-        if (!SetInterceptor<string>("WorkstationName", value, PropertySetterCore<string>(SetWorkstationNameImpl))) {
+        if (!SetInterceptor<string>("WorkstationName", value, new PropertySetterCore<string>(SetWorkstationNameImpl))) {
           SetWorkstationNameImpl(value);
         }
       }
@@ -385,10 +385,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(long))]
     public virtual long CustomerId {
       get {
-        long interceptorValue; if (GetInterceptor<long>("CustomerId", PropertyGetterCore<long>(GetCustomerIdImpl), out interceptorValue)) return interceptorValue; return GetCustomerIdImpl();
+        long interceptorValue; if (GetInterceptor<long>("CustomerId", new PropertyGetterCore<long>(GetCustomerIdImpl), out interceptorValue)) return interceptorValue; return GetCustomerIdImpl();
       }
       set {
-        if (!SetInterceptor<long>("CustomerId", value, PropertySetterCore<long>(SetCustomerIdImpl))) {
+        if (!SetInterceptor<long>("CustomerId", value, new PropertySetterCore<long>(SetCustomerIdImpl))) {
           SetCustomerIdImpl(value);
         }
       }
@@ -420,10 +420,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string FirstName {
       get {
-        string interceptorValue; if (GetInterceptor<string>("FirstName", PropertyGetterCore<string>(GetFirstNameImpl), out interceptorValue)) return interceptorValue; return GetFirstNameImpl();
+        string interceptorValue; if (GetInterceptor<string>("FirstName", new PropertyGetterCore<string>(GetFirstNameImpl), out interceptorValue)) return interceptorValue; return GetFirstNameImpl();
       }
       set {
-        if (!SetInterceptor<string>("FirstName", value, PropertySetterCore<string>(SetFirstNameImpl))) {
+        if (!SetInterceptor<string>("FirstName", value, new PropertySetterCore<string>(SetFirstNameImpl))) {
           SetFirstNameImpl(value);
         }
       }
@@ -455,10 +455,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string LastName {
       get {
-        string interceptorValue; if (GetInterceptor<string>("LastName", PropertyGetterCore<string>(GetLastNameImpl), out interceptorValue)) return interceptorValue; return GetLastNameImpl();
+        string interceptorValue; if (GetInterceptor<string>("LastName", new PropertyGetterCore<string>(GetLastNameImpl), out interceptorValue)) return interceptorValue; return GetLastNameImpl();
       }
       set {
-        if (!SetInterceptor<string>("LastName", value, PropertySetterCore<string>(SetLastNameImpl))) {
+        if (!SetInterceptor<string>("LastName", value, new PropertySetterCore<string>(SetLastNameImpl))) {
           SetLastNameImpl(value);
         }
       }
@@ -489,10 +489,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(bool))]
     public virtual bool Increment {
       get {
-        bool interceptorValue; if (GetInterceptor<bool>("Increment", PropertyGetterCore<bool>(GetIncrementImpl), out interceptorValue)) return interceptorValue; return GetIncrementImpl();
+        bool interceptorValue; if (GetInterceptor<bool>("Increment", new PropertyGetterCore<bool>(GetIncrementImpl), out interceptorValue)) return interceptorValue; return GetIncrementImpl();
       }
       set {
-        if (!SetInterceptor<bool>("Increment", value, PropertySetterCore<bool>(SetIncrementImpl))) {
+        if (!SetInterceptor<bool>("Increment", value, new PropertySetterCore<bool>(SetIncrementImpl))) {
           SetIncrementImpl(value);
         }
       }
@@ -525,10 +525,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(decimal))]
     public virtual decimal Amount {
       get {
-        decimal interceptorValue; if (GetInterceptor<decimal>("Amount", PropertyGetterCore<decimal>(GetAmountImpl), out interceptorValue)) return interceptorValue; return GetAmountImpl();
+        decimal interceptorValue; if (GetInterceptor<decimal>("Amount", new PropertyGetterCore<decimal>(GetAmountImpl), out interceptorValue)) return interceptorValue; return GetAmountImpl();
       }
       set {
-        if (!SetInterceptor<decimal>("Amount", value, PropertySetterCore<decimal>(SetAmountImpl))) {
+        if (!SetInterceptor<decimal>("Amount", value, new PropertySetterCore<decimal>(SetAmountImpl))) {
           SetAmountImpl(value);
         }
       }
@@ -560,10 +560,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(System.DateTime))]
     public virtual System.DateTime TimeStamp {
       get {
-        System.DateTime interceptorValue; if (GetInterceptor<System.DateTime>("TimeStamp", PropertyGetterCore<System.DateTime>(GetTimeStampImpl), out interceptorValue)) return interceptorValue; return GetTimeStampImpl();
+        System.DateTime interceptorValue; if (GetInterceptor<System.DateTime>("TimeStamp", new PropertyGetterCore<System.DateTime>(GetTimeStampImpl), out interceptorValue)) return interceptorValue; return GetTimeStampImpl();
       }
       set {
-        if (!SetInterceptor<System.DateTime>("TimeStamp", value, PropertySetterCore<System.DateTime>(SetTimeStampImpl))) {
+        if (!SetInterceptor<System.DateTime>("TimeStamp", value, new PropertySetterCore<System.DateTime>(SetTimeStampImpl))) {
           SetTimeStampImpl(value);
         }
       }
@@ -594,10 +594,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(decimal))]
     public virtual decimal OldValue {
       get {
-        decimal interceptorValue; if (GetInterceptor<decimal>("OldValue", PropertyGetterCore<decimal>(GetOldValueImpl), out interceptorValue)) return interceptorValue; return GetOldValueImpl();
+        decimal interceptorValue; if (GetInterceptor<decimal>("OldValue", new PropertyGetterCore<decimal>(GetOldValueImpl), out interceptorValue)) return interceptorValue; return GetOldValueImpl();
       }
       set {
-        if (!SetInterceptor<decimal>("OldValue", value, PropertySetterCore<decimal>(SetOldValueImpl))) {
+        if (!SetInterceptor<decimal>("OldValue", value, new PropertySetterCore<decimal>(SetOldValueImpl))) {
           SetOldValueImpl(value);
         }
       }
@@ -633,13 +633,13 @@ namespace TELVITRA.Models {
         // The getter returns the interceptor's value only when GetInterceptor reports true;
         // otherwise it reads the column directly. Keep the property name string equal to the
         // property name, or interceptors registered for it are never matched.
-        System.Nullable<long> interceptorValue; if (GetInterceptor<System.Nullable<long>>("TransactionId", PropertyGetterCore<System.Nullable<long>>(GetTransactionIdImpl), out interceptorValue)) return interceptorValue; return GetTransactionIdImpl();
+        System.Nullable<long> interceptorValue; if (GetInterceptor<System.Nullable<long>>("TransactionId", new PropertyGetterCore<System.Nullable<long>>(GetTransactionIdImpl), out interceptorValue)) return interceptorValue; return GetTransactionIdImpl();
       }
       set {
         // The column is written directly only when SetInterceptor returns false. When it returns
         // true, the write is left to the interceptor, so a direct call here would store the value
         // twice.
-        if (!SetInterceptor<System.Nullable<long>>("TransactionId", value, PropertySetterCore<System.Nullable<long>>(SetTransactionIdImpl))) {
+        if (!SetInterceptor<System.Nullable<long>>("TransactionId", value, new PropertySetterCore<System.Nullable<long>>(SetTransactionIdImpl))) {
           SetTransactionIdImpl(value);
         }
       }
@@ -675,10 +675,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string TransactionNumber {
       get {
-        string interceptorValue; if (GetInterceptor<string>("TransactionNumber", PropertyGetterCore<string>(GetTransactionNumberImpl), out interceptorValue)) return interceptorValue; return GetTransactionNumberImpl();
+        string interceptorValue; if (GetInterceptor<string>("TransactionNumber", new PropertyGetterCore<string>(GetTransactionNumberImpl), out interceptorValue)) return interceptorValue; return GetTransactionNumberImpl();
       }
       set {
-        if (!SetInterceptor<string>("TransactionNumber", value, PropertySetterCore<string>(SetTransactionNumberImpl))) {
+        if (!SetInterceptor<string>("TransactionNumber", value, new PropertySetterCore<string>(SetTransactionNumberImpl))) {
           SetTransactionNumberImpl(value);
         }
       }
@@ -712,10 +712,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string ChangeType {
       get {
-        string interceptorValue; if (GetInterceptor<string>("ChangeType", PropertyGetterCore<string>(GetChangeTypeImpl), out interceptorValue)) return interceptorValue; return GetChangeTypeImpl();
+        string interceptorValue; if (GetInterceptor<string>("ChangeType", new PropertyGetterCore<string>(GetChangeTypeImpl), out interceptorValue)) return interceptorValue; return GetChangeTypeImpl();
       }
       set {
-        if (!SetInterceptor<string>("ChangeType", value, PropertySetterCore<string>(SetChangeTypeImpl))) {
+        if (!SetInterceptor<string>("ChangeType", value, new PropertySetterCore<string>(SetChangeTypeImpl))) {
           SetChangeTypeImpl(value);
         }
       }
@@ -747,10 +747,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string Email {
       get {
-        string interceptorValue; if (GetInterceptor<string>("Email", PropertyGetterCore<string>(GetEmailImpl), out interceptorValue)) return interceptorValue; return GetEmailImpl();
+        string interceptorValue; if (GetInterceptor<string>("Email", new PropertyGetterCore<string>(GetEmailImpl), out interceptorValue)) return interceptorValue; return GetEmailImpl();
       }
       set {
-        if (!SetInterceptor<string>("Email", value, PropertySetterCore<string>(SetEmailImpl))) {
+        if (!SetInterceptor<string>("Email", value, new PropertySetterCore<string>(SetEmailImpl))) {
           SetEmailImpl(value);
         }
       }
@@ -784,10 +784,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string Phone {
       get {
-        string interceptorValue; if (GetInterceptor<string>("Phone", PropertyGetterCore<string>(GetPhoneImpl), out interceptorValue)) return interceptorValue; return GetPhoneImpl();
+        string interceptorValue; if (GetInterceptor<string>("Phone", new PropertyGetterCore<string>(GetPhoneImpl), out interceptorValue)) return interceptorValue; return GetPhoneImpl();
       }
       set {
-        if (!SetInterceptor<string>("Phone", value, PropertySetterCore<string>(SetPhoneImpl))) {
+        if (!SetInterceptor<string>("Phone", value, new PropertySetterCore<string>(SetPhoneImpl))) {
           SetPhoneImpl(value);
         }
       }
@@ -821,10 +821,10 @@ namespace TELVITRA.Models {
     [DBDataType(typeof(string))]
     public virtual string CustomerLookup {
       get {
-        string interceptorValue; if (GetInterceptor<string>("CustomerLookup", PropertyGetterCore<string>(GetCustomerLookupImpl), out interceptorValue)) return interceptorValue; return GetCustomerLookupImpl();
+        string interceptorValue; if (GetInterceptor<string>("CustomerLookup", new PropertyGetterCore<string>(GetCustomerLookupImpl), out interceptorValue)) return interceptorValue; return GetCustomerLookupImpl();
       }
       set {
-        if (!SetInterceptor<string>("CustomerLookup", value, PropertySetterCore<string>(SetCustomerLookupImpl))) {
+        if (!SetInterceptor<string>("CustomerLookup", value, new PropertySetterCore<string>(SetCustomerLookupImpl))) {
           SetCustomerLookupImpl(value);
         }
       }

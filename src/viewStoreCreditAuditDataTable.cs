@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using System.Data;
 using TELVITRA.Models;
-using TELVITRA.Models.Proxy;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

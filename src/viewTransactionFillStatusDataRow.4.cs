@@ -3,14 +3,11 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
-using AppTemplate;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence.Rdb.Linq;
 using IdeaBlade.Persistence.Rdb.Validation;
 using IdeaBlade.Util;
-using TELVITRA.Models.Common;
-using TELVITRA.Models.Entities;
 using TELVITRA.Models.Extensions;
 namespace TELVITRA.Models
 {

@@ -10,7 +10,6 @@ namespace TELVITRA.Models {
 		
 		#pragma warning disable 1591
 		
-		[Serializable]
 		public abstract partial class viewUomQtyProductDetailDataRow : Entity, IRdbEntity {
 			
 			/// <summary>

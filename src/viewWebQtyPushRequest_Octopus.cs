@@ -8,8 +8,6 @@ using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DbType = System.Data.DbType;
-using Store = TELVITRA.Models.Store;
-using StoreVendor = TELVITRA.Models.StoreVendor;
 
 namespace TELVITRA.Models
 {

@@ -8,8 +8,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Rdb;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence.Rdb;
-using Store = TELVITRA.Models.Store;
-using StoreVendor = TELVITRA.Models.StoreVendor;
 
 namespace TELVITRA.Models
 {

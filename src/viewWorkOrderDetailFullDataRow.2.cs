@@ -11,15 +11,6 @@ namespace TELVITRA.Models {
   using TELVITRA.Models;
   public abstract partial class viewWorkOrderDetailFullDataRow : IdeaBlade.Persistence.Entity, IdeaBlade.Persistence.Rdb.IRdbEntity {
     
-    /// <summary>
-    /// Hides the base TypedTable so the column accessors below reach the typed columns directly.
-    /// The cast throws if this row is attached to a table of any other type.
-    /// </summary>
-    public new viewWorkOrderDetailFullDataTable TypedTable{
-      get {
-        return ((viewWorkOrderDetailFullDataTable)(base.TypedTable));
-      }
-    }
     
     /// <summary>
     /// Column accessors are kept out of designers and data binding so that only the value

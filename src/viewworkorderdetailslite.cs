@@ -4,7 +4,6 @@ namespace TELVITRA.Models
 {
 	using System;
 	using TELVITRA.Models;
-	using TELVITRA.Models.BaseLayer;
 	
 
 	[Serializable()]

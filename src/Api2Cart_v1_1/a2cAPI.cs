@@ -140,6 +140,8 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                     parms["created_from"] = $"{listParams.CreatedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}";
                 if (listParams.ModifiedFrom.HasValue)
                     parms["modified_from"] = $"{listParams.ModifiedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}";
+                if (!string.IsNullOrWhiteSpace(listParams.PageCursor))
+                    parms["page_cursor"] = listParams.PageCursor;
                 // Excludes that transactions block from the payload. The value is sent exactly as
                 // written.
                 parms["exclude"] = "qraphql_transactions";

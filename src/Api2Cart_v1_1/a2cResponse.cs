@@ -15,7 +15,7 @@ namespace TELVITRA.Models.Api2Cart_v1_1
         /// </summary>
         public a2cResponse()
         {
-            ProductList = new List<Product>();
+            ProductList = new List<Json.Product>();
             ChildrenList = new List<Children>();
             OrderList = new List<Order>();
             ShipmentList = new List<shipment>();
@@ -41,11 +41,11 @@ namespace TELVITRA.Models.Api2Cart_v1_1
         public string product_variant_id { get; set; }  // - Item identifier.With this value, you can call cart.product.variant.add method on destination
         public string shipment_id { get; set; } // - Item identifier.With this value, you can call cart.product.shipment.add method on destination
 
-        public List<Product> ProductList { get; set; }
+        public List<Json.Product> ProductList { get; set; }
         public List<Children> ChildrenList { get; set; }
         public List<Order> OrderList { get; set; }
         public List<shipment> ShipmentList { get; set; }
-        public List<Models.Api2Cart_v1_1.Json.OrderCustomer> CustomerList { get; set; }
+        public List<Json.OrderCustomer> CustomerList { get; set; }
         public string PageNext { get; set; }
         public string PagePrev { get; set; }
 

@@ -18,7 +18,8 @@ namespace TELVITRA.Models.Api2Cart_v1_1
     public class a2cSimpleConnector_v1_1
     {
 
-        private const string APICART_URL_V1_1 = "https://api.api2cart.com/v1.1/";      ///< Constant contains API URL
+        // The app setting Api2CartUrl, read at each request, points the connector at another address.
+        private static string APICART_URL_V1_1 => System.Configuration.ConfigurationManager.AppSettings["Api2CartUrl"] ?? "https://api.api2cart.com/v1.1/";      ///< API URL
         private string StoreKey;                                                ///< Stores value of Store Key
         private string ApiKey;                                                  ///< Stores value of API Key
         private string DataFormat;                                              ///< Stores value of Data Format

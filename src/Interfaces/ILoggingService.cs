@@ -15,7 +15,7 @@ namespace TELVITRA.Models.Interfaces
         /// The forwarding fields name, content, apiKey and list_id are used only when sendToClickUp
         /// is true.
         /// </summary>
-        void LogException(Exception ex, string loggingLevel, string companyName, string workstationName, string username, bool sendToClickUp = false, string name = "", string content = "", string apiKey = "", string list_id = "", [CallerMemberName] string caller = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int sourceLineNumber = 0);
+        void LogException(Exception ex, string loggingLevel, string companyName = "", string workstationName = "", string username = "", bool sendToClickUp = false, string name = "", string content = "", string apiKey = "", string list_id = "", [CallerMemberName] string caller = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int sourceLineNumber = 0);
         void LogDebug(string message, string loggingLevel);
         void LogDebug(string prepend, string message, string loggingLevel);
         void LogWarning(string message, string loggingLevel);

@@ -13,7 +13,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TELVITRA.Models.Unmapped;
 using TELVITRA.Models.Utilities;
-using TELVITRA.Models.Functions;
 using CsvHelper;
 using Newtonsoft.Json;
 

@@ -623,7 +623,7 @@ namespace TELVITRA.Models.RpcClasses
                     // Create Structure
                     QtysCreated++;
                     pointer = "Before Create New Record";
-                    invStoreQty = InvStoreQty.Create(manager, companyCode, invGroupId, productId, sku);
+                    invStoreQty = InvStoreQty.Create(manager, companyCode, invGroupId, productId, sku, 0, 0, 0, 0, 0);
                     pointer = "New Record Created";
                     elEntity.Add(invStoreQty);
                     InvStoreQtys?.Add(invStoreQty);

@@ -12,7 +12,6 @@ using TELVITRA.Models.Api2Cart_v1_1;
 using TELVITRA.Models.Api2Cart_v1_1.Json;
 using TELVITRA.Models.Api2Cart_v1_1.Models;
 using TELVITRA.Models.Api2Cart_v1_1.RequestJson;
-using TELVITRA.Models.Api2Cart_v1_1.Responses;
 using TELVITRA.Models.Unmapped;
 
 using TELVITRA.Models.Extensions;
@@ -1521,7 +1520,7 @@ namespace TELVITRA.Models.RpcClasses
 						var warehouse = cart.A2Cv1_1_Warehouses?.FirstOrDefault(f => f.InvGroupId == invGroupid);
 						var carrier = cart.A2Cv1_1_Carriers?.FirstOrDefault(f => f.Id == warehouse?.A2CDefaultCarrierId);
 
-						var connector = new a2cSimpleConnector_v1_1(cart.StoreKey, cart.ApiKey, apiMode: "json");
+						var connector = new a2cSimpleConnector_v1_1(cart.StoreKey, cart.ApiKey, "json");
 						if (a2cOrderUtils.CheckAllowShipment(cart.CartType))
 						{
 							List<shipmentAdd_Item> shipmentItem = new List<shipmentAdd_Item>();

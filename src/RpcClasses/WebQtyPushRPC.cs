@@ -3,7 +3,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using TELVITRA.Models;
 using TELVITRA.Models.Api2Cart_v1_1;
-using TELVITRA.Models.Api2Cart_v1_1.ResponseJson;
 using TELVITRA.Models.Api2Cart_v1_1.RequestJson;
 using TELVITRA.Models.Extensions;
 using TELVITRA.Models.Unmapped;

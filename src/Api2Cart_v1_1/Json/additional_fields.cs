@@ -4,7 +4,7 @@ namespace TELVITRA.Models.Api2Cart_v1_1.Json
     /// Extra fields the service attaches to orders, products and methods. Any member may be null
     /// when the service leaves it out.
     /// </summary>
-    public class additional_fields
+    public partial class additional_fields
     {
         public string processed_at { get; set; }
         public string financial_status { get; set; }
