@@ -68,9 +68,12 @@ namespace IdeaBlade.Persistence {
       DataColumn column = new DataColumn(entityColumn.ColumnName, dataType);
       column.AllowDBNull = true;
       // A new row's non-nullable value columns start at the type's default value, so the
-      // generated getters can unbox them before anything is written.
+      // generated getters can unbox them before anything is written; non-nullable text starts
+      // empty, since the Create factories save rows without setting every such column.
       if (!entityColumn.IsNullable && dataType.IsValueType) {
         column.DefaultValue = Activator.CreateInstance(dataType);
+      } else if (!entityColumn.IsNullable && dataType == typeof(string)) {
+        column.DefaultValue = string.Empty;
       }
       return column;
     }
