@@ -5508,12 +5508,13 @@ end $$;
 
 -- The customer's price-book price for each line of a transaction
 -- (CustomerPriceBookRPC.GetPricesByTransactionId). The line's own customer wins over the
--- transaction's; a percent-off entry is calculated from the catalog price.
+-- transaction's; a percent-off entry is calculated from the catalog price. One row a line, keyed
+-- by the line's id.
 create function dbo.procCheckPriceBookByTransactionId(pTransactionId bigint)
 returns table(Pk_Id bigint, TransactionDetailId bigint, ProductId bigint, CustomerPrice numeric,
   CustomerCode bigint, CalculatedPrice numeric)
 language sql stable as $$
-  select cpb.Id, td.Id, td.ProductId, cpb.CustomerPrice, cpb.CustomerCode,
+  select td.Id, td.Id, td.ProductId, cpb.CustomerPrice, cpb.CustomerCode,
     case when cpb.UsePercentCalc
       then round(p.Price * (1 - coalesce(cpb.PercentOffCatalog, 0) / 100), 2)
       else cpb.CustomerPrice end

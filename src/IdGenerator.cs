@@ -12,7 +12,7 @@ namespace TELVITRA.Models {
   public class IdGenerator : IIdGenerator {
 
     public object GetNextId(PersistenceManager manager, Entity entity, EntityColumn column) {
-      string name = ((RdbTableMappingInfo)entity.TypedTable.TableMappingInfo).SourceTableName;
+      string name = ((RdbTableMappingInfo)((EntityTable)entity.Table).TableMappingInfo).SourceTableName;
 
       // Read from the database, not the cache, so another manager's ids are seen.
       RdbQuery query = new RdbQuery(typeof(NextId));
