@@ -57,9 +57,10 @@ namespace TELVITRA.Models {
       string _fileName = "";
 
       try {
-        string _directoryLocal = @"C:\inetpub\wwwroot\HeadOffice2_5\bin";
+        // The app settings ModelUpdateLocalFolder and ModelUpdateFtpUrl point the update at another folder and server.
+        string _directoryLocal = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateLocalFolder"] ?? @"C:\inetpub\wwwroot\HeadOffice2_5\bin";
 
-        string _directoryFTP = @"ftp://updates.example/modelUpdates/HeadOffice2_5/bin/";
+        string _directoryFTP = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateFtpUrl"] ?? @"ftp://updates.example/modelUpdates/HeadOffice2_5/bin/";
 
         string _ftpUsername = "ftpuser";
         string _ftpPwd = "<FTP_PASSWORD>";

@@ -27,7 +27,7 @@ namespace TELVITRA.Models.Generators
             // The N format writes the GUID as 32 hex digits with no hyphens or braces, and the
             // leading 0 is prepended before parsing as hex.
             string guidString = string.Format("0{0:N}", value);
-            long num = long.Parse(guidString, NumberStyles.HexNumber);
+            var num = System.Numerics.BigInteger.Parse(guidString, NumberStyles.HexNumber);
             // The N0 format with the invariant culture groups digits with commas, whatever the
             // thread's culture is.
             return num.ToString("N0",CultureInfo.InvariantCulture);

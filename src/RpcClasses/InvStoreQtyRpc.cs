@@ -218,7 +218,7 @@ namespace TELVITRA.Models.RpcClasses
                                             SerialNumber? sn = null;
                                             if (serialNums?.Count > 0)
                                             {
-                                                sn = serialNums.FirstOrDefault(f => f.TransactionDetailId.Equals(item.Id));
+                                                sn = serialNums.FirstOrDefault(f => f.TransactionDetailId.Equals(item.OrigTransactionDetailId));
                                             }
 
                                             for (int i = 0; i < Math.Abs(item.Quantity); i++)

@@ -149,7 +149,7 @@ namespace TELVITRA.Models.RpcClasses
             {
                 long _transactionId = (long)pArgs[0];
                 var query = new StoredProcRdbQuery("dbo", "procCheckPriceBookByTransactionId", typeof(procCheckPriceBookByTransactionId));
-                var parm = new RdbParameter("@procCheckPriceBookByTransactionId", System.Data.DbType.Int64);
+                var parm = new RdbParameter("@pTransactionId", System.Data.DbType.Int64);
                 parm.Value = _transactionId;
                 query.Parameters.Add(parm);
 
@@ -803,7 +803,7 @@ namespace TELVITRA.Models.RpcClasses
         public static void UpdateNextCustomerIdSequence(PersistenceManager manager, long customerIdSeq, long companyCode)
         {
             var spSetNext = new StoredProcRdbQuery("dbo", "procUpdateNextCustomerIdSequence", typeof(procUpdateNextCustomerIdSequence));
-            var parm0Set = new RdbParameter("@pComapanyCode", System.Data.DbType.Int64);
+            var parm0Set = new RdbParameter("@pCompanyCode", System.Data.DbType.Int64);
             parm0Set.Value = companyCode;
             spSetNext.Parameters.Add(parm0Set);
             var parm1Set = new RdbParameter("@pSequenceNum", System.Data.DbType.Int64);

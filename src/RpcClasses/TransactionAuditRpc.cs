@@ -45,7 +45,7 @@ namespace TELVITRA.Models.RpcClasses
 					// Parameter names and DbTypes must match the procedure signature; the
 					// transaction and work order numbers are strings, the rest mostly Int64.
 					var paramCompanyCode = new RdbParameter("@pCompanyCode", DbType.Int64) { Value = TransAuditParams.CompanyCode };
-					var paramInvGroup = new RdbParameter("@pInvGroup", DbType.Int64) { Value = TransAuditParams.InvGroupId };
+					var paramInvGroup = new RdbParameter("@pInvGroupId", DbType.Int64) { Value = TransAuditParams.InvGroupId };
 					var paramWorkstationId = new RdbParameter("@pWorkstationId", DbType.Int64) { Value = TransAuditParams.WorkstationId };
 					var paramLoggedInUser = new RdbParameter("@pLoggedInUser", DbType.Int64) { Value = TransAuditParams.LoggenInUser };
 					var paramCreatedBy = new RdbParameter("@pCashierId", DbType.Int64) { Value = TransAuditParams.Cashier };

@@ -12,7 +12,7 @@ namespace TELVITRA.Models.Unmapped
     {
         public string Log { get; set; }
         public Exception Exception { get; set; }
-        public bool ContinueOn { get; set; }
+        public bool ContinueOn { get; set; } = true;
         public bool Warn { get; set; }
         public string WarningMessage { get; set; }
         public List<T> ResultList { get; set; }

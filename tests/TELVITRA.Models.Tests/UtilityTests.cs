@@ -1,5 +1,8 @@
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Text.RegularExpressions;
 using TELVITRA.Models.Extensions;
+using TELVITRA.Models.Generators;
 using TELVITRA.Models.Utilities;
 using Xunit;
 
@@ -30,6 +33,27 @@ namespace TELVITRA.Models.Tests
             Assert.True(BoolCompare.IsEqual(" yes", "YES"));
             Assert.True(BoolCompare.IsEqual(null, null));
             Assert.False(BoolCompare.IsEqual(null, "no"));
+        }
+
+        [Fact]
+        public void AddSafeAddsAnItemOnce()
+        {
+            var items = new Collection<string> { "a" };
+
+            items.AddSafe("a");
+            items.AddSafe("b");
+
+            Assert.Equal(new[] { "a", "b" }, items);
+        }
+
+        [Fact]
+        public void CorrelationIdsAreFreshGroupedNumbers()
+        {
+            var first = CorrelationIdGenerator.GetNextId();
+            var second = CorrelationIdGenerator.GetNextId();
+
+            Assert.Matches(new Regex(@"^[1-9][0-9]{0,2}(,[0-9]{3})+$"), first);
+            Assert.NotEqual(first, second);
         }
     }
 }

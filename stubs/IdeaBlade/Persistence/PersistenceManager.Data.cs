@@ -182,6 +182,8 @@ namespace IdeaBlade.Persistence {
         DbType dbType = parameter.DbType;
         if (dbType == DbType.AnsiString || dbType == DbType.AnsiStringFixedLength || dbType == DbType.StringFixedLength) dbType = DbType.String;
         if (dbType == DbType.Currency) dbType = DbType.Decimal;
+        // A datetime argument carries its wall-clock value, as SQL Server's datetime does: timestamp.
+        if (dbType == DbType.DateTime) dbType = DbType.DateTime2;
         npgsqlParameter.DbType = dbType;
         command.Parameters.Add(npgsqlParameter);
         arguments.Add(RdbSql.Quote(name) + " => @" + placeholder);
@@ -207,7 +209,8 @@ namespace IdeaBlade.Persistence {
         case DbType.String: case DbType.AnsiString: case DbType.StringFixedLength: case DbType.AnsiStringFixedLength: target = typeof(string); break;
         case DbType.DateTime: case DbType.DateTime2: case DbType.Date: target = typeof(DateTime); break;
       }
-      return target == null || target.IsInstanceOfType(value) ? value : Convert.ChangeType(value, target, System.Globalization.CultureInfo.InvariantCulture);
+      value = target == null || target.IsInstanceOfType(value) ? value : Convert.ChangeType(value, target, System.Globalization.CultureInfo.InvariantCulture);
+      return value is DateTime ? DateTime.SpecifyKind((DateTime)value, DateTimeKind.Unspecified) : value;
     }
 
     private List<Entity> FetchPassthru(PassthruRdbQuery query, Type resultType, QueryStrategy strategy) {
