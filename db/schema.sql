@@ -5637,13 +5637,14 @@ returns table(CustomerIdSequence bigint) language sql as $$
   returning s.CustomerIdSequence
 $$;
 
--- Every customer id in use, with its numeric value where it is a number
--- (CustomerRpc.GetNextOpenCustomerIdSeq).
+-- Every numeric customer id in use, with its value (CustomerRpc.GetNextOpenCustomerIdSeq groups
+-- the rows by that value, so a row without one would break it).
 create view dbo.viewCustomerIdList as
 select distinct c.CustomerId,
   case when c.CustomerId ~ '^[0-9]+$' then 1 else 0 end as IsNum,
   case when c.CustomerId ~ '^[0-9]{1,18}$' then c.CustomerId::bigint end as CustomerIdAsNumeric
-from dbo.Customer c;
+from dbo.Customer c
+where c.CustomerId ~ '^[0-9]{1,18}$';
 
 -- Every SKU in use, with its numeric value where it is a number (ProductUtils.GetNextOpenSkus).
 create view dbo.viewSkuList as
