@@ -135,7 +135,7 @@ namespace TELVITRA.Models.RpcClasses
                             rpcResult.Log += Environment.NewLine + $"Exception: {api2Cart_Results.Exception.Message}";
                             rpcResult.Exception = api2Cart_Results.Exception;
                         }
-                        if (rpcResult.InvalidVariants?.Count > 0)
+                        if (rpcResult.InvalidProducts?.Count > 0)
                         {
                             // Each invalid product web id is processed in batches of 50 to keep
                             // the IN list bounded. Every variant under those products is detached
