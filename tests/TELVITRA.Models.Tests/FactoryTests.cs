@@ -328,7 +328,7 @@ namespace TELVITRA.Models.Tests
             Assert.Null(Department.Create(pm, null, "X", Company, logger, Level));
             Assert.Null(Timecard.Create(pm, null, 36, DateTime.Now, logger, info));
 
-            Assert.Equal(2, logger.Errors.OfType<NullReferenceException>().Count());
+            Assert.Equal(2, logger.Exceptions.Select(e => e.Exception).OfType<NullReferenceException>().Count());
             Assert.Equal(new Entity[] { kept }, pm.GetEntities(System.Data.DataRowState.Added));
         }
 
@@ -375,14 +375,14 @@ namespace TELVITRA.Models.Tests
             foreach (var factory in domain.Split(' ').Skip(1).SelectMany(Factories))
             {
                 var pm = new PersistenceManager();
-                logger.Errors.Clear();
+                logger.Exceptions.Clear();
                 var name = factory.DeclaringType.Name + "(" + string.Join(", ", factory.GetParameters().Select(p => p.ParameterType.Name)) + ")";
                 try
                 {
                     var made = factory.Invoke(null, Args(factory, pm));
                     var entity = made as Entity ?? made?.GetType().GetProperties().Select(p => p.GetValue(made) as Entity).FirstOrDefault(e => e != null);
                     var saved = pm.SaveChanges();
-                    if (entity == null) failures.Add(name + ": null; " + string.Join("; ", logger.Errors.Select(e => e.Message)));
+                    if (entity == null) failures.Add(name + ": null; " + string.Join("; ", logger.Exceptions.Select(e => e.Exception.Message)));
                     else if (!saved.Ok) failures.Add(name + ": " + saved.Exception.Message);
                     else if (ReadBack(entity) == null) failures.Add(name + ": not read back");
                 }
@@ -403,7 +403,7 @@ namespace TELVITRA.Models.Tests
 
         private void Save(PersistenceManager pm)
         {
-            Assert.Empty(logger.Errors);
+            Assert.Empty(logger.Exceptions);
             var saved = pm.SaveChanges();
             Assert.True(saved.Ok, saved.Exception?.ToString());
         }
@@ -462,22 +462,6 @@ namespace TELVITRA.Models.Tests
                 query.AddClause(column, EntityQueryOp.EQ, entity[column.ColumnName]);
             }
             return new PersistenceManager().GetEntities<Entity>(query).SingleOrDefault();
-        }
-
-        /// <summary>Keeps what the factories log.</summary>
-        private sealed class RecordingLogger : ILoggingService
-        {
-            public readonly List<Exception> Errors = new List<Exception>();
-
-            public void LogException(Exception ex, ExCoreInfo exCoreInfo, bool sendToClickup = false, string caller = null, string filePath = null, int sourceLineNumber = 0) => Errors.Add(ex);
-            public void LogException(Exception ex, string loggingLevel, string companyName = "", string workstationName = "", string username = "", bool sendToClickUp = false, string name = "", string content = "", string apiKey = "", string list_id = "", string caller = null, string filePath = null, int sourceLineNumber = 0) => Errors.Add(ex);
-            public void LogDebug(string message, string loggingLevel) { }
-            public void LogDebug(string prepend, string message, string loggingLevel) { }
-            public void LogWarning(string message, string loggingLevel) { }
-            public void LogInfo(string message, string loggingLevel) { }
-            public void LogTrace(string message, string loggingLevel) { }
-            public void LogTrace(string prepend, string message, string loggingLevel) { }
-            public void LogClickUpException(string name, string content, string apiKey, string list_id) { }
         }
     }
 }
