@@ -62,7 +62,7 @@ public sealed class A2Cv1_1_Carrier : A2Cv1_1_CarrierDataRow
         {
             // Only the exception and the caller's logging level carry information. The three
             // string arguments are always empty here.
-            logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+            logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
             return null;
         }
     }

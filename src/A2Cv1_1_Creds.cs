@@ -28,7 +28,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// Guarded because the exception may have come before the checkpoint was opened.
 				if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
 				return null;

@@ -65,7 +65,7 @@ namespace TELVITRA.Models {
             }
             catch (Exception e)
             {
-                logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 return null;
             }
 

@@ -47,7 +47,7 @@ namespace TELVITRA.Models {
 			} catch (Exception e) {
 				// Only the method name is passed. logger must not be null, or this catch throws
 				// instead of returning null.
-				logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, String.Empty, String.Empty, String.Empty, String.Empty, "Create");
+				logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, String.Empty, String.Empty, String.Empty, String.Empty, "Create");
 				return null;
 			}
 		}

@@ -48,7 +48,7 @@ namespace TELVITRA.Models {
         return newA2Cv1_1_OrderItems;
       }
       catch (Exception Ex) {
-        logger.LogException(Ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_OrderItems.cs", 116);
+        logger.LogException(Ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_OrderItems.cs", 116);
       }
       return null;
     }    

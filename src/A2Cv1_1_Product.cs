@@ -31,7 +31,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, "", "", "", loggingLevel);
+                logger.LogException(ex, loggingLevel, "", "", "");
                 // Any failure is logged and yields null, so callers must check the result.
                 return null;
             }

@@ -43,7 +43,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
              {
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 return null;
             }               
         }

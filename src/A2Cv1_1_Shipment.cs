@@ -49,7 +49,7 @@ namespace TELVITRA.Models
             {
                 // The failure is logged at loggingLevel before null is returned, so callers must
                 // still check for null.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 return null;
             }
         }

@@ -60,7 +60,7 @@ namespace TELVITRA.Models
 				// return, so callers must check for null. If the logger itself is null, this call
 				// throws and that exception leaves the method. The method name and path passed are
 				// fixed text.
-				logger.LogException(ex, string.Empty, String.Empty, String.Empty, loggingLevel, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_TrackingNum.cs", 99);
+				logger.LogException(ex, loggingLevel, string.Empty, String.Empty, String.Empty, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_TrackingNum.cs", 99);
 				return null;
 			}
 		}

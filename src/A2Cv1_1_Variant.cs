@@ -52,7 +52,7 @@ namespace TELVITRA.Models
 			{
 				// Any failure is logged and returned as null, so callers must check for null. A
 				// null logger makes this call throw out of the method.
-				logger.LogException(ex, string.Empty, String.Empty, String.Empty, loggingLevel, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_Variant.cs", 102);
+				logger.LogException(ex, loggingLevel, string.Empty, String.Empty, String.Empty, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\A2Cv1_1_Variant.cs", 102);
 				return null;
 			}
 		}

@@ -29,7 +29,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				return null;
 			}
 		}

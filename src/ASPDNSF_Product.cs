@@ -45,7 +45,7 @@ namespace TELVITRA.Models
       }
       catch (System.Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, string.Empty, string.Empty, string.Empty, string.Empty,
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty,
           "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\ASPDNSF_Product.cs", 107);
         // Rolls back only if a checkpoint is open; otherwise there is nothing to roll back.
         if (manager.IsCheckpointing)

@@ -31,7 +31,7 @@ namespace TELVITRA.Models
       }
       catch (System.Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, string.Empty, string.Empty, string.Empty, string.Empty,
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty,
           "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\ASPDNSF_ShippingMethod.cs", 100);
         // Rolls back only if a checkpoint is open. The finally block still clears all checkpoints
         // on success or failure.

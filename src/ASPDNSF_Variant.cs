@@ -60,7 +60,7 @@ namespace TELVITRA.Models {
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// Rolls back only when a checkpoint is open; without one the partly built variant
 				// may remain in the manager.
 				if (manager.IsCheckpointing)

@@ -37,7 +37,7 @@ namespace TELVITRA.Models {
         return result;
 
       } catch (Exception ex) {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
 
         if (manager.IsCheckpointing) {
           manager.RollbackCheckpoint();

@@ -163,7 +163,7 @@ namespace TELVITRA.Models {
         return lAutoPrintQueue;
       } catch (Exception ex) {
         // Failures are logged with the caller's logging level rather than being thrown.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
 
         // Rolls back to the checkpoint taken above, so the failed entity is not left in the
         // manager.

@@ -54,7 +54,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Runs after logging, so the exception is still recorded if the rollback itself
                 // throws.
                 manager.RollbackCheckpoint();

@@ -60,7 +60,7 @@ namespace TELVITRA.Models {
             {
                 // Logs first, then rolls back, so the failure is recorded even if the rollback
                 // itself throws.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 manager.RollbackCheckpoint();
                 return null;
             }

@@ -49,7 +49,7 @@ namespace TELVITRA.Models {
 	        {
 				// The exception is logged and then swallowed, so the caller sees only a null
 				// result.
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				manager.RollbackCheckpoint();
 				return null;
 	        }

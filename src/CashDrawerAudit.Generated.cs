@@ -44,7 +44,7 @@ namespace TELVITRA.Models {
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\CashDrawerAudit.cs", 100);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\CashDrawerAudit.cs", 100);
         // Rollback only when a checkpoint is still open; calling it otherwise would fault inside
         // the catch.
         if (manager.IsCheckpointing)

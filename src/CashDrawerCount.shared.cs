@@ -68,7 +68,7 @@ namespace TELVITRA.Models {
 			} catch (Exception ex) {
 				// Only the exception and loggingLevel are passed; every other context field is
 				// empty.
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
 				// Rolling back after logging discards everything created since BeginCheckpoint,
 				// including the generated id.
 				manager.RollbackCheckpoint();

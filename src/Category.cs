@@ -62,7 +62,7 @@ namespace TELVITRA.Models {
             catch (Exception ex) {
                 // All three context arguments are passed as empty strings, so the log entry
                 // carries only the exception and the level chosen by the caller.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // The check matters because the exception may have come from BeginCheckpoint
                 // itself, in which case there is no checkpoint to roll back.
                 if (manager.IsCheckpointing) {

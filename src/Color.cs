@@ -55,7 +55,7 @@ namespace TELVITRA.Models {
 				}
 				catch (Exception ex)
 				{
-					logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+					logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
 					// Rollback is done only when a checkpoint is still open, since the failure may
 					// come before BeginCheckpoint completes.
 					if(manager.IsCheckpointing)

@@ -53,7 +53,7 @@ namespace TELVITRA.Models{
       } catch (System.Exception ex) {
         // The exception is logged with empty context strings and is then swallowed, so the caller
         // sees only a null result.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
         // The checkpoint may not be open if BeginCheckpoint itself threw, so it is rolled back
         // only when one is active.
         if (manager.IsCheckpointing) {

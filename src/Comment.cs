@@ -37,7 +37,7 @@ namespace TELVITRA.Models{
         entity.AddToManager();
         return entity;
       } catch (System.Exception ex) {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
         // The checkpoint may not be open if BeginCheckpoint itself threw, so it is rolled back
         // only when one is active.
         if (manager.IsCheckpointing) {

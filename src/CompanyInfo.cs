@@ -37,7 +37,7 @@ namespace TELVITRA.Models {
         entity.CompanyName = companyName;
         return entity;
       } catch (Exception ex) {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
         return null;
       }
     }

@@ -65,7 +65,7 @@ namespace TELVITRA.Models
             }
             catch (System.Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, string.Empty, string.Empty, string.Empty, string.Empty, nameof(Create), @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\CompanySettings.cs", 107);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, nameof(Create), @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\CompanySettings.cs", 107);
                 // The guard covers an exception thrown before the checkpoint was opened, such as
                 // one from BeginCheckpoint itself.
                 if (manager.IsCheckpointing)

@@ -53,7 +53,7 @@ namespace TELVITRA.Models
             catch (Exception ex)
             {
                 // logger and loggingLevel are used only here, on the failure path.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 
                 manager.RollbackCheckpoint();
                 return null;

@@ -70,7 +70,7 @@ namespace TELVITRA.Models {
 
             // The exception is logged here and not rethrown, so the only signal to the caller is
             // the null return.
-            logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel,false);
+            logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty,false);
             // This rollback returns the manager to the checkpoint, discarding the partly
             // initialised entity.
             manager.RollbackCheckpoint();

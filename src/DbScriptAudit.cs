@@ -49,7 +49,7 @@ namespace TELVITRA.Models {
 			} catch (Exception ex) {
 				// Failures are logged and turned into a null return, so callers must check for
 				// null rather than catch.
-				logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel, false);
+				logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false);
 				if (manager.IsCheckpointing) {
 					manager.RollbackCheckpoint();
 				}

@@ -43,7 +43,7 @@ namespace TELVITRA.Models {
 				entity.AddToManager();
 				return entity;
 			} catch (Exception ex) {
-				logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel, false);
+				logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false);
 				if (manager.IsCheckpointing) {
 					manager.RollbackCheckpoint();
 				}

@@ -46,7 +46,7 @@ namespace TELVITRA.Models {
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
         // The rollback runs only if the checkpoint was actually started. A failure inside
         // BeginCheckpoint leaves nothing to roll back.
         if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }

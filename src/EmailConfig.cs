@@ -36,7 +36,7 @@ namespace TELVITRA.Models {
         entity.SmtpEnableSsl = false;
         return entity;
       } catch (Exception ex) {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
         if (manager.IsCheckpointing) {
           manager.RollbackCheckpoint();
         }

@@ -60,7 +60,7 @@ namespace TELVITRA.Models {
 				return emailHistoryEntity;
 			}
 			catch (Exception ex) {
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// Rollback runs only if a checkpoint is still open, so it is not attempted when
 				// BeginCheckpoint itself failed.
 				if (manager.IsCheckpointing) {

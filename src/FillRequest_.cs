@@ -86,7 +86,7 @@ namespace TELVITRA.Models
       {
         // The three empty strings pass no extra context to the logger; only the exception and the
         // given logging level describe the failure.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
         return null;
       }
     }

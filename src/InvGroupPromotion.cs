@@ -63,7 +63,7 @@ namespace TELVITRA.Models {
             }
             catch(Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
                 // The rollback only runs while a checkpoint is open, which also covers a failure
                 // raised by BeginCheckpoint itself.
                 if(manager.IsCheckpointing)

@@ -127,7 +127,7 @@ namespace TELVITRA.Models {
             }
             catch(Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
                 if(manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
                 return null;
@@ -194,7 +194,7 @@ namespace TELVITRA.Models {
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
                 if (manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
                 return null;
@@ -260,7 +260,7 @@ namespace TELVITRA.Models {
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
                 if (manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
                 return null;

@@ -47,7 +47,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// Roll back only when a checkpoint is active, because the failure may come before
 				// BeginCheckpoint ran. Failures are logged and reported as null, never rethrown.
 				if (manager.IsCheckpointing)

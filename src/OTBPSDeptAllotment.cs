@@ -45,7 +45,7 @@ namespace TELVITRA.Models {
         deptAllotment.AddToManager();
         return deptAllotment;  
       } catch (Exception ex) {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);  
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);  
         // This guard stops the rollback from throwing when no checkpoint is open.
         if (manager.IsCheckpointing) {
           manager.RollbackCheckpoint();   

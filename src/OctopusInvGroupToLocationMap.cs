@@ -61,7 +61,7 @@ namespace TELVITRA.Models
 			catch (Exception ex)
 			{
 				//LogException
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
 				// The rollback discards the entity created and the id generated inside this
 				// checkpoint. If BeginCheckpoint itself threw, no checkpoint from this call exists
 				// when the rollback runs.

@@ -62,7 +62,7 @@ namespace TELVITRA.Models
 			catch (Exception ex)
 			{
 				//LogException
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
 				// The rollback runs only when a checkpoint is open. If BeginCheckpoint itself
 				// failed, there is nothing from this call to roll back.
 				if (manager.IsCheckpointing)

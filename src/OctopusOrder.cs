@@ -52,7 +52,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "" , "" , "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\OctopusOrder.cs", 100);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "" , "" , "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\OctopusOrder.cs", 100);
 
                 // The rollback runs only if a checkpoint is open. If BeginCheckpoint itself threw,
                 // there may be none to roll back.

@@ -41,7 +41,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex,String.Empty,String.Empty,String.Empty,loggingLevel);
+				logger.LogException(ex,loggingLevel,String.Empty,String.Empty,String.Empty);
 				manager.RollbackCheckpoint();
 				return null;
 			}

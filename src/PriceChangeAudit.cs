@@ -76,7 +76,7 @@ namespace TELVITRA.Models {
 
             return a;
          } catch (Exception ex) {
-            logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+            logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
             // Rolling back discards every pending change made since the checkpoint, not only this
             // entity; the guard skips it when no checkpoint is open.
             if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }

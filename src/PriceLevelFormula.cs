@@ -31,7 +31,7 @@ namespace TELVITRA.Models {
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false);
         return null;
       }
     }

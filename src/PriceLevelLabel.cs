@@ -53,7 +53,7 @@ namespace TELVITRA.Models {
                 entity.AddToManager();
                 return entity;
             } catch (Exception ex) {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Checked first because the exception may have been thrown before or by
                 // BeginCheckpoint itself, when no checkpoint is open to roll back.
                 if (manager.IsCheckpointing) {

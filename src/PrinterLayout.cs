@@ -47,7 +47,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// Undoes everything since the checkpoint opened in Create, including the new
 				// entity and its generated id.
 				manager.RollbackCheckpoint();

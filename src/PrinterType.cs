@@ -32,7 +32,7 @@ namespace TELVITRA.Models {
       } catch (Exception ex) {
         // On failure the exception is logged and the checkpoint rolled back, so callers must
         // handle a null result.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
         manager.RollbackCheckpoint();
         return null;
       }

@@ -76,7 +76,7 @@ namespace TELVITRA.Models
       catch (Exception ex)
       {
         // Errors are logged and swallowed; the null return is the only failure signal.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create");
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create");
 
         if (manager.IsCheckpointing)
         {

@@ -63,7 +63,7 @@ namespace TELVITRA.Models
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create");
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create");
         if (manager.IsCheckpointing)
         {
           manager.RollbackCheckpoint();

@@ -765,7 +765,7 @@ namespace TELVITRA.Models
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create");
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create");
         // Rolls back only a checkpoint still open, so a failure in BeginCheckpoint itself does not
         // cause a second error.
         if (manager.IsCheckpointing)

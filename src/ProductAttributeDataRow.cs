@@ -723,7 +723,7 @@ namespace TELVITRA.Models {
 
         return item;
       } catch (Exception ex) {
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
         // The guard keeps the rollback from throwing when the failure happened before or inside
         // BeginCheckpoint, when no checkpoint is open.
         if (manager.IsCheckpointing) {

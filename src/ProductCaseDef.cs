@@ -54,7 +54,7 @@ namespace TELVITRA.Models
 
       catch (Exception ex)
       {
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
 
         // A failure before BeginCheckpoint finished may leave no checkpoint open, so the rollback
         // is skipped then.

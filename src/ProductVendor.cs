@@ -45,7 +45,7 @@ namespace TELVITRA.Models
       {
         // Failures are logged and swallowed, and the method returns null. Callers must check the
         // result for null.
-        logger.LogException(exc, string.Empty, string.Empty, string.Empty, loggingLevel,
+        logger.LogException(exc, loggingLevel, string.Empty, string.Empty, string.Empty,
           false, "", "", "", "", "Create");
         // Rolls back only when a checkpoint is still open.
         if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
@@ -75,7 +75,7 @@ namespace TELVITRA.Models
       }
       catch (Exception exc)
       {
-        logger.LogException(exc, string.Empty, string.Empty, string.Empty, loggingLevel,
+        logger.LogException(exc, loggingLevel, string.Empty, string.Empty, string.Empty,
           false, "", "", "", "", "Create");
         if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
         return (ProductVendor)null;

@@ -75,7 +75,7 @@ namespace TELVITRA.Models
             {
                 // Only the exception and loggingLevel carry information. The three context
                 // arguments are passed as empty strings.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // The check guards against a failure thrown by BeginCheckpoint itself, when no
                 // checkpoint was opened.
                 if (manager.IsCheckpointing)

@@ -68,7 +68,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Rolls back only if a checkpoint is actually open, so a failure inside
                 // BeginCheckpoint does not lead to a second error.
                 if (manager.IsCheckpointing)

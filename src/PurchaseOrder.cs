@@ -56,7 +56,7 @@ namespace TELVITRA.Models {
                 return po;
             }
             catch (Exception ex) {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Rollback only runs when a checkpoint is still open, as the failure may have come
                 // before or after it.
                 if (manager.IsCheckpointing) {

@@ -58,7 +58,7 @@ namespace TELVITRA.Models {
                 return pod;
             }
             catch (Exception ex) {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Rollback is attempted only when a checkpoint is open.
                 if (manager.IsCheckpointing) {
                     manager.RollbackCheckpoint();
@@ -99,7 +99,7 @@ namespace TELVITRA.Models {
                 return pod;
             }
             catch (Exception ex) {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 if (manager.IsCheckpointing) {
                     manager.RollbackCheckpoint();
                 }

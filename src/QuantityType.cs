@@ -40,7 +40,7 @@ namespace TELVITRA.Models {
                 return (quantityType);
 
             } catch (Exception ex) {
-                logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
                 manager.RollbackCheckpoint();
                 return (null);
             }

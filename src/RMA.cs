@@ -64,7 +64,7 @@ namespace TELVITRA.Models {
 			{
 				// On failure the exception is logged with empty context strings and the checkpoint
 				// is rolled back, so callers must check for a null result.
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				if (manager.IsCheckpointing) manager.RollbackCheckpoint();
 				return null;
 			}

@@ -59,7 +59,7 @@ namespace TELVITRA.Models
 	    }
 	    catch (Exception ex)
 	    {
-            logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\RMAItem.cs", 104);
+            logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\RMAItem.cs", 104);
 	        // The check guards against a failure thrown by BeginCheckpoint itself, when no
 	        // checkpoint is open to roll back.
 	        if (manager.IsCheckpointing)

@@ -78,7 +78,7 @@ namespace TELVITRA.Models {
                 receiptCharge.OriginalProcessor = originalProcessor;
                 return (receiptCharge);
             } catch (Exception ex) {
-                logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
                 manager.RollbackCheckpoint();
                 return (null);
             }

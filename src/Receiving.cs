@@ -70,7 +70,7 @@ namespace TELVITRA.Models
             {
                 // Failures are logged and swallowed; callers must check for a null return rather
                 // than catch an exception.
-                logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 // Rollback only when a checkpoint is open, since the failure may have come from
                 // BeginCheckpoint itself.
                 if (manager.IsCheckpointing)
@@ -111,7 +111,7 @@ namespace TELVITRA.Models
             }
             catch (Exception e)
             {
-                logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 if (manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
 

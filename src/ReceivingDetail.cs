@@ -63,7 +63,7 @@ namespace TELVITRA.Models
             }
             catch (Exception e)
             {
-                logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 if (manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
 
@@ -107,7 +107,7 @@ namespace TELVITRA.Models
             catch (Exception e)
             {
                 // Logged and swallowed like the other overloads; a null return marks failure.
-                logger.LogException(e, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(e, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 if (manager.IsCheckpointing)
                     manager.RollbackCheckpoint();
 

@@ -43,7 +43,7 @@ namespace TELVITRA.Models
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
                 // Callers get null on any failure, including the cast, id generation or attach,
                 // and must check for it.
                 return null;

@@ -72,7 +72,7 @@ namespace TELVITRA.Models {
             {
                 // On failure the exception is logged with empty context strings, the checkpoint is
                 // rolled back and null is returned; callers must check for null rather than catch.
-                logger.LogException(exc, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(exc, loggingLevel, string.Empty, string.Empty, string.Empty);
                 manager.RollbackCheckpoint();
                 return null;
             } 

@@ -32,7 +32,7 @@ namespace TELVITRA.Models {
                 	return tempSalesArchive;
                 }
                 catch (Exception ex) {
-                	logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                	logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 	// Rollback is attempted only if a checkpoint is still open, since the failure
                 	// may have come before or after it began.
                 	if (manager.IsCheckpointing) {

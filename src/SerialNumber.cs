@@ -48,7 +48,7 @@ namespace TELVITRA.Models {
             {
                 // On any failure this logs, rolls back its own checkpoint and returns null, so
                 // callers must check for null.
-                logger.LogException(exc, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(exc, loggingLevel, string.Empty, string.Empty, string.Empty);
                 manager.RollbackCheckpoint();
                 return null;
             }

@@ -44,7 +44,7 @@ namespace TELVITRA.Models
             {
                 // Failures are logged and swallowed, so callers must check for a null return
                 // instead of catching.
-                logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
                 manager.RollbackCheckpoint();
                 return null;
             }

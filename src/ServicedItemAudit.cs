@@ -43,7 +43,7 @@ namespace TELVITRA.Models
             {
                 // On any failure the checkpoint is rolled back and null is returned; the exception
                 // does not reach the caller.
-                logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
                 manager.RollbackCheckpoint();
                 return null;
             }

@@ -67,7 +67,7 @@ namespace TELVITRA.Models
       {
         // The logging level is passed in the fifth position here, unlike the Shift4Setting
         // overload.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
 
         // Cancel the transaction
         manager.RollbackCheckpoint();

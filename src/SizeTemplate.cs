@@ -39,7 +39,7 @@ namespace TELVITRA.Models {
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "", "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\SizeTemplate.cs", 71);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\SizeTemplate.cs", 71);
 				return null;
 			}
 		}

@@ -42,7 +42,7 @@ namespace TELVITRA.Models {
                 sizeTemplateItem.AddToManager();
                 return sizeTemplateItem;
             } catch (System.Exception ex) {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 return null;
             }
         }

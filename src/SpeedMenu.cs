@@ -56,7 +56,7 @@ namespace TELVITRA.Models
              {
                 // The logger is called before the rollback, with empty strings for the unused
                 // context fields.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 // Rolls back to the checkpoint started above, so the partly built entity is
                 // discarded.
                 manager.RollbackCheckpoint(); 

@@ -59,7 +59,7 @@ namespace TELVITRA.Models
       }
       catch (Exception ex)
       {
-        logger.LogException(ex, String.Empty, String.Empty, String.Empty, loggingLevel, false, "", "", "", "", nameof(Create));
+        logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false, "", "", "", "", nameof(Create));
         // On failure the error is logged, changes since the checkpoint are undone and null is
         // returned, so callers must check the result for null.
         manager.RollbackCheckpoint();

@@ -76,7 +76,7 @@ namespace TELVITRA.Models
             {
                 // The exception is swallowed; callers must check for a null result rather than
                 // catch.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // Undoes everything since this method's BeginCheckpoint, including any other
                 // changes the caller made after it.
                 manager.RollbackCheckpoint();

@@ -49,7 +49,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// On failure the checkpoint is rolled back and null is returned, so callers have
 				// to check for null rather than catch an exception.
 				manager.RollbackCheckpoint();

@@ -65,7 +65,7 @@ namespace TELVITRA.Models
             {
                 // The logger must be non-null here. Otherwise the catch itself throws and the
                 // rollback below is skipped.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 manager.RollbackCheckpoint(); // Cancel any other created entities
                 return null;
             }

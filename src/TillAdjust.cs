@@ -52,7 +52,7 @@ namespace TELVITRA.Models{
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
                 // The checkpoint is committed nowhere in this method, so on success it stays open
                 // for the caller to deal with.
                 manager.RollbackCheckpoint();

@@ -71,7 +71,7 @@ namespace TELVITRA.Models
       }
 			catch (System.Exception ex)
 			{
-			  logger.LogException(ex, "", "", "", loggingLevel);
+			  logger.LogException(ex, loggingLevel, "", "", "");
         manager.RollbackCheckpoint();
         return null;
 			}

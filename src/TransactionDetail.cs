@@ -74,7 +74,7 @@ namespace TELVITRA.Models
             catch (Exception ex)
             {
                 //do our logging...
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 
 
                 // Undoes everything since BeginCheckpoint, including the entity already added to

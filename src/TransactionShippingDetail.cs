@@ -80,7 +80,7 @@ namespace TELVITRA.Models
 			catch (Exception ex)
 			{
 				//Log the exception but swallow it.
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 				// The rollback follows logging, so the log keeps the original exception even if
 				// the rollback itself throws.
 				manager.RollbackCheckpoint();

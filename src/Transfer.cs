@@ -78,7 +78,7 @@ namespace TELVITRA.Models {
       catch (Exception x) {
         // Failures are logged and rolled back rather than thrown, so callers must check for a null
         // return.
-        logger.LogException(x, string.Empty, string.Empty, string.Empty, loggingLevel);
+        logger.LogException(x, loggingLevel, string.Empty, string.Empty, string.Empty);
         manager.RollbackCheckpoint();
         return null;
       }

@@ -55,7 +55,7 @@ public sealed class TransferDefective : TransferDefectiveDataRow
         }
         catch (Exception ex)
         {
-            logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+            logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
             // Logging runs before the rollback, so a rollback failure still leaves the original
             // exception logged.
             manager.RollbackCheckpoint();

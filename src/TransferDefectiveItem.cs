@@ -47,7 +47,7 @@ public sealed class TransferDefectiveItem : TransferDefectiveItemDataRow
             }
             catch (Exception ex)
             {
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
                 // The rollback undoes what was done after this checkpoint, so the order of logging
                 // and rollback matches the parent's.
                 manager.RollbackCheckpoint();

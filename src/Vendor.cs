@@ -34,7 +34,7 @@ public sealed partial class Vendor : VendorDataRow {
 			return vendorObj;
 		}
 		catch (Exception ex) {
-			logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel);
+			logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
 			manager.RollbackCheckpoint();
 			return null;
 		}

@@ -63,7 +63,7 @@ namespace TELVITRA.Models {
       {
         // The exception is logged and swallowed; logger must not be null or this line throws
         // inside the catch.
-        logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false, "", "", "", "");
+        logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
         return null;
       }
     }

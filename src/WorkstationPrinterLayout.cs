@@ -35,7 +35,7 @@ namespace TELVITRA.Models
             }
             catch(System.Exception ex) {
                 // The exception is logged and not rethrown.
-                logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+                logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
                 return null;
             }
         }

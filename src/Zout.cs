@@ -59,7 +59,7 @@ namespace TELVITRA.Models
 			{
 				// Logged at the caller-supplied level with empty context strings; the exception is
 				// not rethrown.
-				logger.LogException(ex, string.Empty, string.Empty, string.Empty, loggingLevel, false);
+				logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);
 				return null;
 			}
 		}

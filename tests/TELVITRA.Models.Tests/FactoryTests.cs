@@ -329,6 +329,7 @@ namespace TELVITRA.Models.Tests
             Assert.Null(Timecard.Create(pm, null, 36, DateTime.Now, logger, info));
 
             Assert.Equal(2, logger.Exceptions.Select(e => e.Exception).OfType<NullReferenceException>().Count());
+            Assert.All(logger.Exceptions, e => Assert.Equal(Level, e.LoggingLevel));
             Assert.Equal(new Entity[] { kept }, pm.GetEntities(System.Data.DataRowState.Added));
         }
 
