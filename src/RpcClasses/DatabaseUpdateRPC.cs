@@ -121,6 +121,7 @@ namespace TELVITRA.Models.RpcClasses
                         var saveResult = manager.SaveChanges(new EntityList<Entity> { currentStatus });
                     }
                 }
+                returnResult.Succeeded = true;
 
 
             }

@@ -501,6 +501,7 @@ namespace TELVITRA.Models.RpcClasses
                 // The procedure's first result row carries UpdateCount. If no rows come back,
                 // ResultCount is 0.
                 result.ResultCount = manager.GetEntities<procCheckPrimaryVendorCost>(spQuery)?.FirstOrDefault()?.UpdateCount ?? 0;
+                result.Succeeded = true;
             }
             catch (Exception ex)
             {

@@ -122,6 +122,7 @@ namespace TELVITRA.Models.RpcClasses
                 errorLog.Date = errorInfo.Date;
                 // Only this entity is saved, so other pending changes in the manager stay unsaved.
                 manager.SaveChanges(new EntityList<Entity>() { errorLog });
+                output.Succeeded = true;
 
             }
             catch (Exception e)

@@ -136,8 +136,17 @@ namespace TELVITRA.Models.RpcClasses
         [AllowRpc]
         public static Dictionary<long, decimal> GetPricesByCustomerAndProductIds(PersistenceManager pm, long customerCOde, List<long> productIds)
         {
-            // Always returns an empty dictionary; no lookup is performed.
             Dictionary<long, decimal> returnList = new Dictionary<long, decimal>();
+            RdbQuery query = new RdbQuery(typeof(CustomerPriceBook));
+            query.AddClause(CustomerPriceBookDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, customerCOde);
+            query.AddClause(CustomerPriceBookDataRow.ProductIdEntityColumn, EntityQueryOp.In, productIds);
+            // A percent-off entry is calculated from the catalog price, as procCheckPriceBookByTransactionId does.
+            foreach (CustomerPriceBook entry in pm.GetEntities<CustomerPriceBook>(query))
+            {
+                returnList[entry.ProductId] = entry.UsePercentCalc
+                    ? Math.Round(entry.Product.Price * (1 - (entry.PercentOffCatalog ?? 0) / 100), 2, MidpointRounding.AwayFromZero)
+                    : entry.CustomerPrice;
+            }
             return returnList;
         }
 

@@ -11,7 +11,7 @@ namespace TELVITRA.Models.RpcClasses
 		[AllowRpc]
 		public static object GetLastUpdateDate(IPrincipal pPrincipal, PersistenceManager aPersistenceManager, params Object[] pArgs)
 		{
-   		// The method returns this current time whatever the query finds.
+   		// The current time stands when the query finds no update.
    		DateTime output = DateTime.Now;
 			// pArgs[0] must be the Type used for the passthrough query; no arguments throw here.
 			var typeParam = (Type)pArgs[0];
@@ -21,6 +21,7 @@ namespace TELVITRA.Models.RpcClasses
 
 
 			var foo = aPersistenceManager.GetEntities<DynamicEntity>(query);
+			if (foo.Count > 0 && foo[0]["LastUpdate"] is DateTime lastUpdate) output = lastUpdate;
 
 			return output;
 		}

@@ -22,16 +22,16 @@ namespace TELVITRA.Models.Tests
         private const long CompanyCode = 9024;
 
         [Fact]
-        public void LastShopifyUpdateDateRunsItsQueryButAnswersTheCurrentTime()
+        public void LastShopifyUpdateDateIsTheLatestUpdatedAt()
         {
             var pm = new PersistenceManager();
-            ShopifyOrder.Create(pm, null, "Error").UpdatedAt = new DateTime(2001, 1, 1);
+            ShopifyOrder.Create(pm, null, "Error").UpdatedAt = new DateTime(2025, 3, 14);
+            ShopifyOrder.Create(pm, null, "Error").UpdatedAt = new DateTime(2025, 5, 2);
             Assert.True(pm.SaveChanges().Ok);
-            var before = DateTime.Now;
 
             var answer = (DateTime)pm.InvokeServerMethod(ShopifyOrderRPC.GetLastUpdateDate, typeof(ShopifyOrder));
 
-            Assert.InRange(answer, before, DateTime.Now);
+            Assert.Equal(new DateTime(2025, 5, 2), answer);
         }
 
         [Fact]
@@ -43,6 +43,7 @@ namespace TELVITRA.Models.Tests
             var result = QB_SyncRPC.AddErrorLog_RPC(new PersistenceManager(), info);
 
             Assert.Null(result.RPCException);
+            Assert.True(result.Succeeded);
             var saved = ErrorRows("TC23-1").Single();
             Assert.Equal(("Add Invoice", "Customer not found", "Main", CompanyCode), (saved.Operation, saved.Error, saved.StoreName, saved.CompanyCode));
             Assert.Equal(new DateTime(2024, 5, 1, 10, 0, 0), saved.Date);
@@ -79,6 +80,7 @@ namespace TELVITRA.Models.Tests
             var result = DatabaseUpdateRPC.CheckDefaultWebOrderDetailStatuses_RPC(pm, ["TC24 Ready", " tc24 BENCH "], CompanyCode);
 
             Assert.Null(result.RPCException);
+            Assert.True(result.Succeeded);
             var check = new PersistenceManager();
             var ready = Statuses(check, "TC24 Ready").Single();
             Assert.True(ready.IsFactory);

@@ -88,6 +88,27 @@ namespace TELVITRA.Models.Tests
         }
 
         [Fact]
+        public void PricesByCustomerAndProductIdsFollowThePriceBook()
+        {
+            var pm = new PersistenceManager();
+            var sale = NewSale(pm);
+            var customer = Customer.Create(pm, sale.CompanyCode, "Di", "Ro");
+            var fixedPrice = Priced(pm, sale, 10m).ProductId;
+            var percentOff = Priced(pm, sale, 10.30m).ProductId;
+            var otherCustomers = Priced(pm, sale, 30m).ProductId;
+            var notAsked = Priced(pm, sale, 40m).ProductId;
+            CustomerPriceBook.Create(pm, fixedPrice, customer.CustomerCode, 8m, false, 0m);
+            CustomerPriceBook.Create(pm, percentOff, customer.CustomerCode, 0m, true, 25m);
+            CustomerPriceBook.Create(pm, otherCustomers, customer.CustomerCode + 1, 5m, false, 0m);
+            CustomerPriceBook.Create(pm, notAsked, customer.CustomerCode, 6m, false, 0m);
+            Save(pm);
+
+            var prices = CustomerPriceBookRPC.GetPricesByCustomerAndProductIds(new PersistenceManager(), customer.CustomerCode, [fixedPrice, percentOff, otherCustomers]);
+
+            Assert.Equal(new Dictionary<long, decimal> { [fixedPrice] = 8m, [percentOff] = 7.73m }, prices);
+        }
+
+        [Fact]
         public void OnlyQueueEntriesNotYetAttemptedAreMarkedPrinted()
         {
             var pm = new PersistenceManager();

@@ -99,6 +99,7 @@ namespace TELVITRA.Models.Tests
             var result = ProductRPC.CheckPrimaryVendorCost_RPC(pm);
 
             Assert.Null(result.RPCException);
+            Assert.True(result.Succeeded);
             Assert.True(result.ResultCount >= 1);
             var check = new PersistenceManager();
             Assert.Equal(4.25m, Rows<Product>(check, ProductDataRow.IdEntityColumn, product.Id).Single().PrimaryVendorCost);
