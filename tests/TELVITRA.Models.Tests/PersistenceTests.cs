@@ -109,6 +109,29 @@ namespace TELVITRA.Models.Tests
             Assert.Same(cached, reader.GetEntity<Department>(byCode, QueryStrategy.CacheOnly));
         }
 
+        [Fact]
+        public void ATransactionLoadedAloneReadsItsSavedTenders()
+        {
+            var pm = new PersistenceManager();
+            var group = pm.CreateEntity<InvGroup>();
+            group["InvGroupId"] = 1L;
+            var till = pm.CreateEntity<Workstation>();
+            till["WorkstationId"] = 1L;
+            var clerk = pm.CreateEntity<Employee>();
+            clerk["EmployeeId"] = 1L;
+            var sale = Transaction.Create(pm, CompanyCode, group, till, clerk, clerk, "Complete", 1, "73-1", 0m, 0m, 100m, 0m);
+            ReceiptTender.Create(pm, CompanyCode, 1, 1, 1, sale.Id, 1, "Cash", 60m).CashAdvantageAmt = 1.5m;
+            ReceiptTender.Create(pm, CompanyCode, 1, 1, 1, sale.Id, 2, "Card", 40m);
+            Assert.True(pm.SaveChanges().Ok);
+
+            var query = new RdbQuery(typeof(Transaction));
+            query.AddClause(TransactionDataRow.IdEntityColumn, EntityQueryOp.EQ, sale.Id);
+            var loaded = new PersistenceManager().GetEntity<Transaction>(query);
+            Assert.Equal(2, loaded.ReceiptTenders.Count);
+            Assert.Equal(100m, loaded.TotalPayments);
+            Assert.Equal(1.5m, loaded.CashAdvantageAmtCalc);
+        }
+
         private static RdbQuery AddressesOf(long customerCode)
         {
             var query = new RdbQuery(typeof(CustomerAddress));

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using IdeaBlade.Persistence.Rdb;
 
 namespace IdeaBlade.Persistence {
 
@@ -178,7 +179,10 @@ namespace IdeaBlade.Persistence {
       return parent ?? manager.GetNullEntity(parentType);
     }
 
-    /// <summary>The children through <paramref name="relation"/> that the manager's cache holds.</summary>
+    /// <summary>
+    /// The children through <paramref name="relation"/>: fetched per the manager's default strategy
+    /// and merged into the cache. A new parent has none in the data source and reads the cache alone.
+    /// </summary>
     public ReadOnlyEntityList<T> GetManagedChildren<T>(EntityRelation relation) where T : Entity {
       if (relation == null) throw new ArgumentNullException("relation");
       List<T> result = new List<T>();
@@ -193,10 +197,10 @@ namespace IdeaBlade.Persistence {
       }
       Type childType = relation.ChildType ?? typeof(T);
       if (!typeof(T).IsAbstract && typeof(T) != typeof(Entity)) childType = typeof(T);
-      foreach (Entity child in manager.FindCachedByColumns(childType, relation.ChildColumns, key)) {
-        T typed = child as T;
-        if (typed != null) result.Add(typed);
-      }
+      RdbQuery query = new RdbQuery(childType);
+      for (int i = 0; i < key.Length; i++) query.AddClause(relation.ChildColumns[i], EntityQueryOp.EQ, key[i]);
+      bool isNew = RowState == DataRowState.Added || RowState == DataRowState.Detached;
+      result.AddRange(manager.GetEntities<T>(query, isNew ? QueryStrategy.CacheOnly : manager.DefaultQueryStrategy));
       return new ReadOnlyEntityList<T>(result);
     }
 
