@@ -198,6 +198,8 @@ namespace TELVITRA.Models.RpcClasses
                                     {
                                         auditParams.ReasonId = 4; // Transaction with No Inventory Effect
                                         auditParams.QtyType = 2; // Defective Qty
+                                        auditParams.PreviousQty = item.UOMUsed ? 0 : qty_to_update.DeffectiveQuantity;
+                                        auditParams.UOM_PreviousQty = item.UOMUsed ? qty_to_update.UOMDefectiveQty : 0;
                                         auditParams.DocType = transaction_type_name;
                                         var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                         qtyItemAudit.TransactionId = cTransactionId;

@@ -743,7 +743,8 @@ namespace TELVITRA.Models.RpcClasses
 
 										var end = a2cOrder.WebModifiedAt;
 
-										completeTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Complete", 4, recId, a2cOrder.SubTotal, 0, a2cOrder.Total, a2cOrder.Tax);
+										// Where the ship fee line below adds the shipping, the total starts without it.
+										completeTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Complete", 4, recId, a2cOrder.SubTotal, 0, a2cOrderUtils.CheckAllowShipment(cartCred.CartType) ? a2cOrder.Total : a2cOrder.Total - a2cOrder.ShippingTotal, a2cOrder.Tax);
 										if (entityList.Contains(completeTransaction) == false)
 											entityList.Add(completeTransaction);
 

@@ -58,8 +58,7 @@ namespace TELVITRA.Models.Unmapped
         /// </summary>
         public AppCard_Customer(Customer cust)
         {
-            // CustomerCode is filled from the customer's CompanyCode.
-            CustomerCode = cust.CompanyCode;
+            CustomerCode = cust.CustomerCode;
             FirstName = cust.FirstName;
             MiddleInitial = cust.MiddleInitial;
             LastName = cust.LastName;

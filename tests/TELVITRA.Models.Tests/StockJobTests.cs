@@ -69,7 +69,7 @@ namespace TELVITRA.Models.Tests
             var resellable = ReturnType.Create(pm, "Resellable", "Back to stock");
             var damaged = ReturnType.Create(pm, "Damaged", "Written off");
             var mug = Stocked(pm, store, "J1-MUG", 1);
-            var radio = Stocked(pm, store, "J1-RADIO", 0);
+            var radio = Stocked(pm, store, "J1-RADIO", 3);
             var firstSale = Sale(pm, store, TransactionTypeEnum.Sales);
             var soldRadio = Line(pm, firstSale, radio, 2);
             var serial = SerialNumber.Create(pm, store.Company.CompanyCode, radio.Id, store.Group.InvGroupId, "SN-J1-1", null, "");
@@ -86,7 +86,9 @@ namespace TELVITRA.Models.Tests
 
             Assert.Contains("TransactionType is Return", result.Log);
             Assert.Equal(2, StockOf(mug).StoreQuantity);
-            Assert.Equal((0, 2), (StockOf(radio).StoreQuantity, StockOf(radio).DeffectiveQuantity));
+            Assert.Equal((3, 2), (StockOf(radio).StoreQuantity, StockOf(radio).DeffectiveQuantity));
+            var writeOff = Read<InvStoreQtyAudit>(InvStoreQtyAuditDataRow.TransactionIdEntityColumn, refund.Id).Single(a => a.QtyTypeId == 2);
+            Assert.Equal((0, 2), (writeOff.InitialQty, writeOff.ResultingQty));
             var written = Read<DefectiveItem>(DefectiveItemDataRow.ProductIdEntityColumn, radio.Id);
             Assert.Equal(2, written.Count);
             Assert.All(written, d => Assert.Equal(serial.Id, d.SerialNumberId));

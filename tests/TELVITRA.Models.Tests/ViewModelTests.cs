@@ -137,7 +137,8 @@ namespace TELVITRA.Models.Tests
             Assert.Equal("Gift wrap", card.Description);
             Assert.Equal(3m, card.Price);
             Assert.Equal(5m, card.DiscountAmount);
-            Assert.Equal("12 Harbour Road", new AppCard_Customer(customer).Address1);
+            var appCustomer = new AppCard_Customer(customer);
+            Assert.Equal(("12 Harbour Road", 77L), (appCustomer.Address1, appCustomer.CustomerCode));
         }
 
         private static viewTransactionFullDetail Line(PersistenceManager pm, long id, string serial)

@@ -39,7 +39,7 @@ namespace TELVITRA.Models.Tests
 
             Assert.Null(result.Exception);
             var sale = Assert.Single(WebShop.Sales(creds, order));
-            Assert.Equal(("Complete", "WEB81501-1000", 30m), (sale.TransactionStatus, sale.TransactionNumber, sale.Subtotal));
+            Assert.Equal(("Complete", "WEB81501-1000", 30m, 30m), (sale.TransactionStatus, sale.TransactionNumber, sale.Subtotal, sale.Total));
             Assert.Equal(new[] { 12.5m, 12.5m, 5m }, sale.TransactionDetails.Select(d => d.TotalLineItemPrice).OrderByDescending(p => p));
             Assert.Equal("Web Ship Fee", sale.TransactionDetails.Single(d => d.IsFlashItem).FlashDescription);
             Assert.Equal(30m, Assert.Single(sale.ReceiptTenders).Amount);
