@@ -5725,3 +5725,91 @@ select pb.Id, pb.CompanyCode, pb.ProductId, pb.Barcode, pb.Inactive, p.Sku, p.Sk
   p.Description, p.Size1, p.Size2, p.Color
 from dbo.ProductBarcodes pb
 join dbo.Products p on p.Id = pb.ProductId;
+
+-- Every line of a transaction with its product, store, customer, workstation, company and
+-- cashier, the transaction's header repeated on each line (TransactionRpc.GetPrintData).
+create view dbo.viewTransactionFullDetail as
+select td.Id as TransactionDetailId, td.TransactionId, t.IsExchange, t.Cashier,
+  t.ExchangeReturnTransactionId, td.OrigTransactionDetailId, t.InvGroupId,
+  g.DisplayName as StoreName, td.InvSNId, td.IsGiftItem, td.IsPriceLevelUsed,
+  td.Notes as DetailNotes, td.OrigPrice, td.ProductId, p.Sku as ProductSku, p.NonCommission,
+  p.Nondiscount, p.NonReturnable, p.SkuExtended as ProductSkuExtended,
+  p.Description as ProductDescription, p.Description2 as ProductDescription2,
+  p.Description3 as ProductDescription3, p.Description4 as ProductDescription4,
+  p.Size1 as ProductSize1, p.Size2 as ProductSize2, p.Color as ProductColor, p.WeightUnit,
+  td.ItemWeight, p.ItemDimensions, d.Description as Department, c.Description as Category,
+  sc.Description as SubCategory, p.UDF1, p.UDF2, p.UDF3, p.UDF4, p.UDF5, p.UDF6, p.UDF7, p.UDF8,
+  p.IsTaxable, p.IsFood, p.IsTobacco, p.SupplementalTaxRequired, td.UnitPrice, td.Quantity,
+  td.IsReturned, td.ReturnTypeId, td.Cost, rt.Name as ReturnType, td.Tax, td.ReturnReason,
+  td.TotalLineItemPrice, td.TaxRateId, g.Address1, g.Address2, g.City, g.State, g.Zip,
+  t.CustomerCode, cu.FirstName as CustomerFirstName, cu.MiddleInitial as CustomerMiddleInitial,
+  cu.LastName as CustomerLastName, cu.Suffix as CustomerSuffix, cu.Email as CustomerEmail,
+  cu.Phone as CustomerPhone, cu.CustomerId, cu.StoreCredit, cu.IsCompanyRep, t.IsVoided,
+  t.VoidedBy, t.VoidedDate, t.VoidedReason, t.WorkstationId, t.TransactionStatus,
+  tt.Display as TransactionType, t.TransactionTypeId, t.TransactionNumber, t.TotalDiscounts,
+  t.Total as TransactionTotal, t.Taxes as TransactionTaxes, t.Subtotal as TransactionSubTotal,
+  t.StartDate, t.LockedByEmployeeId, t.LockedTimestamp, t.LoyaltyId, t.CompanyCode,
+  t.PrimaryVendors, ci.CompanyName, t.EndDate, w.WorkstationName, t.CreatedBy, t.EmployeeId,
+  e.UserName as EmployeeUsername, t.Notes1, t.Notes2, t.Notes3, t.Notes4, t.NotesLong,
+  p.IsNonInventory, td.IsAllocated, t.CustomerCompanyId, t.IsCompanyRepresentitive,
+  cu.IsCompanyOwner, cu.CustomerCompany, t.ShippingFee as ShippingCharge,
+  null::numeric as ShippingTaxes, td.StateTaxRate, td.CountyTaxRate, td.CityTaxRate,
+  td.SpecialTaxRate, td.FoodTaxRate, td.TobaccoTaxRate, td.RecordedTaxRate, td.PromotionId,
+  td.CouponId, td.CapturedDOB, td.CapturedDL, td.IsArPayment, td.Flash_Description,
+  td.Flash_Department, td.Flash_Barcode, td.Flash_Price, td.Flash_IsTaxable,
+  td.Flash_IsNonCommission, td.Flash_IsNonReturnable, td.Flash_VendorId, td.Flash_Size1,
+  td.Flash_Size2, td.Flash_Color, td.IsFlashItem, td.PrimaryVendor, td.IsLabor,
+  td.VariablePriceUsed, td.UOMUsed, td.SerialNumber, td.IsShipped::integer as IsShipped,
+  td.Cost as SoldCost, pr.Name as PromotionName, cp.Name as CouponName, tt.ReceiptTitleText,
+  g.RecDisplayName, g.Phone as StorePhone, td.SupplementalTaxRate,
+  null::timestamp as FilterDate, td.BundleId, td.BundleGUID, td.LineItemCustomerCode,
+  t.IsWholesale as TransactionWholesale, cu.IsWholesaler as CustomerWholesale,
+  null::numeric as Deposits, p.EnableSN, p.EnforceSN, td.UOM_Qty, p.UomBaseProductId,
+  p.UomBaseQtyMultiplier, t.EpsSurchargeAmt, t.CashAdvantageAmt, td.AltTaxRate,
+  td.ManagerOverrideId, p.ReturnRequiresManager, p.ApplyRestockingFee, t.DueDate,
+  p.ProductStatusName, td.IsSpecialOrder, td.ManualPriceChange, td.PickedUp, td.SpecialPO_Id,
+  lc.FirstName as LineItemCustomerFirstName, lc.LastName as LineItemCustomerLastName,
+  lc.Suffix as LineItemCustomerSuffix, lc.Email as LineCust_Email, lc.Phone as LineCust_Phone,
+  lc.AccountNumber as LineCust_Acct, td.DiscountAmount, td.DiscPerc,
+  d.LoyaltyMultiplier as DeptLoyaltyMultiplier, td.Received, td.ReceivedOn, td.ReceivedBy,
+  td.CustomerPriceBookUsed, td.OnWorkOrder, td.SpecialFillReqDetailId, td.DiscountReason,
+  td.PickedUpOn, p.EnableSNPromptAddItem, p.EnableSNPromptComplete, p.EnableSNPromptTender,
+  t.HeaderUdf1, t.HeaderUdf2
+from dbo.TransactionDetail td
+join dbo.Transactions t on t.Id = td.TransactionId
+join dbo.Products p on p.Id = td.ProductId
+left join dbo.InvGroup g on g.InvGroupId = t.InvGroupId
+left join dbo.Departments d on d.DepartmentCode = p.DepartmentCode
+left join dbo.Categories c on c.CategoryCode = p.CategoryCode
+left join dbo.SubCategory sc on sc.Id = p.SubCategoryCode
+left join dbo.ReturnTypes rt on rt.Id = td.ReturnTypeId
+left join dbo.Customer cu on cu.CustomerCode = t.CustomerCode
+left join dbo.Customer lc on lc.CustomerCode = td.LineItemCustomerCode
+left join dbo.TransactionTypes tt on tt.Id = t.TransactionTypeId
+left join dbo.CompanyInfo ci on ci.CompanyCode = t.CompanyCode
+left join dbo.Workstation w on w.WorkstationId = t.WorkstationId
+left join dbo.Employee e on e.EmployeeId = t.EmployeeId
+left join dbo.Promotions pr on pr.Id = td.PromotionId
+left join dbo.Coupons cp on cp.Id = td.CouponId;
+
+-- Every tender of a transaction with its store, workstation, transaction, employee, card type,
+-- customer and cashier (TransactionRpc.GetPrintData).
+create view dbo.viewTransactionTenders as
+select rt.Id, rt.CompanyCode, rt.InvGroupId, g.DisplayName as StoreName, rt.WorkstationId,
+  w.WorkstationName, rt.TransactionId, t.TransactionNumber, t.TransactionStatus,
+  tt.Display as TransactionType, t.Total as TransactionTotal, rt.Amount, rt.TenderType,
+  rt.EmployeeId, e.UserName, rt.Reason, rt.CheckNumber, rc.CardType, rt.TenderTimeStamp,
+  rt.IsRefunded, cu.FirstName as CustFirstName, cu.LastName as CustLastName,
+  cu.CustomerId as CustId, cu.Email as CustEmail, cu.Phone as CustPhone,
+  ty.IsCustomTender, ce.UserName as CashierUsername, rt.EpsSurchargeAmt, rt.CashAdvantageAmt,
+  cu.CustomerCompany
+from dbo.ReceiptTender rt
+join dbo.Transactions t on t.Id = rt.TransactionId
+left join dbo.InvGroup g on g.InvGroupId = rt.InvGroupId
+left join dbo.Workstation w on w.WorkstationId = rt.WorkstationId
+left join dbo.TransactionTypes tt on tt.Id = t.TransactionTypeId
+left join dbo.Employee e on e.EmployeeId = rt.EmployeeId
+left join dbo.ReceiptCharge rc on rc.ReceiptTenderId = rt.Id
+left join dbo.Customer cu on cu.CustomerCode = t.CustomerCode
+left join dbo.TenderType ty on ty.Id = rt.TenderId
+left join dbo.Employee ce on ce.EmployeeId = t.Cashier;

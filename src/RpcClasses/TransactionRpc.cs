@@ -89,9 +89,114 @@ namespace TELVITRA.Models.RpcClasses
 					// stored values before printing.
 					var transaction = aPersistenceManager.GetEntity<Transaction>(transQuery, QueryStrategy.DataSourceThenCache);
 
-					// This line is logged once the query returns, whether or not a matching
-					// transaction was found.
-					output.Log += Environment.NewLine + "Transaction Retrieved";
+					if (!transaction.IsNullEntity)
+					{
+						var detailQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(viewTransactionFullDetail));
+						detailQuery.AddClause(viewTransactionFullDetail.TransactionIdEntityColumn, EntityQueryOp.EQ, transactionId);
+						var details = aPersistenceManager.GetEntities<viewTransactionFullDetail>(detailQuery, QueryStrategy.DataSourceThenCache);
+
+						output.Id = transaction.Id;
+						// Every line repeats the transaction's header, so the first line gives it.
+						var header = details.FirstOrDefault();
+						if (header != null)
+						{
+							output.CompanyCode = header.CompanyCode;
+							output.CompanyName = header.CompanyName;
+							output.InvGroupId = header.InvGroupId;
+							output.InvGroupName = header.StoreName;
+							output.WorkstationId = header.WorkstationId;
+							output.WorkstationName = header.WorkstationName;
+							output.Address1 = header.Address1;
+							output.Address2 = header.Address2;
+							output.City = header.City;
+							output.State = header.State;
+							output.Zip = header.Zip;
+							output.RecDisplayName = header.RecDisplayName;
+							output.StorePhone = header.StorePhone;
+							output.CustomerCode = header.CustomerCode;
+							output.CustomerEmail = header.CustomerEmail;
+							output.CustomerPhone = header.CustomerPhone;
+							output.CustomerId = header.CustomerId;
+							output.CustomerCompany = header.CustomerCompany;
+							output.IsVoided = header.IsVoided;
+							output.VoidedBy = header.VoidedBy;
+							output.VoidedDate = header.VoidedDate;
+							output.VoidedReason = header.VoidedReason;
+							output.TransactionStatus = header.TransactionStatus;
+							output.TransactionType = header.TransactionType;
+							output.TransactionTypeId = header.TransactionTypeId;
+							output.TransactionNumber = header.TransactionNumber;
+							output.TotalDiscounts = header.TotalDiscounts;
+							output.Total = header.TransactionTotal;
+							output.Taxes = header.TransactionTaxes;
+							output.Subtotal = header.TransactionSubTotal;
+							output.StartDate = header.StartDate;
+							output.EndDate = header.EndDate;
+							output.LockedByEmployeeId = header.LockedByEmployeeId;
+							output.LockedTimestamp = header.LockedTimestamp;
+							output.LoyaltyId = header.LoyaltyId;
+							output.ShippingCharge = header.ShippingCharge;
+							output.ShippingTaxes = header.ShippingTaxes;
+							output.PrimaryVendors = header.PrimaryVendors;
+							output.CreatedBy = header.CreatedBy;
+							output.EmployeeId = header.EmployeeId;
+							output.EmployeeUsername = header.EmployeeUsername;
+							output.Notes1 = header.Notes1;
+							output.Notes2 = header.Notes2;
+							output.Notes3 = header.Notes3;
+							output.Notes4 = header.Notes4;
+							output.NotesLong = header.NotesLong;
+							output.CustomerCompanyId = header.CustomerCompanyId;
+							output.IsRepresentitive = header.IsCompanyRepresentitive;
+							output.IsCompanyOwner = header.IsCompanyOwner;
+							output.StoreCredit = header.StoreCredit;
+							output.ReceiptTitleText = header.ReceiptTitleText;
+							output.IsExchange = header.IsExchange;
+							output.ExchangeReturnTransactionId = header.ExchangeReturnTransactionId;
+							output.Cashier = header.Cashier.GetValueOrDefault();
+							output.CashAdvantageAmt = header.CashAdvantageAmt;
+							output.DueDate = header.DueDate;
+						}
+						if (transaction.CustomerCode.HasValue)
+						{
+							output.CustomerName = transaction.Customer.FullName;
+						}
+
+						foreach (var detail in details)
+						{
+							output.TransactionDetails.Add(new PrintTransactionDetailViewModel(detail));
+						}
+
+						var tenderQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(viewTransactionTender));
+						tenderQuery.AddClause(viewTransactionTender.TransactionIdEntityColumn, EntityQueryOp.EQ, transactionId);
+						foreach (var tender in aPersistenceManager.GetEntities<viewTransactionTender>(tenderQuery, QueryStrategy.DataSourceThenCache))
+						{
+							output.ReceiptTenders.Add(new PrintReceiptTenderViewModel(tender));
+						}
+
+						// Card tenders carry a charge record; each one gives a card slip.
+						var receiptTenderQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(ReceiptTender));
+						receiptTenderQuery.AddClause(ReceiptTender.TransactionIdEntityColumn, EntityQueryOp.EQ, transactionId);
+						foreach (var receiptTender in aPersistenceManager.GetEntities<ReceiptTender>(receiptTenderQuery, QueryStrategy.DataSourceThenCache))
+						{
+							var chargeQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(ReceiptCharge));
+							chargeQuery.AddClause(ReceiptCharge.ReceiptTenderIdEntityColumn, EntityQueryOp.EQ, receiptTender.Id);
+							var charge = aPersistenceManager.GetEntity<ReceiptCharge>(chargeQuery, QueryStrategy.DataSourceThenCache);
+							if (!charge.IsNullEntity)
+							{
+								var cardResponse = new PrintCardResponse(receiptTender, charge);
+								cardResponse.SetTransactionFields(transaction);
+								output.EpsResponses.Add(cardResponse);
+							}
+						}
+
+						output.IsValid = true;
+						output.Log += Environment.NewLine + "Transaction Retrieved";
+					}
+					else
+					{
+						output.Log += Environment.NewLine + "No Transaction Found";
+					}
 				}
 				else
 				{

@@ -18,11 +18,18 @@ namespace TELVITRA.Models.Tests
         {
             var pm = new PersistenceManager();
             var sale = NewSale(pm);
+            sale.CustomerCode = Customer.Create(pm, sale.CompanyCode, "Cy", "Park").CustomerCode;
+            sale.Total = 52.90m;
+            var lines = new[] { Priced(pm, sale, 10m), Priced(pm, sale, 20m) };
+            ReceiptTender.Create(pm, sale.CompanyCode, sale.InvGroupId, sale.WorkstationId, sale.EmployeeId, sale.Id, 1, "Cash", 52.90m);
             Save(pm);
 
             var printed = TransactionRpc.GetPrintData_Start(pm, sale.Id);
 
-            Assert.EndsWith("Transaction Retrieved", printed.Log);
+            Assert.True(printed.IsValid, printed.Log);
+            Assert.Equal(("P-1001", 52.90m, "Cy Park"), (printed.TransactionNumber, printed.Total, printed.CustomerName));
+            Assert.Equal(lines.Select(l => l.Id), printed.TransactionDetails.Select(d => d.Id).OrderBy(id => id));
+            Assert.Equal(("Cash", 52.90m), (printed.ReceiptTenders.Single().TenderType, printed.ReceiptTenders.Single().Amount));
             Assert.EndsWith("Invalid TransactionId Passed", TransactionRpc.GetPrintData_Start(pm, 0).Log);
         }
 
