@@ -113,13 +113,7 @@ namespace TELVITRA.Models.Tests
         public void ATransactionLoadedAloneReadsItsSavedTenders()
         {
             var pm = new PersistenceManager();
-            var group = pm.CreateEntity<InvGroup>();
-            group["InvGroupId"] = 1L;
-            var till = pm.CreateEntity<Workstation>();
-            till["WorkstationId"] = 1L;
-            var clerk = pm.CreateEntity<Employee>();
-            clerk["EmployeeId"] = 1L;
-            var sale = Transaction.Create(pm, CompanyCode, group, till, clerk, clerk, "Complete", 1, "73-1", 0m, 0m, 100m, 0m);
+            var sale = SequenceTests.AddSale(pm, 1, "73-1");
             ReceiptTender.Create(pm, CompanyCode, 1, 1, 1, sale.Id, 1, "Cash", 60m).CashAdvantageAmt = 1.5m;
             ReceiptTender.Create(pm, CompanyCode, 1, 1, 1, sale.Id, 2, "Card", 40m);
             Assert.True(pm.SaveChanges().Ok);

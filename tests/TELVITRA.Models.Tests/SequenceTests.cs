@@ -58,7 +58,7 @@ namespace TELVITRA.Models.Tests
             Assert.Same(info, Assert.Single(logger.Exceptions).Info);
         }
 
-        private static void AddSale(PersistenceManager pm, long workstationId, string number)
+        internal static Transaction AddSale(PersistenceManager pm, long workstationId, string number)
         {
             var group = pm.CreateEntity<InvGroup>();
             group["InvGroupId"] = 1L;
@@ -66,7 +66,7 @@ namespace TELVITRA.Models.Tests
             workstation["WorkstationId"] = workstationId;
             var employee = pm.CreateEntity<Employee>();
             employee["EmployeeId"] = 1L;
-            Transaction.Create(pm, 1, group, workstation, employee, employee, "Complete", 1, number, 0m, 0m, 0m, 0m);
+            return Transaction.Create(pm, 1, group, workstation, employee, employee, "Complete", 1, number, 0m, 0m, 0m, 0m);
         }
     }
 }
