@@ -157,7 +157,7 @@ namespace TELVITRA.Models.RpcClasses
                                     }
 
                                     var prod = qty_to_update.Product;
-                                    var auditParams = new Unmapped.InvStoreQtyAuditParams(qty_to_update.CompanyCode) { InvGroupId = invGroupId, WorkstationId = workstationId, ProductId = pId, ProductVendorId = null, InvStoreQtyId = qty_to_update.Id, Quantity = item.UOMUsed ? 0 : item.Quantity, UOM_Quantity = (item.UOMUsed ? qty_To_Deduct : 0), PreviousQty = (item.UOMUsed ? 0 : qty_to_update.StoreQuantity), UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMStoreQty : 0), Increment = false, CreatedBy = createdBy, AverageCost = item.Cost, CatalogPrice = item.CatalogPrice };
+                                    var auditParams = new Unmapped.InvStoreQtyAuditParams(qty_to_update.CompanyCode) { InvGroupId = invGroupId, WorkstationId = workstationId, ProductId = pId, ProductVendorId = null, InvStoreQtyId = qty_to_update.Id, Quantity = item.UOMUsed ? 0 : item.Quantity, UOM_Quantity = (item.UOMUsed ? -qty_To_Deduct : 0), PreviousQty = (item.UOMUsed ? 0 : qty_to_update.StoreQuantity), UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMStoreQty : 0), Increment = false, CreatedBy = createdBy, AverageCost = item.Cost, CatalogPrice = item.CatalogPrice };
 
                                     if(BoolCompare.IsEqual(item.ReturnType.Name,"Resellable"))
                                     {

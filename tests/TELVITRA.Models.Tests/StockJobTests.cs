@@ -98,6 +98,30 @@ namespace TELVITRA.Models.Tests
         }
 
         [Fact]
+        public void AUnitOfMeasureReturnIsAuditedUpToTheStockItLeaves()
+        {
+            var pm = new PersistenceManager();
+            var store = OpenStore(pm, 1);
+            var resellable = ReturnType.Create(pm, "Resellable", "Back to stock");
+            var damaged = ReturnType.Create(pm, "Damaged", "Written off");
+            var rope = Stocked(pm, store, "J1-ROPE", 0);
+            StockOf(pm, rope).UOMStoreQty = 17.5m;
+            var refund = Sale(pm, store, TransactionTypeEnum.Return);
+            foreach (var (feet, type) in new[] { (-1.5m, resellable), (-1m, damaged) })
+            {
+                var line = Line(pm, refund, rope, 0);
+                (line.UOMUsed, line.UOMQty, line.ReturnTypeId) = (true, feet, type.Id);
+            }
+            Save(pm);
+
+            Assert.True(Deduct(pm, store, refund).ContinueOn);
+
+            Assert.Equal((19m, 1m), (StockOf(rope).UOMStoreQty, StockOf(rope).UOMDefectiveQty));
+            var audits = Read<InvStoreQtyAudit>(InvStoreQtyAuditDataRow.TransactionIdEntityColumn, refund.Id).OrderBy(a => a.QtyTypeId);
+            Assert.Equal(new[] { (17.5m, 19m), (0m, 1m) }, audits.Select(a => (a.UOMInitialQty, a.UOMResultingQTY)));
+        }
+
+        [Fact]
         public void OrdersReleaseTheirAllocationUnlessTheCompanyTakesNoSalesOrderAction()
         {
             var pm = new PersistenceManager();
