@@ -33,8 +33,9 @@ namespace TELVITRA.Models {
     /// </summary>
     public static ASPDNSF_Order Create(PersistenceManager manager, AspDotNetStorefrontImportResultGetOrder order, long companyCode, ILoggingService logger, string loggingLevel) {
 
+      ASPDNSF_Order vASPDNSF_Order = null;
       try {
-        ASPDNSF_Order vASPDNSF_Order = manager.CreateEntity<ASPDNSF_Order>();
+        vASPDNSF_Order = manager.CreateEntity<ASPDNSF_Order>();
         // The id is generated before AddToManager so the row joins the manager with its key
         // already set.
         manager.GenerateId(vASPDNSF_Order, ASPDNSF_OrderDataRow.IdEntityColumn);
@@ -237,13 +238,14 @@ namespace TELVITRA.Models {
       } catch (Exception ex) {
         logger.LogException(ex, loggingLevel);
         // The rollback runs only if the caller had a checkpoint open. Without one, the partly
-        // filled row stays in the manager even though null is returned.
+        // filled row is removed from the manager before null is returned.
         if (manager.IsCheckpointing) manager.RollbackCheckpoint();
+        else if (vASPDNSF_Order != null && vASPDNSF_Order.RowState != System.Data.DataRowState.Detached) vASPDNSF_Order.Delete();
         return null;
       } finally {
-        // Runs on success and on failure, so the manager's checkpoints are gone once this returns.
-        // A caller cannot roll back afterwards to a checkpoint taken before this call.
-        manager.ClearCheckpoints();
+        // Runs on success and on failure; checkpoints are cleared only when none is open, so a
+        // caller can still roll back afterwards to a checkpoint taken before this call.
+        if (!manager.IsCheckpointing) manager.ClearCheckpoints();
       }
     }
 
