@@ -23,6 +23,8 @@ namespace TELVITRA.Models {
 		/// so callers must check the result.
 		/// </summary>
 		public static ASPDNSF_OrderItems Create(IdeaBlade.Persistence.PersistenceManager manager, ASPDNSF_Order order, long companyCode, AspDotNetStorefrontImportResultGetOrderItem item, ILoggingService logger, string loggingLevel) { 
+            bool ownCheckpoint = !manager.IsCheckpointing;
+            if (ownCheckpoint) manager.BeginCheckpoint();
             try {ASPDNSF_OrderItems entity
                 = (ASPDNSF_OrderItems)manager.CreateEntity(typeof(ASPDNSF_OrderItems));
       		// The id is generated before the entity joins the manager, so the record already
@@ -50,7 +52,7 @@ namespace TELVITRA.Models {
 				entity.ChosenSize = item.ChosenSize;
 
 				// string ChosenSizeSKUModifier
-				entity.ChosenSizeSKUModifier = item.ChosenSizeSKUModifier.ToString();
+				entity.ChosenSizeSKUModifier = item.ChosenSizeSKUModifier?.ToString();
 
 				// string ColorOptionPrompt
 				entity.ColorOptionPrompt = item.ColorOptionPrompt;
@@ -72,7 +74,7 @@ namespace TELVITRA.Models {
 				entity.CustomerEntersPrice = customerEntersPriceResult;
 
 				// string CustomerEntersPricePrompt
-				entity.CustomerEntersPricePrompt = item.CustomerEntersPricePrompt.ToString();
+				entity.CustomerEntersPricePrompt = item.CustomerEntersPricePrompt?.ToString();
 
 				// string CustomerId
 				entity.CustomerId = item.CustomerID;
@@ -246,14 +248,13 @@ namespace TELVITRA.Models {
 				// The entity is still only pending in the manager; nothing here saves it.
 				return entity;
 			} catch (Exception ex) { 
-				// Exceptions include a null reference from calling ToString on an item field that
-				// is null. They are logged at the caller-supplied level and not rethrown.
+				// Exceptions are logged at the caller-supplied level and not rethrown.
 				logger.LogException(ex, String.Empty, String.Empty, String.Empty, 
 					loggingLevel, false); 
-				// Rollback happens only if the caller opened a checkpoint; otherwise the partly
-				// filled entity stays in the manager.
+				// A checkpoint is always open here (the caller's or one opened above), so the
+				// partly filled entity is rolled back out of the manager.
 				if (manager.IsCheckpointing) manager.RollbackCheckpoint();	 return null;
-			} finally { manager.ClearCheckpoints(); } 
+			} finally { if (ownCheckpoint) manager.ClearCheckpoints(); } 
 		}
 
         #endregion
