@@ -20,6 +20,7 @@ namespace TELVITRA.Models
     /// </summary>
     public static ASPDNSF_ShippingMethod Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try
       {
         var entity = (ASPDNSF_ShippingMethod)manager.CreateEntity(typeof(ASPDNSF_ShippingMethod));
@@ -33,8 +34,8 @@ namespace TELVITRA.Models
       {
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty,
           "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\ASPDNSF_ShippingMethod.cs", 100);
-        // Rolls back only if a checkpoint is open. The finally block still clears all checkpoints
-        // on success or failure.
+        // Rolls back only if a checkpoint is open. The finally block clears checkpoints only
+        // when none were open before the call.
         if (manager.IsCheckpointing)
         {
           manager.RollbackCheckpoint();
@@ -43,7 +44,10 @@ namespace TELVITRA.Models
       }
       finally
       {
-        manager.ClearCheckpoints();
+        if (!callerCheckpointing)
+        {
+          manager.ClearCheckpoints();
+        }
       }
     }
     #endregion CreateMethods
