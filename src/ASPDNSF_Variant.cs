@@ -38,6 +38,7 @@ namespace TELVITRA.Models {
 		/// </summary>
 		public static ASPDNSF_Variant Create(PersistenceManager manager, long companyCode, long aspdnsfProductId, long productId, ILoggingService logger, string loggingLevel)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			try
 			{
 				ASPDNSF_Variant variant = (ASPDNSF_Variant)manager.CreateEntity(typeof(ASPDNSF_Variant));
@@ -69,9 +70,10 @@ namespace TELVITRA.Models {
 			}
 			finally
 			{
-				// Runs on success as well, discarding every checkpoint, including any opened by
-				// the caller.
-				manager.ClearCheckpoints();
+				// Clears checkpoints only when none was open on entry, so a caller's checkpoint
+				// is kept.
+				if (!callerCheckpointing)
+					manager.ClearCheckpoints();
 			}
 		}
 		#endregion
