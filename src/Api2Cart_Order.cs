@@ -28,12 +28,15 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
+                manager.BeginCheckpoint();
                 Api2Cart_Order order = (Api2Cart_Order)manager.CreateEntity(typeof(Api2Cart_Order));
                 // The id is generated while the entity is still detached, so it joins the manager
                 // only after it has that id.
                 manager.GenerateId(order, Api2Cart_OrderDataRow.IdEntityColumn);
                 order.AddToManager();
                 order.CompanyCode = companyCode;
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return order;
             }
             catch (Exception ex)
@@ -46,11 +49,6 @@ namespace TELVITRA.Models
                 // Callers get null instead of an exception when creation fails, so they must check
                 // the result before using it.
                 return null;
-            }
-            finally
-            {
-                //Remember to finally clean up our checkpoints so the parent entities doesn't have to.
-                manager.ClearCheckpoints();
             }
         }
 
