@@ -31,6 +31,8 @@ namespace TELVITRA.Models
 		/// <param name="manager">The persistence manager that holds the new entity.</param>
 		/// <returns>Returns a <see cref="Api2Cart_ShippingMethod"/>, or null if creation failed.</returns>
 		public static Api2Cart_ShippingMethod Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
+			bool ownCheckpoint = !manager.IsCheckpointing;
+			if (ownCheckpoint) manager.BeginCheckpoint();
 			try {
 				var entity = (Api2Cart_ShippingMethod)manager.CreateEntity(typeof(Api2Cart_ShippingMethod));
 				manager.GenerateId(entity, IdEntityColumn);
@@ -40,15 +42,15 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex) {
 				logger.LogException(ex, loggingLevel);
-				// Rollback runs only if a checkpoint is open on the manager. The caller then gets
+				// Rollback runs only if this method opened the checkpoint. The caller then gets
 				// null instead of an exception.
-				if (manager.IsCheckpointing) manager.RollbackCheckpoint();
+				if (ownCheckpoint) manager.RollbackCheckpoint();
 				return null;
 			}
 			finally {
-				// This runs on success and failure alike, so every checkpoint on the manager is
-				// cleared once this returns.
-				manager.ClearCheckpoints();
+				// This runs on success and failure alike; checkpoints are cleared only if this
+				// method opened one, so the caller's checkpoints are left as they are.
+				if (ownCheckpoint) manager.ClearCheckpoints();
 			}
 		}
 		/// <summary>
