@@ -31,6 +31,7 @@ namespace TELVITRA.Models
 		/// <param name="manager">The persistence manager that holds the new entity.</param>
 		/// <returns>Returns a <see cref="Api2Cart_Variant"/>, or null if creation failed.</returns>
 		public static Api2Cart_Variant Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
+			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				var entity = (Api2Cart_Variant)manager.CreateEntity(typeof(Api2Cart_Variant));
 				// The id is generated before the entity is added, so it enters the manager with
@@ -42,13 +43,12 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex) {
 				logger.LogException(ex, loggingLevel);
-				if (manager.IsCheckpointing) manager.RollbackCheckpoint();
 				return null;
 			}
 			finally {
-				// This clears every checkpoint on the manager, including one opened by the caller,
+				// Checkpoints are cleared only when the caller had none open,
 				// whether creation succeeded or failed.
-				manager.ClearCheckpoints();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 			}
 		}
 	}
