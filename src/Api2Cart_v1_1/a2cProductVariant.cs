@@ -112,8 +112,8 @@ namespace TELVITRA.Models.Api2Cart_v1_1
         }
 
         /// <summary>
-        /// The returned response is always empty. Per-batch results and errors from
-        /// update_batch_base are discarded.
+        /// The returned response holds the last batch's response, the summed updated items
+        /// and the last error captured by update_batch_base.
         /// </summary>
         public static a2cResponse update_batch(a2cSimpleConnector_v1_1 api, List<variantUpdate> updateParams)
         {
@@ -135,16 +135,27 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                 _updateIndex.RemoveRange(0, _itemLimit);
 
                 // run a request with just that batch.
-                a2cProductVariant.update_batch_base(api, _updateBatch);
+                merge_batch(_response, a2cProductVariant.update_batch_base(api, _updateBatch));
             }
 
             // if theres a remainder, just run another request
             if (_updateIndex.Count > 0)
             {
-                a2cProductVariant.update_batch_base(api, _updateIndex);
+                merge_batch(_response, a2cProductVariant.update_batch_base(api, _updateIndex));
             }
 
             return _response;
+        }
+
+        private static void merge_batch(a2cResponse target, a2cResponse batch)
+        {
+            target.RawResponse = batch.RawResponse;
+            target.Response = batch.Response;
+            target.Updated_Items += batch.Response?.result?.updated_items ?? 0;
+            if (batch.FetchException != null)
+            {
+                target.FetchException = batch.FetchException;
+            }
         }
 
         private static a2cResponse update_batch_base(a2cSimpleConnector_v1_1 api, List<variantUpdate> updateParams)
