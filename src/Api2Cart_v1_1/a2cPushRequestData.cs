@@ -30,13 +30,13 @@ namespace TELVITRA.Models.Api2Cart_v1_1
             // any cart whose id really is 0.
             Dictionary<long, decimal>? _increaseDetails = PushRequests?
                 .Where(w => w.IncreaseQty_ABS > 0)
-                .GroupBy(g => g.OriginA2CCartId)
-                .ToDictionary(x => x.Key.GetValueOrDefault(), y => y.Sum(s => s.IncreaseQty_ABS));
+                .GroupBy(g => g.OriginA2CCartId.GetValueOrDefault())
+                .ToDictionary(x => x.Key, y => y.Sum(s => s.IncreaseQty_ABS));
 
             Dictionary<long, decimal>? _reduceDetails = PushRequests?
                 .Where(w => w.ReduceQty_ABS > 0)
-                .GroupBy(g => g.OriginA2CCartId)
-                .ToDictionary(x => x.Key.GetValueOrDefault(), y => y.Sum(s => s.ReduceQty_ABS));
+                .GroupBy(g => g.OriginA2CCartId.GetValueOrDefault())
+                .ToDictionary(x => x.Key, y => y.Sum(s => s.ReduceQty_ABS));
 
             var retVal = new a2cQtyAdjustAmount()
             {
