@@ -123,9 +123,9 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                     foreach (KeyValuePair<string, string> item in arguments)
                     {
                         string thisValue = item.Value;
-                        // Only "content" is URL-encoded; other values are sent as given, so an "&"
-                        // or "=" in them splits the field.
-                        if (item.Key == "content") thisValue = HttpUtility.UrlEncode(thisValue); // this escape char was converting &lt; to <
+                        // Every value is URL-encoded, so an "&", "=" or "+" in it stays within its
+                        // field.
+                        thisValue = HttpUtility.UrlEncode(thisValue); // this escape char was converting &lt; to <
                         postData += "&" + item.Key + "=" + thisValue;
                     }
 
