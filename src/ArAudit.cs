@@ -38,6 +38,14 @@ namespace TELVITRA.Models {
       var filePath = @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\ArAudit.cs";
       var lineNo = 101;
 
+      // A checkpoint is begun here only when the caller has none open, so only that one is
+      // rolled back or cleared by this method.
+      var ownsCheckpoint = !manager.IsCheckpointing;
+      if (ownsCheckpoint)
+      {
+        manager.BeginCheckpoint();
+      }
+
       try
       {
         ArAudit Audit = (ArAudit)manager.CreateEntity(typeof(ArAudit));
@@ -54,9 +62,9 @@ namespace TELVITRA.Models {
       {
         logger.LogException(ex, loggingLevel, "", "", "", false, "", "", "", "", methodName, filePath, lineNo);
 
-        // Rollback runs only while a checkpoint is open; otherwise the error is just logged and
-        // null returned.
-        if (manager.IsCheckpointing)
+        // Rollback runs only for a checkpoint begun here; otherwise the error is just logged and
+        // null returned, and the caller's open checkpoint is left to the caller.
+        if (ownsCheckpoint && manager.IsCheckpointing)
         {
           manager.RollbackCheckpoint();
         }
@@ -65,8 +73,11 @@ namespace TELVITRA.Models {
       }
       finally
       {
-        // Runs after both success and failure, so no checkpoint outlives this call.
-        manager.ClearCheckpoints();
+        // Runs after both success and failure, so no checkpoint begun here outlives this call.
+        if (ownsCheckpoint)
+        {
+          manager.ClearCheckpoints();
+        }
       }
     }
 
