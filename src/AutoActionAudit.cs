@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
       ILoggingService logger,
       string loggingLevel) {
 
+      bool callerCheckpointing = manager.IsCheckpointing;
       try {
 
         var result = (AutoActionAudit)manager.CreateEntity(typeof(AutoActionAudit));
@@ -45,8 +46,10 @@ namespace TELVITRA.Models {
         return null;
       }
       finally {
-        // Checkpoints are cleared whether or not creation succeeded.
-        manager.ClearCheckpoints();
+        // Checkpoints are cleared only when the caller had none open.
+        if (!callerCheckpointing) {
+          manager.ClearCheckpoints();
+        }
       }
     }
   }
