@@ -139,6 +139,7 @@ namespace TELVITRA.Models {
 
       try {
 
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint lets the catch block undo a partly built entity.
         manager.BeginCheckpoint();
 
@@ -158,6 +159,8 @@ namespace TELVITRA.Models {
 
         // Add to manager
         lAutoPrintQueue.AddToManager();
+
+        if (!callerCheckpointing) manager.ClearCheckpoints();
 
         // The entity is only cached here; the caller must save it.
         return lAutoPrintQueue;
