@@ -34,6 +34,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets the catch block undo this entity's creation without
                 // discarding other pending changes in the manager.
                 manager.BeginCheckpoint();
@@ -49,6 +50,8 @@ namespace TELVITRA.Models
                 brand.CompanyCode = companyCode;
                 brand.DisplayName = brandName;
                 brand.CreatedBy = createdBy;
+
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return brand;
             }
