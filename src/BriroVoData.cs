@@ -359,9 +359,7 @@ namespace TELVITRA.Models {
 		  ,TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo
 		) {
 			BriroVoData entity = null;
-			// If any step here throws, the exception is logged and not rethrown; the caller gets
-			// null, or an entity that was created but never added to the manager, and must check
-			// for that.
+			// If any step here throws, the exception is logged and the caller gets null.
 			try {
 				// The manager creates the instance so it is tied to that manager's table.
 				entity = (BriroVoData)manager.CreateEntity(typeof(BriroVoData));
@@ -374,6 +372,7 @@ namespace TELVITRA.Models {
               	// logger is used without a null check, so a null logger turns a failure in the try
               	// block into a new exception thrown from this catch.
               	logger.LogException(ex, exCoreInfo);
+              	entity = null;
 			} 
 		return entity;
 		}
