@@ -398,6 +398,7 @@ namespace TELVITRA.Models
             // without leaving a half-built item in the cache.
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 // Add to manager
                 var bundleItem = manager.CreateEntity<BundleItem>();
@@ -422,8 +423,8 @@ namespace TELVITRA.Models
                 // UpdateTableMappingInfo fills both on the database side.
                 bundleItem.Quantity = quantity;
 
-                // On success the checkpoint opened above is left open; nothing here commits or
-                // clears it.
+                // On success the checkpoint is cleared when the caller had none open.
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return bundleItem;
 
             }
