@@ -42,6 +42,7 @@ namespace TELVITRA.Models {
 		public static CashDrawerCount Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long employeeId, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint marks the cache state so that a failure below can undo the partly
 				// built entity and its generated id.
 				manager.BeginCheckpoint();
@@ -62,6 +63,7 @@ namespace TELVITRA.Models {
 				// Nothing is tracked by the manager until this call, so an exception before it
 				// leaves no row to save.
 				cashdrawercount.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				
 				// Return it
 				return cashdrawercount;
