@@ -39,6 +39,7 @@ namespace TELVITRA.Models {
 		public static Color Create(PersistenceManager manager, string item, string shortName, ILoggingService logger, string loggingLevel) {
 				try
 				{
+					bool callerCheckpointing = manager.IsCheckpointing;
 					// The checkpoint lets a failure in any later step be undone, so a half-built
 					// Color never stays in the manager.
 					manager.BeginCheckpoint();
@@ -51,6 +52,7 @@ namespace TELVITRA.Models {
 					entity.Name = item.ToUpper();
 					entity.ShortName = shortName.ToUpper();
 					entity.AddToManager();
+					if (!callerCheckpointing) manager.ClearCheckpoints();
 					return entity;
 				}
 				catch (Exception ex)
