@@ -28,8 +28,9 @@ namespace TELVITRA.Models{
     public static ColorTemplateItem Create(PersistenceManager manager,long companyCode,long colorTemplateId,string description,string shortName, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
       try {
 
-        // The checkpoint opened here is never committed in this method, so on success it stays
-        // open; on failure the catch block rolls it back.
+        bool callerCheckpointing = manager.IsCheckpointing;
+        // The checkpoint opened here is cleared on success when the caller had none open; on
+        // failure the catch block rolls it back.
         manager.BeginCheckpoint();
         ColorTemplateItem entity = (ColorTemplateItem)manager.CreateEntity(typeof(ColorTemplateItem));
 
@@ -49,6 +50,7 @@ namespace TELVITRA.Models{
         // Only after this call does the manager track the entity; an exception thrown before it
         // leaves the row outside the manager.
         entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       } catch (System.Exception ex) {
         // The exception is logged with empty context strings and is then swallowed, so the caller
