@@ -23,6 +23,7 @@ namespace TELVITRA.Models{
     /// </summary>
     public static Comment Create(PersistenceManager manager,long companyCode,long invGroupId,long workstationId,long employeeId, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         Comment entity = (Comment)manager.CreateEntity(typeof(Comment));
 
@@ -35,6 +36,7 @@ namespace TELVITRA.Models{
         entity.EmployeeId = employeeId;
 
         entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       } catch (System.Exception ex) {
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
