@@ -39,6 +39,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Opens a checkpoint so that a failure part-way through can undo the changes this
                 // call has made to the manager.
                 manager.BeginCheckpoint();
@@ -60,6 +61,8 @@ namespace TELVITRA.Models
 
                 // This only adds the row to the manager's cache. Nothing is saved here.
                 companySettings.AddToManager();
+
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return companySettings;
             }
