@@ -36,6 +36,7 @@ namespace TELVITRA.Models {
 
         try {
 
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint marks the manager's state before the entity exists, so the catch
                 // block can roll the new entity back out.
                 manager.BeginCheckpoint();
@@ -64,6 +65,7 @@ namespace TELVITRA.Models {
                 entity.TerminalId = "";
                 entity.UseLaneId = false;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
  
         } catch (Exception ex) {
