@@ -32,6 +32,7 @@ namespace TELVITRA.Models {
 			// BeginCheckpoint comes first so a failure in any later step can be undone by
 			// RollbackCheckpoint in the catch below.
 			try {
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				var entity = (DbScriptAudit)manager.CreateEntity(typeof(DbScriptAudit));
 				// The Id is generated before AddToManager, so the row joins the manager already
@@ -45,6 +46,7 @@ namespace TELVITRA.Models {
 				entity.ScriptName = scriptName;
 				entity.ScriptType = scriptType;
 				entity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return entity;
 			} catch (Exception ex) {
 				// Failures are logged and turned into a null return, so callers must check for
@@ -63,6 +65,7 @@ namespace TELVITRA.Models {
 		/// </summary>
 		public static WrappedDbScriptAudit Create(PersistenceManager manager, long scriptId, string scriptName, int scriptType, string result) {
 			try {
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				var entity = (DbScriptAudit)manager.CreateEntity(typeof(DbScriptAudit));
 				manager.GenerateId(entity, IdEntityColumn);
@@ -72,6 +75,7 @@ namespace TELVITRA.Models {
 				entity.ScriptName = scriptName;
 				entity.ScriptType = scriptType;
 				entity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				var wrapper = new WrappedDbScriptAudit(entity, "Successfull");
 				return wrapper;
 			} catch (Exception ex) {
