@@ -35,12 +35,14 @@ namespace TELVITRA.Models {
 			// Same checkpoint pattern as DbScriptAudit.Create: failures are rolled back, logged,
 			// and returned as null.
 			try {
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				var entity = (DbUpdateStatus)manager.CreateEntity(typeof(DbUpdateStatus));
 				// Only the Id is set here; every other column keeps whatever default the manager
 				// supplies.
 				manager.GenerateId(entity, IdEntityColumn);
 				entity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return entity;
 			} catch (Exception ex) {
 				logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty, false);
