@@ -23,6 +23,7 @@ namespace TELVITRA.Models {
 			// Any exception after the checkpoint rolls it back, and the method then returns null
 			// instead of throwing. Callers must check for null.
 			try {
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				DefectiveItem that = manager.CreateEntity<DefectiveItem>();
 				// The key is generated before any field is set and before the entity is added to
@@ -35,6 +36,7 @@ namespace TELVITRA.Models {
 				that.InvGroupId = invGroupId;
 				that.CompanyCode = companyCode;
 				that.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return that;
 			} catch (Exception) {
 				manager.RollbackCheckpoint();
@@ -45,6 +47,7 @@ namespace TELVITRA.Models {
         public static DefectiveItem Create(PersistenceManager manager, long createdBy, long invGroupId, long productId, string comment, TELVITRA.Models.Interfaces.ILoggingService logger,
         TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
 		try {
+            bool callerCheckpointing = manager.IsCheckpointing;
             manager.BeginCheckpoint();
 			DefectiveItem defectiveItem = manager.CreateEntity<DefectiveItem>();
             manager.GenerateId(defectiveItem, DefectiveItem.IdEntityColumn);
@@ -58,6 +61,7 @@ namespace TELVITRA.Models {
             defectiveItem.CompanyCode = exCoreInfo.CompanyCode;
 
             defectiveItem.AddToManager();
+            if (!callerCheckpointing) manager.ClearCheckpoints();
 
             return defectiveItem;
 			} catch (Exception ex) {
