@@ -54,6 +54,7 @@ public sealed class DocTrailerTemplate : DocTrailerTemplateDataRow {
   ) {
 
     try {
+      persistenceManager.BeginCheckpoint();
       DocTrailerTemplate entity = (DocTrailerTemplate) persistenceManager.CreateEntity(typeof(DocTrailerTemplate));
       // The Id has to be generated before AddToManager, because the manager needs a key for the
       // entity once it is added.
