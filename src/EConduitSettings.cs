@@ -23,6 +23,7 @@ namespace TELVITRA.Models {
     public static EConduitSettings Create(PersistenceManager manager, long companyCode, long invGroupId, long workstationId, string serialNumber, string apiKey, string apiPassword,  ILoggingService logger, string loggingLevel) {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is opened before anything is created, so the catch block can undo a
         // partly built entity.
         manager.BeginCheckpoint();
@@ -41,6 +42,7 @@ namespace TELVITRA.Models {
         eSettings.ApiPassword = apiPassword ?? String.Empty;
         eSettings.SerialNumber = serialNumber ?? String.Empty;
         eSettings.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
 
         return eSettings;
       }
