@@ -19,6 +19,7 @@ namespace TELVITRA.Models {
     /// back any open checkpoint and returns null, so callers must check for null.
     /// </summary>
     public static EmailConfig Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         var entity = (EmailConfig)manager.CreateEntity(typeof(EmailConfig));
         // The Id is generated before AddToManager, so the entity joins the manager with its key
@@ -42,9 +43,11 @@ namespace TELVITRA.Models {
         }
         return null;
       } finally {
-        // This runs on success as well as failure, so it discards every checkpoint the caller had
-        // open on this manager, not only ones made here.
-        manager.ClearCheckpoints();
+        // Checkpoints are cleared only when the caller had none open, so the caller's checkpoints
+        // are kept.
+        if (!callerCheckpointing) {
+          manager.ClearCheckpoints();
+        }
       }
     }      
   }
