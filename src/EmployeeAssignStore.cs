@@ -40,6 +40,7 @@ namespace TELVITRA.Models {
       try
       {
 
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         EmployeeAssignStore entity = manager.CreateEntity<EmployeeAssignStore>();
         // The key is generated before the entity is added to the manager.
@@ -56,6 +57,7 @@ namespace TELVITRA.Models {
         // mapping.
         entity.Inactive = false;
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       }
       catch (Exception ex)
