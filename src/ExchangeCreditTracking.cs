@@ -31,6 +31,7 @@ namespace TELVITRA.Models {
         // an exception and must check for it.
         try
         {
+          bool callerCheckpointing = manager.IsCheckpointing;
           // The checkpoint lets everything below, including id generation, be undone as one unit
           // if a later step throws.
           manager.BeginCheckpoint();
@@ -53,6 +54,7 @@ namespace TELVITRA.Models {
           // line leaves it out of the cache.
           entity.AddToManager();
 
+          if (!callerCheckpointing) manager.ClearCheckpoints();
           return entity;
         }
         catch (Exception e)
