@@ -32,6 +32,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static FullCatalogSearchConfig Create (PersistenceManager manager, Int64 companyCode, ILoggingService logger, string loggingLevel) {
 
+      bool wasCheckpointing = manager.IsCheckpointing;
       try {
 
         FullCatalogSearchConfig item = (FullCatalogSearchConfig)manager.CreateEntity(typeof(FullCatalogSearchConfig));
@@ -57,9 +58,11 @@ namespace TELVITRA.Models {
 
         return null;
 		} finally {
-        // Runs on both success and failure, so every checkpoint on this manager is cleared after
-        // each call, including ones opened by the caller.
-        manager.ClearCheckpoints();
+        // Runs on both success and failure; checkpoints are cleared only when none were open
+        // before the call, so ones opened by the caller are kept.
+        if (!wasCheckpointing) {
+          manager.ClearCheckpoints();
+        }
       }
     }
     #endregion
