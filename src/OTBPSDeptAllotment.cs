@@ -28,6 +28,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static OTBPSDeptAllotment Create(PersistenceManager manager, long shardId, long createdBy, long departmentCode, decimal budgetAmount, decimal percentOfPlanShard, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // A checkpoint is opened before any change so a failure can undo the creation and ID
         // generation as one unit.
         manager.BeginCheckpoint();
@@ -43,6 +44,7 @@ namespace TELVITRA.Models {
         // Added only after all fields are set; an exception before this line leaves nothing in the
         // manager.
         deptAllotment.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return deptAllotment;  
       } catch (Exception ex) {
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);  
