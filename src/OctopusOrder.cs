@@ -34,6 +34,7 @@ namespace TELVITRA.Models
             {
                 // The checkpoint opens before the entity is created so that the rollback in the
                 // catch block can undo both the creation and the generated id.
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 OctopusOrder octopusOrder =
                     (OctopusOrder)manager.CreateEntity(typeof(OctopusOrder));
@@ -48,6 +49,7 @@ namespace TELVITRA.Models
 
                 //-- InitializeFields End--//
                 octopusOrder.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return octopusOrder;
             }
             catch (Exception ex)
@@ -72,21 +74,34 @@ namespace TELVITRA.Models
       long companyCode,
       long octopusOrderId)
     {
-      // This overload catches nothing, so exceptions reach the caller and nothing is rolled back
-      // here.
-      manager.BeginCheckpoint();
-      OctopusOrder octopusOrder =
-        (OctopusOrder)manager.CreateEntity(typeof(OctopusOrder));
-      manager.GenerateId(octopusOrder, IdEntityColumn);
+      // This overload rolls back its checkpoint on failure and then rethrows, so exceptions
+      // reach the caller.
+      try
+      {
+        bool callerCheckpointing = manager.IsCheckpointing;
+        manager.BeginCheckpoint();
+        OctopusOrder octopusOrder =
+          (OctopusOrder)manager.CreateEntity(typeof(OctopusOrder));
+        manager.GenerateId(octopusOrder, IdEntityColumn);
 
-      //-- InitializeFields Start--//
+        //-- InitializeFields Start--//
 
-      octopusOrder.CompanyCode = companyCode;
-      octopusOrder.OctopusOrderId = octopusOrderId;
+        octopusOrder.CompanyCode = companyCode;
+        octopusOrder.OctopusOrderId = octopusOrderId;
 
-      //-- InitializeFields End--//
-      octopusOrder.AddToManager();
-      return octopusOrder;
+        //-- InitializeFields End--//
+        octopusOrder.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
+        return octopusOrder;
+      }
+      catch
+      {
+        if (manager.IsCheckpointing)
+        {
+          manager.RollbackCheckpoint();
+        }
+        throw;
+      }
     }
   }
   
