@@ -37,8 +37,8 @@ namespace TELVITRA.Models {
                                        TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
             OpenToBuyPlan entity = null;
             try {
-            // Any failure from here through the property sets is logged, not thrown. The caller
-            // can get null, or a plan already added to the manager with only some fields set.
+            // Any failure from here through the property sets is logged; the partly set plan leaves
+            // the manager and the caller gets null.
             entity = (OpenToBuyPlan)manager.CreateEntity(typeof(OpenToBuyPlan));
             // The id is generated before AddToManager because the key must be set once the entity
             // is in the manager.
@@ -53,6 +53,8 @@ namespace TELVITRA.Models {
         // exCoreInfo is passed to the logger as well, so if exCoreInfo was null the logging call
         // can throw too.
         logger.LogException(ex, exCoreInfo);
+        if (entity != null && entity.RowState != DataRowState.Detached) entity.Delete();
+        entity = null;
       }
       return entity;
     }
