@@ -30,6 +30,7 @@ public sealed class POInvoice : POInvoiceDataRow{
 
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint is taken first so the rollback below discards the new entity and
 				// its generated id if any later step throws.
 				manager.BeginCheckpoint();
@@ -48,6 +49,7 @@ public sealed class POInvoice : POInvoiceDataRow{
             poInvoice.ModifiedBy = exCoreInfo.EmployeeId;
 
 				poInvoice.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 
 				return poInvoice;
 			}
