@@ -39,6 +39,7 @@ namespace TELVITRA.Models {
         public static PoleDisplaySettings Create(PersistenceManager manager, Int64 companyCode, ILoggingService logger, ExCoreInfo exCoreInfo) {
             PoleDisplaySettings ent;
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint marks the manager state before the entity exists, so the catch
                 // block can roll back to it if any later step throws.
                 manager.BeginCheckpoint();
@@ -69,6 +70,7 @@ namespace TELVITRA.Models {
                 // Until this call the entity is built but not tracked, so nothing above is saved
                 // if an exception leaves it out.
                 ent.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return ent;
             } catch (Exception ex) {
                 logger.LogException(ex, exCoreInfo);
