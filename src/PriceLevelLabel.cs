@@ -39,6 +39,7 @@ namespace TELVITRA.Models {
         /// </summary>
         public static PriceLevelLabel Create(PersistenceManager manager, long companyCode, string v1, string v2, string v3, string v4, string v5, ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var entity = (PriceLevelLabel)manager.CreateEntity(typeof(PriceLevelLabel));
                 // The Id is generated before the row joins the manager, so the entity already has
@@ -51,6 +52,7 @@ namespace TELVITRA.Models {
                 entity.PL4Label = v4;
                 entity.PL5Label = v5;
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             } catch (Exception ex) {
                 logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
