@@ -31,6 +31,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint lets a failure part-way through be undone without touching earlier
         // changes in the manager.
         manager.BeginCheckpoint();
@@ -48,6 +49,7 @@ namespace TELVITRA.Models
         newCase.CaseQty = 1;
 
         newCase.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         
         return newCase;
       }
