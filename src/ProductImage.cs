@@ -30,6 +30,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint opens before the entity exists, so a failure can roll the manager
                 // back.
                 manager.BeginCheckpoint();
@@ -39,6 +40,7 @@ namespace TELVITRA.Models
                 manager.GenerateId(result, ProductImageDataRow.IdEntityColumn);
 
                 result.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return result;
             }
