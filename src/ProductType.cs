@@ -50,6 +50,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint marks the manager state before the new entity is made, so the catch block
         // can undo partial work.
         manager.BeginCheckpoint();
@@ -67,6 +68,7 @@ namespace TELVITRA.Models
 
         // The entity is attached to the manager only after its key and company are set.
         _entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return _entity;
       }
       catch (Exception ex)
@@ -93,6 +95,7 @@ namespace TELVITRA.Models
     )
     {
       
+        bool callerCheckpointing = manager.IsCheckpointing;
         // This overload has no try block, so any exception reaches the caller and there is no
         // rollback here.
         manager.BeginCheckpoint();
@@ -108,6 +111,7 @@ namespace TELVITRA.Models
         _entity.TypeName = typeName;
 
         _entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return _entity;
       
     }
