@@ -28,6 +28,7 @@ namespace TELVITRA.Models {
         /// </summary>
         public static PurchaseOrder Create(PersistenceManager manager, long companyCode, long creatingInvGroupId, long destinationInvGroupId, Employee employee, long vendorId, string invoiceNumber, Interfaces.ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint is opened first so a failure in any later step can be undone by
                 // the rollback below.
                 manager.BeginCheckpoint();
@@ -52,6 +53,8 @@ namespace TELVITRA.Models {
                 po.PONumber = invoiceNumber ?? string.Empty;
 
                 po.AddToManager();
+
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return po;
             }
