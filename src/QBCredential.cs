@@ -44,6 +44,9 @@ namespace TELVITRA.Models {
                                          TELVITRA.Models.Interfaces.ILoggingService logger,
                                          string loggingLevel) {
 
+            bool callerCheckpointing = manager.IsCheckpointing;
+            manager.BeginCheckpoint();
+
             try {
                 // The persistence manager creates the row so that it is typed as QBCredential
                 // through the table's row builder.
@@ -67,20 +70,20 @@ namespace TELVITRA.Models {
                 return newQBCredential;
             }
             catch (Exception ex) {
-                // The failure is logged, then any open checkpoint is rolled back to undo what the
-                // manager did before returning null.
+                // The failure is logged, then the checkpoint opened by Create is rolled back to undo
+                // what the manager did before returning null.
                 logger.LogException(ex, loggingLevel, string.Empty,string.Empty, string.Empty, false);
 
-                if (manager.IsCheckpointing) {
-                    manager.RollbackCheckpoint();
-                }
+                manager.RollbackCheckpoint();
 
                 return null;
             }
             finally {
-                // This runs on success as well as failure, so every checkpoint on the manager is
-                // cleared when Create returns, including ones the caller opened.
-                manager.ClearCheckpoints();
+                // This runs on success as well as failure; checkpoints are cleared only when the
+                // caller had none open, so the caller's own checkpoints are kept.
+                if (!callerCheckpointing) {
+                    manager.ClearCheckpoints();
+                }
             }
         }
 
