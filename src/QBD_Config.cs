@@ -43,6 +43,7 @@ namespace TELVITRA.Models {
                                          TELVITRA.Models.Interfaces.ILoggingService logger,
                                          string loggingLevel) {
 
+            bool callerCheckpointing = manager.IsCheckpointing;
             try {
                 QBD_Config newQBD_Config = (QBD_Config) manager.CreateEntity(typeof(QBD_Config));
 
@@ -73,9 +74,11 @@ namespace TELVITRA.Models {
                 return null;
             }
             finally {
-                // This runs on every exit, so all checkpoints on the manager are cleared,
-                // including ones opened by the caller.
-                manager.ClearCheckpoints();
+                // Checkpoints are cleared only when the caller had none open, so ones opened by
+                // the caller are kept.
+                if (!callerCheckpointing) {
+                    manager.ClearCheckpoints();
+                }
             }
         }
 
