@@ -378,10 +378,16 @@ namespace TELVITRA.Models {
     
     /// <summary>
     /// This creates an account record for one company and returns it already added to the manager.
-    /// On any failure it logs, rolls back an active checkpoint, and returns null, so callers must
-    /// check for null.
+    /// On any failure it logs, rolls back the checkpoint it opened itself, and returns null, so
+    /// callers must check for null.
     /// </summary>
     public static QB_AccountMaster Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
+      // A checkpoint is opened here only when the caller has none open, so the caller's
+      // checkpoints are never rolled back or cleared by Create.
+      bool ownsCheckpoint = !manager.IsCheckpointing;
+      if (ownsCheckpoint) {
+        manager.BeginCheckpoint();
+      }
       try {
         QB_AccountMaster _qB_AccountMaster = (QB_AccountMaster)manager.CreateEntity(typeof(QB_AccountMaster));
         // The key is generated before AddToManager so the entity enters the manager with its
@@ -405,17 +411,18 @@ namespace TELVITRA.Models {
       catch (System.Exception ex) {
         // The exception is logged at the level the caller passed in and is not rethrown.
         logger.LogException(ex, loggingLevel);
-        // Rollback is attempted only when a checkpoint is open, which avoids calling
-        // RollbackCheckpoint with nothing to roll back.
-        if (manager.IsCheckpointing) {
+        // Rollback is attempted only for the checkpoint opened by Create.
+        if (ownsCheckpoint) {
             manager.RollbackCheckpoint();
         }
         return null;
       }
       finally {
-        // Checkpoints are cleared on success and on failure alike, so after Create returns the
-        // manager has no checkpoints left, including any the caller opened earlier.
-        manager.ClearCheckpoints();
+        // The checkpoint opened by Create is cleared on success and on failure alike; checkpoints
+        // the caller opened earlier are left in place.
+        if (ownsCheckpoint) {
+          manager.ClearCheckpoints();
+        }
       }
     }
   }
