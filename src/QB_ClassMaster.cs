@@ -17,6 +17,7 @@ namespace TELVITRA.Models
         #region 5) public static methods ============================
         public static QB_ClassMaster Create(PersistenceManager manager, long companyCode, string quickbookId, ILoggingService logger, string loggingLevel)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var dr = (QB_ClassMaster)manager.CreateEntity(typeof(QB_ClassMaster));
@@ -36,8 +37,8 @@ namespace TELVITRA.Models
             {
                 logger.LogException(ex, loggingLevel);
 
-                // Rolling back is only attempted while a checkpoint is open.
-                if (manager.IsCheckpointing)
+                // Rolling back is only attempted while a checkpoint not opened by the caller is open.
+                if (manager.IsCheckpointing && !callerCheckpointing)
                 {
                     manager.RollbackCheckpoint();
                 }
@@ -47,9 +48,12 @@ namespace TELVITRA.Models
             }
             finally
             {
-                // The finally block always clears checkpoints, on success or failure, so no
-                // checkpoint from this call or earlier survives it.
-                manager.ClearCheckpoints();
+                // The finally block clears checkpoints, on success or failure, unless the caller
+                // had a checkpoint open before this call.
+                if (!callerCheckpointing)
+                {
+                    manager.ClearCheckpoints();
+                }
             }
         }
         #endregion
