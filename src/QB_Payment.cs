@@ -19,6 +19,7 @@ namespace TELVITRA.Models {
 		#region Create
 		public static QB_Payment Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			try
 			{
 				QB_Payment rt = (QB_Payment) manager.CreateEntity(typeof(QB_Payment));
@@ -40,9 +41,11 @@ namespace TELVITRA.Models {
 			}
 			finally
 			{
-				// This runs on both success and failure and clears every checkpoint, including
-				// ones the caller opened.
-				manager.ClearCheckpoints();
+				// Checkpoints are cleared only when the caller had none open.
+				if (!callerCheckpointing)
+				{
+					manager.ClearCheckpoints();
+				}
 			}
 		}
 		#endregion
