@@ -37,8 +37,10 @@ namespace TELVITRA.Models {
     /// </summary>
     public static QB_UnPaidInvoice Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel)
     {
+        bool ownsCheckpoint = !manager.IsCheckpointing;
         try
         {
+            if (ownsCheckpoint) { manager.BeginCheckpoint(); }
             // The entity comes from the manager so that it is bound to this manager's table
             // schema.
             QB_UnPaidInvoice entity = (QB_UnPaidInvoice)manager.CreateEntity(typeof(QB_UnPaidInvoice));
@@ -57,14 +59,14 @@ namespace TELVITRA.Models {
             // even if the rollback itself fails.
             logger.LogException(ex, loggingLevel);
             //———— Checkpoint Rollback ————
-            if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
+            if (ownsCheckpoint && manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
             return null;
         }
         finally
         {
-            // Checkpoints are cleared on both paths, which also discards any checkpoint the caller
-            // opened before this call.
-            manager.ClearCheckpoints();
+            // Checkpoints are cleared on both paths only when this method opened them, so a
+            // checkpoint the caller opened before this call is kept.
+            if (ownsCheckpoint) { manager.ClearCheckpoints(); }
         }
     }
   }
