@@ -27,6 +27,11 @@ namespace TELVITRA.Models
 		public static QbExportHistory Create(PersistenceManager manager, long companyCode, long exportSetId,
 			long employeeId, int batchId, DateTime startDate, DateTime endDate, ILoggingService logger, string loggingLevel)
 		{
+			bool ownsCheckpoint = !manager.IsCheckpointing;
+			if (ownsCheckpoint)
+			{
+				manager.BeginCheckpoint();
+			}
 			try
 			{
 				QbExportHistory entity = (QbExportHistory)manager.CreateEntity(typeof(QbExportHistory));
@@ -46,9 +51,9 @@ namespace TELVITRA.Models
 			{
 				logger.LogException(ex, loggingLevel, string.Empty);
 
-				// The rollback runs only when the manager is checkpointing; otherwise the failure
-				// leaves the manager as it was.
-				if (manager.IsCheckpointing)
+				// The rollback runs only for the checkpoint begun here; a caller's checkpoint is
+				// left for the caller.
+				if (ownsCheckpoint)
 				{
 					manager.RollbackCheckpoint();
 				}
@@ -57,9 +62,11 @@ namespace TELVITRA.Models
 			}
 			finally
 			{
-				// Runs on success too, so every checkpoint on this manager is cleared by each
-				// call, including any the caller made earlier.
-				manager.ClearCheckpoints();
+				// Runs on success too, and clears checkpoints only when this call began them.
+				if (ownsCheckpoint)
+				{
+					manager.ClearCheckpoints();
+				}
 			}
 		}
 	}
