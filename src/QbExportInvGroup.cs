@@ -26,10 +26,11 @@ namespace TELVITRA.Models
 
         /// <summary>
         /// Returns null on any failure after logging, so callers must check the result. Checkpoints
-        /// are always cleared on exit, including any the caller opened.
+        /// are cleared only when the caller had none open.
         /// </summary>
         public static QbExportInvGroup Create(PersistenceManager manager, long companyCode, long qbExportSetId, long invGroupId, bool inactive, ILoggingService logger, string loggingLevel)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var qbExportInvGroup = (QbExportInvGroup)manager.CreateEntity(typeof(QbExportInvGroup));
@@ -56,9 +57,11 @@ namespace TELVITRA.Models
                 return null;
             }
             finally {
-                // Runs on success too, so a caller cannot roll back its own checkpoint after this
-                // returns.
-                manager.ClearCheckpoints();
+                // Clears checkpoints only when the caller had none open, so a caller can still
+                // roll back its own checkpoint afterwards.
+                if (!callerCheckpointing) {
+                    manager.ClearCheckpoints();
+                }
             }
         }
     }
