@@ -41,6 +41,7 @@ namespace TELVITRA.Models {
 		public static RMA Create(PersistenceManager manager, long companyCode, long invGroupId, long? vendorId, string rmaType, string rmaSequenceNumber, string refNum, long createdBy, ILoggingService logger, string loggingLevel) {
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint opened here lets a failure part way through be rolled back to the
 				// manager's earlier state.
 				manager.BeginCheckpoint();
@@ -55,9 +56,10 @@ namespace TELVITRA.Models {
 				rma.RMAType = rmaType;
 				rma.RMASequenceNumber = rmaSequenceNumber;
 				rma.RefNumber = refNum;
-				// The entity is added last, once all fields are set; the checkpoint is left open
-				// when Create succeeds.
+				// The entity is added last, once all fields are set; on success the checkpoint is
+				// cleared when the caller had none open.
 				rma.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return rma;
 			}
 			catch (Exception ex)
