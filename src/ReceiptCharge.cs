@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
                                         ILoggingService logger, string loggingLevel) {
 
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets the catch block undo the created entity if any step throws.
                 // On failure the exception is logged and null is returned, so callers must check
                 // for null.
@@ -76,6 +77,7 @@ namespace TELVITRA.Models {
                 receiptCharge.MerchantId = "";
                 receiptCharge.TerminalId = "";
                 receiptCharge.OriginalProcessor = originalProcessor;
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return (receiptCharge);
             } catch (Exception ex) {
                 logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);
