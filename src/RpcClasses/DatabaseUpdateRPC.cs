@@ -103,7 +103,7 @@ namespace TELVITRA.Models.RpcClasses
                 // do this for each default status specified
                 foreach (string status in statusList)
                 {
-                    var currentStatus = currentStatusList.FirstOrDefault(f => BoolCompare.IsEqual(f.StatusName, status));
+                    var currentStatus = currentStatusList.FirstOrDefault(f => f.CompanyCode == companyCode && BoolCompare.IsEqual(f.StatusName, status));
 
                     // Both checks are needed, because a match can be an IdeaBlade null entity
                     // rather than a C# null.
