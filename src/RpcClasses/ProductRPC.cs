@@ -201,7 +201,8 @@ namespace TELVITRA.Models.RpcClasses
                     removeString = removeString.Substring(0, removeString.IndexOf(";"));
                     if (!removeString.EndsWith(";")) removeString += ";";
                     conString = conString.Replace(removeString, "");
-                    SqlConnection cn = new SqlConnection(conString);
+                    using (SqlConnection cn = new SqlConnection(conString))
+                    {
                     cn.Open();
 
                     SqlCommand command = new SqlCommand(SQL, cn);
@@ -247,6 +248,7 @@ namespace TELVITRA.Models.RpcClasses
                     else
                     {
                         RT = "BadRead";
+                    }
                     }
                 }
                 else
@@ -377,6 +379,7 @@ namespace TELVITRA.Models.RpcClasses
                                     if (webPricePushRequest == null || webPricePushRequest.IsNullEntity)
                                     {
                                         webPricePushRequest = WebPricePushRequest.Create(manager, item.ProductId);
+                                        webPricePushRequests.Add(webPricePushRequest);
                                     }
                                     webPricePushRequest.Processed = false;
                                     // Only a request that is new or whose Processed flag actually
@@ -437,8 +440,8 @@ namespace TELVITRA.Models.RpcClasses
         #region Check Primary Vendor
         /// <summary>
         /// Client-side entry point for the primary vendor cost check. It retries once, but only
-        /// when the returned Log equals the EntityRelations.Initialize message exactly; any other
-        /// Log text ends the loop.
+        /// when the returned exception message contains the EntityRelations.Initialize message;
+        /// any other result ends the loop.
         /// </summary>
         public static RPCResult CheckPrimaryVendorCost_RPC(PersistenceManager manager)
         {
@@ -449,7 +452,8 @@ namespace TELVITRA.Models.RpcClasses
                 while (true)
                 {
                     result = (RPCResult)manager.InvokeServerMethod(new ServerRpcPersistenceDelegate(CheckPrimaryVendorCost_RPCBase));
-                    if (result?.Log == "Unable to invoke EntityRelations.Initialize reflectively"
+                    if ((result?.RPCException?.Message?.Contains("Unable to invoke EntityRelations.Initialize reflectively")
+                        ?? false)
                         && retryAttempts > 0)
                     {
                         retryAttempts--;
