@@ -294,7 +294,7 @@ namespace TELVITRA.Models.RpcClasses
 
                         if (item.Key.Equals("@city_Begins"))
                         {
-                            strSQL += strWhere + " c.City LIKE '%'+@city_Begins+'%' ";
+                            strSQL += strWhere + " c.City LIKE @city_Begins+'%' ";
                             strWhere = "AND";
                         }
 
@@ -369,7 +369,7 @@ namespace TELVITRA.Models.RpcClasses
 
                         if (item.Key.Equals("@customerId_Begins"))
                         {
-                            strSQL += strWhere + " c.CustomerId LIKE '%'+@customerId_Begins+'%' ";
+                            strSQL += strWhere + " c.CustomerId LIKE @customerId_Begins+'%' ";
                             strWhere = "AND";
                         }
 
@@ -622,11 +622,13 @@ namespace TELVITRA.Models.RpcClasses
                     connectionString = connectionString.Replace(sProvider, "");
 
                     // Create the Connection
-                    var myConnection = new System.Data.SqlClient.SqlConnection(connectionString);
+                    using (var myConnection = new System.Data.SqlClient.SqlConnection(connectionString))
+                    {
 
                     myConnection.Open();
 
-                    var cmd = new System.Data.SqlClient.SqlCommand(strSQL, myConnection);
+                    using (var cmd = new System.Data.SqlClient.SqlCommand(strSQL, myConnection))
+                    {
                     cmd.CommandType = CommandType.Text;
 
                     // Parameters are added in a second pass over the same dictionary, so every key
@@ -657,7 +659,8 @@ namespace TELVITRA.Models.RpcClasses
                         }
                     }
 
-                    var reader = cmd.ExecuteReader();
+                    using (var reader = cmd.ExecuteReader())
+                    {
 
                     if (reader.Read())
                     {
@@ -667,6 +670,9 @@ namespace TELVITRA.Models.RpcClasses
                     else
                     {
                         rtnCount = "BadRead";
+                    }
+                    }
+                    }
                     }
                 }
                 else
