@@ -244,7 +244,7 @@ namespace TELVITRA.Models.RpcClasses
 
 					int batchSize = 20;
 					var customers = new EntityList<A2Cv1_1_Customer>();
-					var orderCustomers = orders.Select(s => s.customer).ToList();
+					var orderCustomers = orders.Select(s => s.customer).Where(w => w != null).ToList();
 					if(orderCustomers == null)
                     {
 						orderCustomers = new List<OrderCustomer>();
@@ -492,16 +492,16 @@ namespace TELVITRA.Models.RpcClasses
 							if(a2cCustomer.WebCustomerLastName != customer.last_name)
 								a2cCustomer.WebCustomerLastName = customer.last_name;
 
-							// Retail customers are matched by email. When none is found, a new
-							// retail customer is created and added to the list so later orders
-							// with the same email reuse it.
+							// Retail customers are matched by email. When none is found and the
+							// customer is not yet linked, a new retail customer is created and
+							// added to the list so later orders with the same email reuse it.
 							var rtCustomer = rtCustomers != null ? rtCustomers.FirstOrDefault(f => f.Email?.Equals(customer.email) ?? false) : null;
 							if(rtCustomer != null && rtCustomer.IsNullEntity == false)
                             {
 								if(a2cCustomer.RtCustomerCode == null)
 									a2cCustomer.RtCustomerCode = rtCustomer.CustomerCode;
 							}
-							else
+							else if (a2cCustomer.RtCustomerCode == null)
                             {
 								rtCustomer = Customer.Create(manager, provider.CompanyCode, customer.first_name, customer.last_name);
 								rtCustomer.CustomerId = CustomerRpc.GetNextAvailableCustomerIdWithRetry(manager, provider.CompanyCode, true);
@@ -1022,7 +1022,8 @@ namespace TELVITRA.Models.RpcClasses
 
 								itemEntity.WebProductId = orderItem.product_id;
 								A2Cv1_1_Product product = products.FirstOrDefault(f => f.WebId.Equals(orderItem.product_id));
-								itemEntity.A2CProductId = product.Id;
+								if (product != null)
+									itemEntity.A2CProductId = product.Id;
 
 								// A missing variant id is stored as an empty string.
 								itemEntity.WebVariantId = orderItem.variant_id ?? string.Empty;
@@ -1033,11 +1034,12 @@ namespace TELVITRA.Models.RpcClasses
 								}
 								// With no variant id, or no match for it, the first variant of the
 								// product is used.
-								if (variant == null)
+								if (variant == null && product != null)
 								{
 									variant = variants.FirstOrDefault(f => f.A2CProductId.Equals(product.Id));
 								}
-								itemEntity.A2CVariantId = variant.Id;
+								if (variant != null)
+									itemEntity.A2CVariantId = variant.Id;
 
 								orderItems.Add(itemEntity);
 							}
@@ -1116,9 +1118,9 @@ namespace TELVITRA.Models.RpcClasses
 								}
 							}
 
-							// Shipped quantity becomes the sum over all shipment items for this
-							// order product seen in the pull.
-							if (shipmentItems?.Count > 0)
+							// When the pull saw shipment items for this order product, shipped
+							// quantity becomes their sum; otherwise it is left as it is.
+							if (shipmentItems?.Any(w => w.order_product_id.Equals(orderItem.order_product_id)) == true)
 							{
 								decimal qtyShipped = shipmentItems.Where(w => w.order_product_id.Equals(orderItem.order_product_id))?.Sum(s => s.quantity) ?? decimal.Zero;
 
@@ -1351,13 +1353,12 @@ namespace TELVITRA.Models.RpcClasses
 
 
 				// A push request carries the stock reduction back to the carts and records which
-				// cart the order came from. It is given the full line quantity, not the quantity
-				// handled in this call.
+				// cart the order came from. It is given the quantity handled in this call.
 				var pushReq = A2Cv1_1_PushRequests.Create(manager);
 				pushReq.ProductId = qtyRecord.ProductId;
 				pushReq.InvGroupId = qtyRecord.InvGroupId;
 				pushReq.OriginA2CCartId = itemEntity.Api2CartCredId;
-				pushReq.ReduceQty = itemEntity.Quantity;
+				pushReq.ReduceQty = quantity;
 
 				eList.AddSafe(pushReq);
 			}
