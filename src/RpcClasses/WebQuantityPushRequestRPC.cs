@@ -81,6 +81,7 @@ namespace TELVITRA.Models.RpcClasses
                     else
                     { 
                         webRequest = WebQtyPushRequest.Create(manager, companyCode, request.InvGroupId, request.InvStoreQtyId,request.ProductId);
+                        requestRecords.Add(webRequest);
                         requestEntityRecords.Add(webRequest);
                         
                     }
