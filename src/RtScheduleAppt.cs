@@ -47,6 +47,7 @@ namespace TELVITRA.Models
             // failure part way can be undone.
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint marks the manager's cache state, which the catch block rolls back
                 // to.
                 manager.BeginCheckpoint();
@@ -74,6 +75,7 @@ namespace TELVITRA.Models
                 // After this call the new appointment belongs to the manager and is saved with the
                 // manager's other changes.
                 rtScheduleAppt.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return rtScheduleAppt;
             }
