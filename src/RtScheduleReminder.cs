@@ -54,6 +54,7 @@ namespace TELVITRA.Models {
 
      {      
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is opened before the entity exists so a failure at any later step,
         // including Id generation, can be undone as one unit.
         manager.BeginCheckpoint();
@@ -66,6 +67,7 @@ namespace TELVITRA.Models {
         // manager, so it is added with its key already in place.
         manager.GenerateId(newObj, IdEntityColumn);
         newObj.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newObj;
       }
             catch (Exception exc)
