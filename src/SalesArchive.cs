@@ -20,6 +20,7 @@ namespace TELVITRA.Models {
 		
 		public static SalesArchive Create(PersistenceManager manager, ILoggingService logger, string loggingLevel) {
                 try {
+                	bool callerCheckpointing = manager.IsCheckpointing;
                 	// The checkpoint is opened first so that a failure in creation, id generation
                 	// or adding can be undone as one unit.
                 	manager.BeginCheckpoint();
@@ -29,6 +30,7 @@ namespace TELVITRA.Models {
                 	// keyed when it enters the cache.
                 	manager.GenerateId(tempSalesArchive, SalesArchiveDataRow.IdEntityColumn);
                 	tempSalesArchive.AddToManager();
+                	if (!callerCheckpointing) manager.ClearCheckpoints();
                 	return tempSalesArchive;
                 }
                 catch (Exception ex) {
