@@ -28,6 +28,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 SecurityGroup entity = manager.CreateEntity<SecurityGroup>();
@@ -41,6 +42,7 @@ namespace TELVITRA.Models
                 entity.MaxDiscPerc = maxDiscPerc;
                 entity.Priority = priority;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)
