@@ -22,6 +22,7 @@ namespace TELVITRA.Models {
         public static new ShopifyInventoryItem Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets a failed creation be rolled back so no partial item stays in
                 // the manager.
                 manager.BeginCheckpoint();
@@ -32,6 +33,7 @@ namespace TELVITRA.Models {
                 manager.GenerateId(entity, ShopifyInventoryItemDataRow.RTPkIdEntityColumn);
                 entity.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)
@@ -51,12 +53,14 @@ namespace TELVITRA.Models {
         /// <param name="manager">The <see cref="PersistenceManager"/> with which this entity will be associated.</param>
         public static new ShopifyInventoryItem Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 ShopifyInventoryItem entity = (ShopifyInventoryItem)manager.CreateEntity(typeof(ShopifyInventoryItem));
                 manager.GenerateId(entity, ShopifyInventoryItemDataRow.RTPkIdEntityColumn);
                 entity.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex) {
