@@ -18,6 +18,7 @@ namespace TELVITRA.Models {
         public static new ShopifyLocation Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets a failed creation be rolled back so no partial location
                 // remains in the manager.
                 manager.BeginCheckpoint();
@@ -27,6 +28,7 @@ namespace TELVITRA.Models {
                 // RTPKIdEntityColumn rather than an Id column.
                 manager.GenerateId(entity, ShopifyLocationDataRow.RTPKIdEntityColumn);
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return entity;
             }
@@ -47,11 +49,13 @@ namespace TELVITRA.Models {
         /// <param name="manager">The <see cref="PersistenceManager"/> with which this entity will be associated.</param>
         public static new ShopifyLocation Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 ShopifyLocation entity = (ShopifyLocation)manager.CreateEntity(typeof(ShopifyLocation));
                 manager.GenerateId(entity, ShopifyLocationDataRow.RTPKIdEntityColumn);
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return entity;
             }
