@@ -56,16 +56,20 @@ namespace TELVITRA.Models {
     /// <param name="persistenceManager">The <see cref="PersistenceManager"/> to attach this new entity to.</param>
     public static ShopifyOrder Create(PersistenceManager persistenceManager,ILoggingService instance,ExCoreInfo exCoreInfo ) {
       try {
+        bool callerCheckpointing = persistenceManager.IsCheckpointing;
         // The checkpoint is started before the entity is created, so the new entity falls inside
-        // it. On failure the checkpoint is left open and not rolled back here.
+        // it. On failure the checkpoint is rolled back; on success it is cleared when the caller
+        // had none open.
         persistenceManager.BeginCheckpoint();
         var entity = (ShopifyOrder)persistenceManager.CreateEntity(typeof(ShopifyOrder));
         // The id is generated before AddToManager, so the entity enters the manager with its
         // RTPKId already set.
         persistenceManager.GenerateId(entity, ShopifyOrderDataRow.RTPKIdEntityColumn);
         entity.AddToManager();
+        if (!callerCheckpointing) persistenceManager.ClearCheckpoints();
         return entity;
       } catch(Exception e) {
+                persistenceManager.RollbackCheckpoint();
                 instance.LogException(e, exCoreInfo);
                 return null;
       }
@@ -82,12 +86,15 @@ namespace TELVITRA.Models {
     	try {
 	        // This overload runs the same steps as the one above and differs only in logging the
 	        // failure with a level string.
+	        bool callerCheckpointing = persistenceManager.IsCheckpointing;
 	        persistenceManager.BeginCheckpoint();
 	        var entity = (ShopifyOrder)persistenceManager.CreateEntity(typeof(ShopifyOrder));
 	        persistenceManager.GenerateId(entity, ShopifyOrderDataRow.RTPKIdEntityColumn);
             entity.AddToManager();
+            if (!callerCheckpointing) persistenceManager.ClearCheckpoints();
             return entity;
     	} catch(Exception e) {
+                persistenceManager.RollbackCheckpoint();
                 instance.LogException(e, loggingLevel);
                 return null;
     	}
