@@ -32,6 +32,7 @@ namespace TELVITRA.Models {
         /// <param name="manager">The <b>PersistenceManager</b> instance in which to create the object.</param>
         /// <returns>The newly created object.</returns>
         public static SmsTextTemplate Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
+            bool callerCheckpointing = manager.IsCheckpointing;
             try {
                 // The id is generated before the entity is added to the manager. CompanyCode is
                 // set only after that.
@@ -58,9 +59,9 @@ namespace TELVITRA.Models {
                     "Create",
                     @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\SmsTextTemplate.cs", 101);
 
-                // A rollback happens only if a checkpoint is open. The finally block still clears
-                // all checkpoints, on success and on failure, including any the caller opened.
-                if (manager.IsCheckpointing) {
+                // Only a checkpoint opened during this call is rolled back. The finally block
+                // clears checkpoints only when the caller had none open.
+                if (!callerCheckpointing && manager.IsCheckpointing) {
                     manager.RollbackCheckpoint();
                 }
 
@@ -70,7 +71,9 @@ namespace TELVITRA.Models {
                 return null;
 
             }   finally {
-                manager.ClearCheckpoints();
+                if (!callerCheckpointing) {
+                    manager.ClearCheckpoints();
+                }
 
             }
         }
