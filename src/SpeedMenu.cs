@@ -34,6 +34,7 @@ namespace TELVITRA.Models
        {
            try
            {         
+             bool callerCheckpointing = manager.IsCheckpointing;
              // The checkpoint lets the catch block undo the partial creation if any step below
              // throws.
              manager.BeginCheckpoint();
@@ -50,6 +51,7 @@ namespace TELVITRA.Models
              // Only reached when the Id, company code and name have all been assigned without an
              // exception.
              entity.AddToManager();
+             if (!callerCheckpointing) manager.ClearCheckpoints();
 
              return entity;
        } catch (Exception ex)
