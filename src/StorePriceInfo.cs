@@ -41,15 +41,17 @@ namespace TELVITRA.Models {
     /// surface only through the logger at the given level.
     /// </summary>
     public static StorePriceInfo Create(IdeaBlade.Persistence.PersistenceManager manager, StorePriceInfoParams infoParams, ILoggingService logger, string loggingLevel) {
+      StorePriceInfo entity1 = null;
+      bool wasCheckpointing = manager.IsCheckpointing;
       try {
         // The entity is created through the manager so that it belongs to that manager's typed
         // table.
-        var entity1 = (StorePriceInfo)manager.CreateEntity(typeof(StorePriceInfo));
+        entity1 = (StorePriceInfo)manager.CreateEntity(typeof(StorePriceInfo));
         // The Id is generated before the row is added to the manager, so the row enters the
         // manager already keyed.
         manager.GenerateId(entity1, IdEntityColumn);
         // The row is attached before its fields are set. If a later assignment throws, the
-        // attached row is only undone when a checkpoint is active.
+        // attached row is removed again in the catch below.
         entity1.AddToManager();
 
         // Values are copied as given from infoParams, with no range checks. A null infoParams
@@ -64,14 +66,13 @@ namespace TELVITRA.Models {
         // The three empty strings are passed as the extra logging context, so the entry holds only
         // the exception and the level.
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
-        // Rollback happens only when a checkpoint is active. Without one, a partially filled row
-        // may stay attached to the manager.
-        if (manager.IsCheckpointing) manager.RollbackCheckpoint();
+        // A partially filled row that was already attached is removed from the manager.
+        if (entity1 != null && entity1.RowState == DataRowState.Added) entity1.RejectChanges();
         return null;
       } finally {
-        // Runs on success and failure alike, clearing all checkpoints on the manager, including
-        // any the caller opened before calling Create.
-        manager.ClearCheckpoints();
+        // Runs on success and failure alike, clearing checkpoints on the manager only when the
+        // caller had none open before calling Create.
+        if (!wasCheckpointing) manager.ClearCheckpoints();
       }
     }
 
