@@ -41,6 +41,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var obj = manager.CreateEntity<TaxRate>();
 
@@ -58,6 +59,7 @@ namespace TELVITRA.Models
                 // entity has its key from the start.
                 manager.GenerateId(obj, IdEntityColumn);
                 obj.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
 
                 return obj;
             }
