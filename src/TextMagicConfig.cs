@@ -29,6 +29,10 @@ namespace TELVITRA.Models{
     /// </summary>
     /// <param name="manager">The <see cref="PersistenceManager"/> where the entity should be managed.</param>
     public static TextMagicConfig Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
+      bool ownCheckpoint = !manager.IsCheckpointing;
+      if (ownCheckpoint) {
+        manager.BeginCheckpoint();
+      }
       try{
         var tc = (TextMagicConfig)manager.CreateEntity(typeof(TextMagicConfig));
         // The Id is generated before AddToManager, so the entity is added already keyed.
@@ -40,16 +44,18 @@ namespace TELVITRA.Models{
       } catch (Exception ex){
         logger.LogException(ex, loggingLevel, String.Empty, String.Empty,
           string.Empty, false);
-        // No checkpoint is opened in this method, so it rolls back only when one is already
-        // active.
-        if(manager.IsCheckpointing) {
+        // A checkpoint is opened here only when the caller has none, and only that one is
+        // rolled back.
+        if(ownCheckpoint) {
           manager.RollbackCheckpoint();
         }
         return null;
       } finally {
-        // The finally block always clears every checkpoint on the manager, including any the
-        // caller opened, whether or not creation succeeded.
-        manager.ClearCheckpoints();
+        // The finally block clears checkpoints only when this method opened its own, so any
+        // checkpoint the caller opened is left intact.
+        if (ownCheckpoint) {
+          manager.ClearCheckpoints();
+        }
       }
     }
     #endregion
