@@ -41,6 +41,7 @@ namespace TELVITRA.Models {
       // The checkpoint brackets the whole creation so a failure part way can be rolled back and no
       // half-filled row is left in the manager.
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         // create entity and add to the passed in manager
         var entity = manager.CreateEntity<TransactionCommission>();
@@ -65,6 +66,7 @@ namespace TELVITRA.Models {
         entity.CreatedBy = createdBy;
         // On creation the modifier is the creator.
         entity.ModifiedBy = createdBy;
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         // return created entity
         return entity;
       } catch (Exception ex) {
