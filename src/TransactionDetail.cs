@@ -187,7 +187,7 @@ namespace TELVITRA.Models
                 // they report false.
                 if (this.RowState == DataRowState.Modified || this.RowState == DataRowState.Unchanged)
                 {
-                    return (bool)this["PickedUp", DataRowVersion.Original];
+                    return (this["PickedUp", DataRowVersion.Original] as bool?) ?? false;
                 }
                 else
                     return false;
