@@ -50,6 +50,7 @@ namespace TELVITRA.Models
       // Any exception thrown below is logged and swallowed, and the method then returns null, so
       // callers must check the result for null.
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // Marks a checkpoint in the manager's cache before the new entity is created.
         manager.BeginCheckpoint();
 
@@ -70,10 +71,12 @@ namespace TELVITRA.Models
       
         // Added only after every field is set.
         aTransfersPendingReceiving.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return aTransfersPendingReceiving;
       }
       catch (Exception exc) {
         logger.LogException(exc, exCoreInfo);
+        manager.RollbackCheckpoint();
       }
 
       return null;
