@@ -333,15 +333,22 @@ namespace TELVITRA.Models.Unmapped
                         o.IsSpecialOrder,
                         o.PickedUp,
                         o.Received,
+                        o.UOMUsed,
+                        o.IsFlashItem,
+                        o.FlashPrice,
+                        o.FlashDescription,
+                        o.FlashSize1,
+                        o.FlashSize2,
+                        o.FlashColor,
                     });
 
                     foreach (var group in groups)
                     {
                         var items = group.ToList();
                         var firstItem = items.FirstOrDefault();
-                        // Each line adds its quantity plus its UOM quantity, e.g. lines with (2,
-                        // 0) and (1, 0.5) give 3.5.
-                        var quantity = items.Sum(x => (decimal)x.Quantity + x.UOMQty);
+                        // Each line adds its UOM quantity when a unit of measure was used, else
+                        // its plain quantity, as the single-line constructor does.
+                        var quantity = items.Sum(x => x.UOMUsed == true ? x.UOMQty : (decimal)x.Quantity);
                         // Only the first line of a group supplies Id, price and flags; the other
                         // lines in the group add only their quantities.
                         TransactionDetails.Add(new RecoverableTransactionDetail(firstItem, quantity));
