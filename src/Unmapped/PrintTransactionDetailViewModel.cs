@@ -124,8 +124,8 @@ namespace TELVITRA.Models.Unmapped {
 
             // Snapshot of the loaded price; UnitPriceChanged compares later edits against it.
             OrigUnitPrice = UnitPrice;
-            // Set after the flash block, so this overwrites the flash taxable flag.
-            IsTaxable = transactionDetail.IsTaxable;
+            // Set after the flash block; flash items keep the flash taxable flag.
+            IsTaxable = IsFlashItem ? transactionDetail.FlashIsTaxable : transactionDetail.IsTaxable;
             IsFood = transactionDetail.IsFood;
             IsTobacco = transactionDetail.IsTobacco;
             SupplementalRequired = transactionDetail.SupplementalTaxRequired;
