@@ -577,7 +577,7 @@ namespace TELVITRA.Models
 			base.UpdateTableMappingInfo();
 			// ModifyDate also takes the server time when a row is first inserted.
 			TableMappingInfo.ColumnInsertMap["ModifyDate"] = "GetDate()";
-			TableMappingInfo.ColumnUpdateMap["CreateDate"] = "GetDate()";
+			TableMappingInfo.ColumnUpdateMap["ModifyDate"] = "GetDate()";
 			// CreateDate on a new row comes from the server at insert time, so a value set on the
 			// client for this column is not what gets stored.
 			TableMappingInfo.ColumnInsertMap["CreateDate"] = "GetDate()";
