@@ -24,13 +24,15 @@ namespace TELVITRA.Models {
     /// </summary>
     /// <returns>The new WebInventoryQueue object.</returns>
     public static WebInventoryQueue Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, long invGroupId, long productId) {
+      bool callerCheckpointing = manager.IsCheckpointing;
       // Put the manager in checkpoint mode so that if an exception occurs while generating the new entity, the
       // manager will refresh itself before throwing the exception. This will remove the new object
       // from the manager before throwing the exception.
       manager.BeginCheckpoint();
+      try {
       // The cast is valid because the entity table for this type builds WebInventoryQueue rows;
-      // the checkpoint begun above is neither committed nor rolled back here, so the caller owns
-      // ending it.
+      // the checkpoint begun above is rolled back on failure and, on success, cleared when the
+      // caller had none open.
       WebInventoryQueue entity = (WebInventoryQueue)(manager.CreateEntity(typeof(WebInventoryQueue)));
       // The id must be generated before the entity is added to the manager so the new row has a
       // key when it joins the cache.
@@ -44,7 +46,12 @@ namespace TELVITRA.Models {
       entity.CreateDate=global::System.DateTime.Now;
       // Added last so every column above is already set when the row enters the manager.
       entity.AddToManager();      
+      if (!callerCheckpointing) manager.ClearCheckpoints();
       return entity;
+      } catch {
+        manager.RollbackCheckpoint();
+        throw;
+      }
     }
     
   }
