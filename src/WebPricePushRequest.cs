@@ -32,10 +32,13 @@ namespace TELVITRA.Models {
       // Put the manager in checkpoint mode so that if an exception occurs while generating the new entity, the
       // manager will refresh itself before throwing the exception. This will remove the new object
       // from the manager before throwing the exception.
+      bool callerCheckpointing = manager.IsCheckpointing;
       manager.BeginCheckpoint();
-      // Same checkpoint handling as the other Create methods; the caller must end the checkpoint
-      // begun above.
-      WebPricePushRequest entity = (WebPricePushRequest) (manager.CreateEntity(typeof(WebPricePushRequest)));
+      // Same checkpoint handling as the other Create methods; the checkpoint begun above is
+      // rolled back on failure and, when the caller had none open, cleared on success.
+      WebPricePushRequest entity;
+      try {
+      entity = (WebPricePushRequest) (manager.CreateEntity(typeof(WebPricePushRequest)));
       manager.GenerateId(entity, WebPricePushRequestDataRow.IdEntityColumn);
       entity.ProductId=productId;
       // Starts unprocessed so the push request is picked up.
@@ -44,6 +47,11 @@ namespace TELVITRA.Models {
       // stored date comes from the server clock.
       entity.CreateDate= DateTime.Now;
       entity.AddToManager();
+      } catch {
+        manager.RollbackCheckpoint();
+        throw;
+      }
+      if (!callerCheckpointing) manager.ClearCheckpoints();
       
       return entity;
     }
