@@ -27,9 +27,12 @@ namespace TELVITRA.Models {
     public static WorkOrder Create(PersistenceManager manager, long companyCode, long invGroupId, ILoggingService logger, ExCoreInfo exCoreInfo) {
       // Null means creation failed and the error has already been logged; callers must check for
       // null because no exception escapes this method.
+      bool ownsCheckpoint = !manager.IsCheckpointing;
+      WorkOrder workOrder = null;
       try {
+        if(ownsCheckpoint) manager.BeginCheckpoint();
         // Create a new entity.    
-        var workOrder = (WorkOrder)manager.CreateEntity(typeof(WorkOrder));
+        workOrder = (WorkOrder)manager.CreateEntity(typeof(WorkOrder));
         
         // Assign unique temporary Id.
         manager.GenerateId(workOrder, WorkOrder.IdEntityColumn);
@@ -47,14 +50,15 @@ namespace TELVITRA.Models {
         return workOrder;
       } catch(Exception ex) {
         logger.LogException(ex, exCoreInfo, false, "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\WorkOrder.cs", 103);
-        // Rollback runs only when a checkpoint is open. Without that check, a failure before any
-        // checkpoint exists would call RollbackCheckpoint with nothing to undo.
-        if(manager.IsCheckpointing) manager.RollbackCheckpoint();
+        // Rollback runs only on the checkpoint opened by this method; when the caller already has
+        // a checkpoint open, only the new entity is undone so the caller's changes are kept.
+        if(ownsCheckpoint) manager.RollbackCheckpoint();
+        else if(workOrder != null && workOrder.RowState == DataRowState.Added) workOrder.RejectChanges();
         return null;
       } finally {
-        // The finally block runs on both success and failure, so no checkpoint stays open on the
-        // manager after Create returns.
-        manager.ClearCheckpoints();
+        // The finally block runs on both success and failure, so no checkpoint opened by this
+        // method stays open on the manager after Create returns.
+        if(ownsCheckpoint) manager.ClearCheckpoints();
       }
     }    
   }  // WorkOrder
