@@ -28,6 +28,7 @@ namespace TELVITRA.Models
             , long taxRateId, long companyCode, long invGroupId, long workOrderId, long productId, int qtyHandledStatus
             , ILoggingService logger, ExCoreInfo exCoreInfo)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             // The checkpoint lets a failure partway through be undone, so no half-initialised row
             // stays in the manager.
             manager.BeginCheckpoint();
@@ -51,15 +52,16 @@ namespace TELVITRA.Models
                 newEntity.CountyTaxRate = 0;
                 newEntity.StateTaxRate = 0;
                 newEntity.Tax = 0;
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return newEntity;
             }
             catch (Exception ex)
             {
                 logger.LogException(ex, exCoreInfo);
-                // RejectChanges runs only while a checkpoint is open, so a failure outside one
-                // leaves other pending changes in place.
+                // Rolling back to the checkpoint undoes only the changes made since it was opened,
+                // so other pending changes stay in place.
                 if (manager.IsCheckpointing)
-                    manager.RejectChanges();
+                    manager.RollbackCheckpoint();
                 return null;
             }
         }
