@@ -28,6 +28,7 @@ namespace TELVITRA.Models {
 
       try {
 
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         // The id is generated before the entity is added, so the row never joins the manager with
         // an Id of zero.
@@ -37,6 +38,7 @@ namespace TELVITRA.Models {
         wo.ShowDesc1 = true;
         wo.ShowCustomerName = true;
         wo.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
 
         return wo;
 
