@@ -30,14 +30,14 @@ public sealed class WorkOrderTechnician : WorkOrderTechnicianDataRow {
           decimal totalHours,
           TELVITRA.Models.Interfaces.ILoggingService logger,
           Models.Unmapped.ExCoreInfo exCoreInfo) {
+        bool callerCheckpointing = manager.IsCheckpointing;
         try {
             // The entity is created and given an id before it is added to the manager, so it
             // already has its key when it joins the cache.
             WorkOrderTechnician result = (WorkOrderTechnician) manager.CreateEntity(typeof(WorkOrderTechnician));
             manager.GenerateId(result, WorkOrderTechnician.IdEntityColumn);
             // Fields are assigned only after the entity has joined the manager, so an exception in
-            // any setter leaves a partly filled entity behind unless the rollback below removes
-            // it.
+            // any setter leaves a partly filled entity behind.
             result.AddToManager();
             result.CompanyCode = companyCode;
             result.EmployeeId = employeeId;
@@ -48,16 +48,18 @@ public sealed class WorkOrderTechnician : WorkOrderTechnicianDataRow {
             return result;
         } catch (System.Exception ex) {
             logger.LogException(ex, exCoreInfo);
-            // Rollback happens only when a checkpoint is already open; Create never opens one
-            // itself.
-            if (manager.IsCheckpointing) {
+            // Only a checkpoint opened during this call is rolled back; Create never opens one
+            // itself, so the caller's checkpoint is kept.
+            if (!callerCheckpointing && manager.IsCheckpointing) {
                 manager.RollbackCheckpoint();
             }
             return null;
         } finally {
-            // The finally block clears checkpoints on success too, so it discards any checkpoint a
-            // caller opened before calling Create.
-            manager.ClearCheckpoints();
+            // The finally block clears checkpoints only when the caller had none open, so a
+            // checkpoint opened before calling Create is kept.
+            if (!callerCheckpointing) {
+                manager.ClearCheckpoints();
+            }
         }
     }
 }
