@@ -15,7 +15,7 @@ namespace TELVITRA.Models {
     /// This class exists solely to provide a simple means of refactoring generated code in the future.
     /// </remarks>
     [global::System.SerializableAttribute()]
-    public abstract class procGetFactor4RequestIdAndIncrementDataRow : Entity, IRdbEntity {
+    public abstract partial class procGetFactor4RequestIdAndIncrementDataRow : Entity, IRdbEntity {
           protected procGetFactor4RequestIdAndIncrementDataRow(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
         }
 
