@@ -32,7 +32,8 @@ namespace TELVITRA.Models
         /// <summary>
         /// Runs inside a checkpoint so a failure while creating or filling the row can be rolled
         /// back. On any exception it logs, rolls back and returns null, so callers must check for
-        /// null. On success the checkpoint is left open for the caller to close.
+        /// null. On success the checkpoint is closed, keeping the changes, unless the caller
+        /// already had one open.
         /// </summary>
         public static TransactionDetail Create(PersistenceManager manager, long companyCode, long invGroupId, 
             long transactionId, decimal stateTaxRate, decimal countyTaxRate, decimal cityTaxRate,
@@ -41,6 +42,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 TransactionDetail entity = manager.CreateEntity<TransactionDetail>();
@@ -69,6 +71,7 @@ namespace TELVITRA.Models
                 entity.IsShipped = false;
                 entity.Quantity = 1;
                 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)
