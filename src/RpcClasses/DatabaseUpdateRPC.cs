@@ -21,9 +21,10 @@ namespace TELVITRA.Models.RpcClasses
     public class DatabaseUpdateRPC
     {
         /// <summary>
-        /// Invokes the server-side check, retrying once more if the log reports the reflective
-        /// EntityRelations.Initialize failure. With counter starting at 1, "counter-- &gt; 0"
-        /// passes once, so there are at most two calls. A null result ends the loop.
+        /// Invokes the server-side check, retrying once more if the returned exception message
+        /// reports the reflective EntityRelations.Initialize failure. With counter starting at 1,
+        /// "counter-- &gt; 0" passes once, so there are at most two calls. A null result ends the
+        /// loop.
         /// </summary>
         public static RPCResult CheckDefaultWebOrderDetailStatuses_RPC(PersistenceManager manager, List<String> statusList, Int64 companyCode)
         {
@@ -37,7 +38,7 @@ namespace TELVITRA.Models.RpcClasses
                 {
                     result = (RPCResult)manager.InvokeServerMethod(new ServerRpcPersistenceDelegate(CheckDefaultWorkOrderDetailStatuses_RPCBase), statusList, companyCode);
                 }
-                while (result?.Log == "Unable to invoke EntityRelations.Initialize reflectively" && counter-- > 0);
+                while ((result?.RPCException?.Message?.Contains("Unable to invoke EntityRelations.Initialize reflectively") ?? false) && counter-- > 0);
             }
             catch (Exception e)
             {

@@ -29,10 +29,10 @@ namespace TELVITRA.Models.RpcClasses
                     // InvokeServerMethod runs AddErrorLog_RPCBase on the server with errorInfo as
                     // pArgs[0].
                     output = (RPCResult)manager.InvokeServerMethod(AddErrorLog_RPCBase, errorInfo);
-                    // A failure whose Log is exactly this reflection message is retried once,
-                    // because retries starts at 1; any other result, including null, ends the
-                    // loop.
-                    if (output?.Log == "Unable to invoke EntityRelations.Initialize reflectively" && retries > 0)
+                    // A failure whose exception message holds this reflection message is
+                    // retried once, because retries starts at 1; any other result, including
+                    // null, ends the loop.
+                    if ((output?.RPCException?.Message?.Contains("Unable to invoke EntityRelations.Initialize reflectively") ?? false) && retries > 0)
                     {
                         retries--;
                         continue;
