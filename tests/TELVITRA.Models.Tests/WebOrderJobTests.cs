@@ -162,6 +162,24 @@ namespace TELVITRA.Models.Tests
             Assert.Equal(2m, stored.A2Cv1_1_OrderItemses.Single().ShippedQty);
             Assert.Equal(shop.Warehouses.Single().Id, stored.A2Cv1_1_Shipments.Single().A2CWarehouseId);
         }
+
+        [Fact]
+        public void APartialShipmentPushesOnlyTheQuantityItShipped()
+        {
+            var shop = new WebShop(81506);
+            var (cart, creds) = shop.AddCart(_server, "Shopify", "loc-1", "Main", isDefault: false);
+            var product = shop.AddProduct("WO81506", 10);
+            string webId = shop.AddWebProduct(cart, creds, "Vase", product);
+            var order = new WebOrder { Customer = cart.AddCustomer("buyer81506@example.com", "Bo", "Buyer"), ShippingMethod = "Ground", ShippingAddress = new WebAddress { Address1 = "1 Main St" } };
+            order.Items.Add(new WebOrderItem(webId, null, 3, 10m));
+            cart.AddOrder(order);
+            a2cOrder.shipment_add(shop.Connector(cart), new shipmentAdd { order_id = order.OrderId, warehouse_id = "loc-1", items = new[] { new shipmentAdd_Item { order_product_id = order.Items[0].OrderProductId, quantity = 2 } } });
+
+            shop.Pm.InvokeServerMethod(WebOrderRPC.PullOrdersRPC);
+
+            var push = Assert.Single(WebShop.Read<A2Cv1_1_PushRequests>(A2Cv1_1_PushRequestsDataRow.ProductIdEntityColumn, product.Id));
+            Assert.Equal(2m, push.ReduceQty);
+        }
     }
 
     /// <summary>Runs the Api2Cart stand-in at the app setting Api2CartUrl while one test class runs.</summary>
