@@ -63,6 +63,23 @@ namespace TELVITRA.Models.Tests
             Assert.All(compare, c => Assert.Equal(900L, c.AuditId));
         }
 
+        [Fact]
+        public void AUnitOfMeasureLineKeepsItsMeasuredQuantity()
+        {
+            var pm = new PersistenceManager();
+            var type = Add<TransactionType>(pm);
+            type.Id = 1;
+            var sale = Add<Transaction>(pm);
+            sale.TransactionTypeId = 1;
+            var line = Line(pm, 1, 4m, 0m);
+            line.UOMUsed = true;
+            line.UOMQty = 2.5m;
+
+            var snapshot = new RecoverableTransaction(sale, new List<TransactionDetail> { line }, null, null);
+
+            Assert.Equal(2.5m, snapshot.TransactionDetails.Single().Quantity);
+        }
+
         private static TransactionDetail Line(PersistenceManager pm, long id, decimal unitPrice, decimal discount)
         {
             var line = Add<TransactionDetail>(pm);
