@@ -72,6 +72,19 @@ namespace TELVITRA.Models.Tests
         }
 
         [Fact]
+        public void ABatchVariantUpdateReportsWhatItUpdated()
+        {
+            var api = Connector(NewCart("81554", "Woocommerce API"));
+            var added = a2cProduct.add(api, new productAdd { name = "Sock", sku = "SO81554", price = 5m });
+            var variant = a2cProductVariant.add(api, new variantAdd { product_id = added.product_id, sku = "SO81554-M", price = 5m, quantity = 1, attributes = new[] { new attributes { attribute_name = "Size", attribute_value = "M" } } });
+
+            var batch = a2cProductVariant.update_batch(api, new List<variantUpdate> { new variantUpdate { id = variant.product_variant_id, product_id = added.product_id, increase_quantity = 2 } });
+
+            Assert.Null(batch.FetchException);
+            Assert.Equal(1, batch.Updated_Items);
+        }
+
+        [Fact]
         public void OrdersArePagedByCursorAndReadBackWithTheirShipments()
         {
             var cart = NewCart("81552", "Shopify");
