@@ -91,6 +91,21 @@ namespace TELVITRA.Models.Tests
         }
 
         [Fact]
+        public void ADefaultStatusIsCreatedForTheCompanyWhenOnlyAnotherCompanyHasIt()
+        {
+            var pm = new PersistenceManager();
+            var other = WorkOrderStatus.Create(pm);
+            other.CompanyCode = CompanyCode + 1;
+            other.StatusName = "TC24 Waiting";
+            Assert.True(pm.SaveChanges().Ok);
+
+            var result = DatabaseUpdateRPC.CheckDefaultWebOrderDetailStatuses_RPC(pm, ["TC24 Waiting"], CompanyCode);
+
+            Assert.True(result.Succeeded);
+            Assert.Single(Statuses(new PersistenceManager(), "TC24 Waiting"), s => s.CompanyCode == CompanyCode);
+        }
+
+        [Fact]
         public void UpdateModelDownloadsOnlyFilesTheServerHasNewer()
         {
             string local = ConfigurationManager.AppSettings["ModelUpdateLocalFolder"];
