@@ -23,6 +23,7 @@ namespace TELVITRA.Models {
         /// </returns>
         public static AppPermission Create(PersistenceManager manager, long companyCode, string permissionName, ILoggingService logger, TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var appPermission = manager.CreateEntity<AppPermission>();
                 // The id is generated before AddToManager, so the entity joins the manager with
@@ -32,6 +33,7 @@ namespace TELVITRA.Models {
                 appPermission.CompanyCode = companyCode;
                 appPermission.Display = permissionName;
                 appPermission.IsEnabled = true;
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return appPermission;
             } catch (Exception ex) {
                 logger.LogException(ex, exCoreInfo);

@@ -37,8 +37,9 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint opened here is rolled back only in the catch block; on success it
-                // is left open for the caller to handle.
+                // is cleared when the caller had none open.
                 manager.BeginCheckpoint();
                 BriroVoClass instance = manager.CreateEntity<BriroVoClass>();
                 // The Id must be generated before AddToManager so the entity joins the manager
@@ -54,6 +55,7 @@ namespace TELVITRA.Models {
                 
                 instance.AddToManager();           
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return instance;
             }
             catch (Exception ex)

@@ -36,6 +36,7 @@ namespace TELVITRA.Models {
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint is rolled back only if a step below throws.
 				manager.BeginCheckpoint();
 				BriroVoClassMapping instance = manager.CreateEntity<BriroVoClassMapping>();
@@ -43,6 +44,7 @@ namespace TELVITRA.Models {
 				// The value is not checked against any existing BriroVoClass before it is set.
 				instance.BriroVoClassId = briroVoClassId;
 				instance.AddToManager();           
+	            if (!callerCheckpointing) manager.ClearCheckpoints();
 	            return instance;
 	        }
 	        catch (Exception ex)

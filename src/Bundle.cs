@@ -34,6 +34,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 var bundle = manager.CreateEntity<Bundle>();
@@ -49,6 +50,7 @@ namespace TELVITRA.Models
                 // fields.
                 bundle.ModifiedBy = createdBy;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return bundle;
             }
             catch (Exception ex)

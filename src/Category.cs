@@ -31,8 +31,8 @@ namespace TELVITRA.Models {
         }
         /// <summary>
         /// Creates a category inside an open checkpoint so a failure part way through can be
-        /// undone. On success it returns the new entity with the checkpoint still open, so
-        /// committing or rolling it back stays with the caller. On failure it logs the exception
+        /// undone. On success it returns the new entity and clears the checkpoint when the caller
+        /// had none open. On failure it logs the exception
         /// and returns null, so callers must check for null instead of catching an exception. A
         /// null manager or logger is not caught here, because both are used inside the handler as
         /// well.
@@ -40,6 +40,7 @@ namespace TELVITRA.Models {
         public static Category Create(PersistenceManager manager, long companyCode, long departmentCode, string category,
             ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint must begin before the entity is created and given an id, so that
                 // RollbackCheckpoint can discard everything that follows.
                 manager.BeginCheckpoint();
@@ -57,6 +58,7 @@ namespace TELVITRA.Models {
                 // a failure in any earlier step never leaves a half-filled row in the cache.
                 newCategory.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return newCategory;
             }
             catch (Exception ex) {

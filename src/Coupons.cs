@@ -455,6 +455,7 @@ namespace TELVITRA.Models {
         string skuExtended = ""
     ) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint lets the catch block undo the entity creation and id generation if a
         // later step throws.
         manager.BeginCheckpoint();
@@ -493,8 +494,9 @@ namespace TELVITRA.Models {
       
 
         
-        // The checkpoint is not committed on success, so it stays open for the caller to manage.
+        // On success the checkpoint is cleared when the caller had none open.
         coupon.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return coupon;
       }
       catch (Exception ex) {

@@ -25,13 +25,14 @@ namespace TELVITRA.Models
 
         /// <summary>
         /// Never throws for a failure inside the try block: it logs, rolls back and returns null,
-        /// so callers must check the result. On success the checkpoint begun here is still open
-        /// when the method returns.
+        /// so callers must check the result. On success the checkpoint begun here is cleared when
+        /// the caller had none open.
         /// </summary>
         public static CustomerCompany Create(PersistenceManager manager, long companyCode, string companyName, string phone, string email, string website, bool isVoucherProvider, bool allowAR, ILoggingService logger, string loggingLevel)
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint opens before the entity is created, so a rollback covers the
                 // entity added below.
                 manager.BeginCheckpoint();
@@ -48,6 +49,7 @@ namespace TELVITRA.Models
                 o.IsVoucherProvider = isVoucherProvider;
                 o.AllowAR = allowAR;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return o;
             }
             catch (Exception ex)

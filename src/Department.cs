@@ -15,11 +15,12 @@ namespace TELVITRA.Models {
        /// <summary>
        /// Description is upper-cased with the current culture, and a null shortName becomes empty.
        /// Any exception, a null department included, is logged, the checkpoint is rolled back and
-       /// null is returned. On success the checkpoint stays open for the caller.
+       /// null is returned. On success the checkpoint is cleared when the caller had none open.
        /// </summary>
        public static Department Create(PersistenceManager manager, string department, 
          string shortName, long companyCode, ILoggingService logger, string loggingLevel) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         var newDepartment = manager.CreateEntity<Department>();
 
@@ -29,6 +30,7 @@ namespace TELVITRA.Models {
         newDepartment.ShortName = shortName ?? string.Empty;
         newDepartment.CompanyCode = companyCode;
         newDepartment.LoyaltyMultiplier = 1; // normal
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newDepartment;
 
       }
@@ -47,6 +49,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static Department Create(PersistenceManager manager, string department,
           long companyCode) {
+      bool callerCheckpointing = manager.IsCheckpointing;
       manager.BeginCheckpoint();
       var newDepartment = manager.CreateEntity<Department>();
       manager.GenerateId(newDepartment, DepartmentCodeEntityColumn);
@@ -54,6 +57,7 @@ namespace TELVITRA.Models {
       newDepartment.Description = department.ToUpper();
       newDepartment.CompanyCode = companyCode;
 
+      if (!callerCheckpointing) manager.ClearCheckpoints();
       return newDepartment;
     }
 

@@ -43,6 +43,7 @@ namespace TELVITRA.Models {
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         Employee entity = manager.CreateEntity<Employee>();
         // The id is generated before AddToManager, so the entity joins the manager with its key
@@ -68,6 +69,7 @@ namespace TELVITRA.Models {
         // Commission starts at zero. It is not left unset.
         entity.FlatCommission = 0;
         entity.SecurityGroupId = securityGroupId;
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       }
       catch (Exception ex)
@@ -84,6 +86,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static Employee Create(PersistenceManager manager, long companyCode, long createdBy, String userName, String firstName, String lastName, long securityGroupId)
     {
+       bool callerCheckpointing = manager.IsCheckpointing;
        manager.BeginCheckpoint();
        Employee entity = manager.CreateEntity<Employee>();
        manager.GenerateId(entity, Employee.EmployeeIdEntityColumn);
@@ -104,6 +107,7 @@ namespace TELVITRA.Models {
        entity.CompanyCode = companyCode;
        entity.FlatCommission = 0;
        entity.SecurityGroupId = securityGroupId; 
+       if (!callerCheckpointing) manager.ClearCheckpoints();
        return entity;
     }
     
