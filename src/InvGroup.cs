@@ -25,8 +25,9 @@ namespace TELVITRA.Models {
         /// </summary>
         public static InvGroup Create(PersistenceManager manager, long companyCode, ILoggingService logger, ExCoreInfo exCoreInfo) {
             try {
-                // The checkpoint is begun here but never accepted on success, so the caller owns
-                // completing it once this returns.
+                bool callerCheckpointing = manager.IsCheckpointing;
+                // The checkpoint is begun here and, on success, cleared when the caller had none
+                // open.
                 manager.BeginCheckpoint();
                 InvGroup invGroup = (InvGroup)manager.CreateEntity(typeof(InvGroup));
                 // The id is generated before any other field is set, so the row has its key before
@@ -100,6 +101,7 @@ namespace TELVITRA.Models {
                 // Adding to the manager is the last step, so a failure while setting defaults
                 // leaves no half-filled row registered.
                 invGroup.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return invGroup;
             } catch (Exception ex) {
                 logger.LogException(ex, exCoreInfo, false);

@@ -20,8 +20,9 @@ namespace TELVITRA.Models {
         /// </summary>
         public static InvGroupCategoryTaxRule Create(PersistenceManager manager, long companyCode, long invGroupId, long categoryCode, bool useExemption, decimal exmptUnder, bool exemptLocal, bool exemptState, bool taxWholeAmount, bool isFarmRule, ILoggingService logger, string loggingLevel) {
             try {
-                // As with the location factory, the checkpoint is left open on success for the
-                // caller to complete.
+                bool callerCheckpointing = manager.IsCheckpointing;
+                // As with the location factory, the checkpoint is cleared on success when the
+                // caller had none open.
                 manager.BeginCheckpoint();
                 InvGroupCategoryTaxRule ictr = (InvGroupCategoryTaxRule)manager.CreateEntity(typeof(InvGroupCategoryTaxRule));
 
@@ -41,6 +42,7 @@ namespace TELVITRA.Models {
 
                 ictr.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return ictr;
             } catch (Exception ex) {
                 logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);

@@ -43,6 +43,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets the catch block undo the entity creation and id generation
                 // together if a later step throws.
                 manager.BeginCheckpoint();
@@ -59,6 +60,7 @@ namespace TELVITRA.Models {
                 // The entity is only tracked for saving once it is added to the manager, so every
                 // column is set before this call.
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch(Exception ex)

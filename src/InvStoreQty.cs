@@ -35,11 +35,13 @@ namespace TELVITRA.Models
         #region Factory Methods
 
         /// <summary>
-        /// Unlike the other factories, this one has no try/catch, so it leaves the checkpoint open
-        /// and lets exceptions reach the caller.
+        /// Unlike the other factories, this one has no try/catch, so an exception leaves the
+        /// checkpoint open and reaches the caller. On success the checkpoint is cleared when the
+        /// caller had none open.
         /// </summary>
         public static InvStoreQty Create(PersistenceManager manager, long companyCode, long invGroupId, long productId, string skuExtended, int storeQty, int onOrder, int defective, int min, int max)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             manager.BeginCheckpoint();
             var entity = (InvStoreQty)manager.CreateEntity(typeof(InvStoreQty));
             manager.GenerateId(entity, InvStoreQtyDataRow.IdEntityColumn);
@@ -55,6 +57,7 @@ namespace TELVITRA.Models
             // BinInfo is set to an empty string instead of being left unassigned.
             entity.BinInfo = string.Empty;
             entity.AddToManager();
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return entity;
         }
 

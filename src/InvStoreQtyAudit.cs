@@ -34,6 +34,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var entity = (InvStoreQtyAudit)manager.CreateEntity(typeof(InvStoreQtyAudit));
                 manager.GenerateId(entity, InvStoreQtyAuditDataRow.IdEntityColumn);
@@ -71,6 +72,7 @@ namespace TELVITRA.Models {
                     entity.UOMResultingQTY = fields.UOM_PreviousQty - fields.UOM_Quantity;
                 }
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception)
@@ -89,6 +91,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var entity = (InvStoreQtyAudit)manager.CreateEntity(typeof(InvStoreQtyAudit));
                 manager.GenerateId(entity, InvStoreQtyAuditDataRow.IdEntityColumn);
@@ -123,6 +126,7 @@ namespace TELVITRA.Models {
                     entity.UOMResultingQTY = fields.UOM_PreviousQty - fields.UOM_Quantity;
                 }
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch(Exception ex)
@@ -161,6 +165,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var entity = (InvStoreQtyAudit)manager.CreateEntity(typeof(InvStoreQtyAudit));
                 manager.GenerateId(entity, InvStoreQtyAuditDataRow.IdEntityColumn);
@@ -190,6 +195,7 @@ namespace TELVITRA.Models {
                     entity.ResultingQty = previousQty - quantity;
 
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)
@@ -229,6 +235,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var entity = (InvStoreQtyAudit)manager.CreateEntity(typeof(InvStoreQtyAudit));
                 manager.GenerateId(entity, InvStoreQtyAuditDataRow.IdEntityColumn);
@@ -256,6 +263,7 @@ namespace TELVITRA.Models {
                     entity.UOMResultingQTY = uom_previousQty - uom_quantity;
 
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

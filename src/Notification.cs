@@ -29,8 +29,8 @@ namespace TELVITRA.Models
 		{
 			try
 			{
-				// The checkpoint opened here stays open on success; the caller must commit or roll
-				// it back.
+				bool callerCheckpointing = manager.IsCheckpointing;
+				// The checkpoint opened here is cleared on success when the caller had none open.
 				manager.BeginCheckpoint();
 				
 				Notification newEntity = (Notification) manager.CreateEntity(typeof(Notification));
@@ -43,6 +43,7 @@ namespace TELVITRA.Models
 				newEntity.SendingInvGroupId = invGroupId;
 
 				newEntity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return newEntity;
 			}
 			catch (Exception ex)
@@ -65,10 +66,12 @@ namespace TELVITRA.Models
 		/// <returns>The newly created Notification. </returns>
 		public static Notification CreateMinimalistic(PersistenceManager manager)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			Notification newNotification = (Notification)manager.CreateEntity(typeof(Notification));
 			manager.GenerateId(newNotification, Notification.IdEntityColumn);		
 			newNotification.AddToManager();
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return newNotification;
 		}
 	}		
