@@ -40,9 +40,9 @@ namespace TELVITRA.Models
         {
 			try
 			{
-				// The checkpoint begun here stays open when the row is returned. Only the failure
-				// path below rolls it back, so a successful call leaves the checkpoint for the
-				// caller to accept or roll back.
+				bool callerCheckpointing = manager.IsCheckpointing;
+				// Only the failure path below rolls back the checkpoint begun here; on success it
+				// is cleared when the caller had none open.
 				manager.BeginCheckpoint();
 	            
 				OctopusInvGroupToLocationMap row = manager.CreateEntity<OctopusInvGroupToLocationMap>();
@@ -56,6 +56,7 @@ namespace TELVITRA.Models
 				row.InvGroupId = invGroupId;
 				row.OctopusLocationId = locationId;
                 
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return row;
 			}
 			catch (Exception ex)
@@ -77,6 +78,7 @@ namespace TELVITRA.Models
 		/// </summary>
 		public static OctopusInvGroupToLocationMap Create (PersistenceManager manager, long locationId, long invGroupId) 
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			
 			OctopusInvGroupToLocationMap row = manager.CreateEntity<OctopusInvGroupToLocationMap>();
@@ -88,6 +90,7 @@ namespace TELVITRA.Models
 			row.InvGroupId = invGroupId;
 			row.OctopusLocationId = locationId;
                 
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return row;
 		}
 	}

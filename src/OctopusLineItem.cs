@@ -39,8 +39,9 @@ namespace TELVITRA.Models
         {
 			try
 			{
-				// The checkpoint begun here stays open on success. Only the failure path below
-				// rolls it back.
+				bool callerCheckpointing = manager.IsCheckpointing;
+				// The checkpoint begun here is cleared on success when the caller had none open.
+				// Only the failure path below rolls it back.
 				manager.BeginCheckpoint();
 
 				// Unlike the map entity, every attribute is set here before AddToManager. The row
@@ -57,6 +58,7 @@ namespace TELVITRA.Models
 				row.OctopusId = octopusLineItemId;
 
 				row.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return row;
 			}
 			catch (Exception ex)
@@ -80,6 +82,7 @@ namespace TELVITRA.Models
 		/// </summary>
 		public static OctopusLineItem Create (PersistenceManager manager, long orderId, long octopusLineItemId) 
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 
 			OctopusLineItem row = (OctopusLineItem)manager.CreateEntity(typeof(OctopusLineItem));
@@ -94,6 +97,7 @@ namespace TELVITRA.Models
 			row.OctopusId = octopusLineItemId;
 
 			row.AddToManager();
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return row;
 		}
 	}

@@ -27,8 +27,8 @@ namespace TELVITRA.Models
 		{
 			try
 			{
-				// The checkpoint opened here is never accepted in this method, so on success it
-				// stays open for the caller to accept or roll back.
+				bool callerCheckpointing = manager.IsCheckpointing;
+				// The checkpoint opened here is cleared on success when the caller had none open.
 				manager.BeginCheckpoint();
 				OctopusProduct octopusproduct = manager.CreateEntity<OctopusProduct>();
 				// The Id is generated before the entity is added so it enters the manager with its
@@ -37,6 +37,7 @@ namespace TELVITRA.Models
 				octopusproduct.AddToManager();
 				octopusproduct.CompanyCode = companyCode;
 				octopusproduct.Sku = sku;
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return octopusproduct;
 			}
 			catch (Exception ex)
@@ -53,6 +54,7 @@ namespace TELVITRA.Models
 		/// </summary>
 		public static OctopusProduct Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, string sku, long vendorId, long webProductId, string webName, string webDescription)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			OctopusProduct octopusproduct = manager.CreateEntity<OctopusProduct>();
 			manager.GenerateId(octopusproduct, OctopusProductDataRow.IdEntityColumn);
@@ -63,6 +65,7 @@ namespace TELVITRA.Models
 			octopusproduct.WebName = webName;
 			octopusproduct.WebDescription = webDescription;
 			octopusproduct.WebProductId = webProductId;
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return octopusproduct;
 		}
 

@@ -17,12 +17,13 @@ namespace TELVITRA.Models
 
 		/// <summary>
 		/// Returns null when any step fails, after logging and rolling back the checkpoint; on
-		/// success the checkpoint stays open for the caller.
+		/// success the checkpoint is cleared when the caller had none open.
 		/// </summary>
 		public static OctopusVariant Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, long octopusProductId, long webProductId, long productId, string sku, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				OctopusVariant octopusvariant = manager.CreateEntity<OctopusVariant>();
 				manager.GenerateId(octopusvariant, OctopusVariantDataRow.IdEntityColumn);
@@ -35,6 +36,7 @@ namespace TELVITRA.Models
 				octopusvariant.OctopusProductId = octopusProductId;
 				// The sku argument goes into SkuExtended, not a plain Sku property.
 				octopusvariant.SkuExtended = sku;
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return octopusvariant;
 			}
 			catch (Exception ex)

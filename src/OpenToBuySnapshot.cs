@@ -14,6 +14,7 @@ namespace TELVITRA.Models {
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint must be opened before CreateEntity so that the rollback in the catch
         // block covers the new entity.
         manager.BeginCheckpoint();
@@ -42,6 +43,7 @@ namespace TELVITRA.Models {
         ots.AddToManager();
 
         ots.CompanyCode = exCoreInfo.CompanyCode;
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return ots;
       }
       catch (Exception ex)

@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static PendingTransferDetail Create(PersistenceManager manager, long pendingTransferId, long pod_id, long productId, int qty, ILoggingService logger, ExCoreInfo exCoreInfo) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         var detail = manager.CreateEntity<PendingTransferDetail>();
         manager.GenerateId(detail, IdEntityColumn);
@@ -37,6 +38,7 @@ namespace TELVITRA.Models {
         // Local time, read separately from CreateDate, so the two stamps may differ slightly.
         detail.ModifyDate = DateTime.Now;
         detail.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return detail;
       } catch (Exception ex) {
         logger.LogException(ex, exCoreInfo);

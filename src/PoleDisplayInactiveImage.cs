@@ -34,6 +34,7 @@ namespace TELVITRA.Models {
 		public static PoleDisplayInactiveImage Create(PersistenceManager manager, long companyCode, string imageUrl, ILoggingService logger, ExCoreInfo exCoreInfo) {
 			PoleDisplayInactiveImage newPoleDisplayInactiveImage = null;
 			try {
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint opens before any entity exists, so every change below falls after
 				// it.
 				manager.BeginCheckpoint();
@@ -46,6 +47,7 @@ namespace TELVITRA.Models {
 				// Added only after CompanyCode and ImageUrl are set. A failure above leaves the
 				// entity outside the manager.
 				newPoleDisplayInactiveImage.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 			} 
 			catch (Exception ex) {
 				// The logger must be non-null, because an exception thrown inside this catch

@@ -14,8 +14,8 @@ namespace TELVITRA.Models {
       public PriceChangeAudit(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 
       public static PriceChangeAudit Create(PersistenceManager manager, PriceChangeAuditPreview dto) {
-         // Opens a checkpoint that this method leaves open, so rolling it back later also discards
-         // this new entity.
+         bool callerCheckpointing = manager.IsCheckpointing;
+         // Opens a checkpoint that is cleared on success when the caller had none open.
          manager.BeginCheckpoint();
 
          PriceChangeAudit a = (PriceChangeAudit)manager.CreateEntity(typeof(PriceChangeAudit));
@@ -45,11 +45,13 @@ namespace TELVITRA.Models {
          // saves.
          a.AddToManager();
 
+         if (!callerCheckpointing) manager.ClearCheckpoints();
          return a;
       }
 
       public static PriceChangeAudit Create(PersistenceManager manager, PriceChangeAuditPreview dto, ILoggingService logger, string loggingLevel) {
          try {
+            bool callerCheckpointing = manager.IsCheckpointing;
             manager.BeginCheckpoint();
 
             PriceChangeAudit a = (PriceChangeAudit)manager.CreateEntity(typeof(PriceChangeAudit));
@@ -74,6 +76,7 @@ namespace TELVITRA.Models {
 
             a.AddToManager();
 
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return a;
          } catch (Exception ex) {
             logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false);

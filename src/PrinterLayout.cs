@@ -24,6 +24,7 @@ namespace TELVITRA.Models
 		/// <returns>PrinterLayout</returns>
 		public static PrinterLayout Create(PersistenceManager manager)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			// Opens a checkpoint so the logging overload can roll back the partly created entity
 			// if a later step throws.
 			manager.BeginCheckpoint();
@@ -31,6 +32,7 @@ namespace TELVITRA.Models
 			manager.GenerateId(printerLayout, PrinterLayoutDataRow.IdEntityColumn);
 			printerLayout.IsEnabled = true; 
 			printerLayout.AddToManager();
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return printerLayout;
 		}
 

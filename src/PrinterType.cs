@@ -21,6 +21,7 @@ namespace TELVITRA.Models {
     }
     static public PrinterType Create(PersistenceManager manager, ILoggingService logger, string loggingLevel) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint taken before creating lets the catch block undo a half-built entity and
         // its generated id.
         manager.BeginCheckpoint();
@@ -28,6 +29,7 @@ namespace TELVITRA.Models {
         manager.GenerateId(item, PrinterType.IdEntityColumn);
         item.IsEnabled = true;
         item.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return item;
       } catch (Exception ex) {
         // On failure the exception is logged and the checkpoint rolled back, so callers must
