@@ -51,8 +51,9 @@ namespace TELVITRA.Models
     {
       try
       {
-        // A failure after this point is rolled back in the catch block, and the open checkpoint is
-        // left for the caller on success.
+        bool callerCheckpointing = manager.IsCheckpointing;
+        // A failure after this point is rolled back in the catch block; on success the checkpoint
+        // is cleared when the caller had none open.
         manager.BeginCheckpoint();
         Product newProduct = (Product) manager.CreateEntity(typeof(Product));
         manager.GenerateId(newProduct, Product.IdEntityColumn);
@@ -71,6 +72,7 @@ namespace TELVITRA.Models
         newProduct.UserVisible = true;
         newProduct.AddToManager();
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newProduct;
       }
       catch (Exception ex)
@@ -99,6 +101,7 @@ namespace TELVITRA.Models
       System.Boolean isAgeRestricted,
       System.Int32 minAgeRestriction)
     {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // This overload has no try block, so exceptions propagate and the checkpoint stays open
         // for the caller to roll back.
         manager.BeginCheckpoint();
@@ -120,6 +123,7 @@ namespace TELVITRA.Models
         newProduct.UserVisible = true;
         newProduct.AddToManager();
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newProduct;
     }
     #endregion Create Methods

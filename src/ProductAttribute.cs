@@ -46,8 +46,9 @@ namespace TELVITRA.Models
     {
       try
       {
-        // Same checkpoint pattern as the other Create methods: rolled back on failure, left open
-        // on success.
+        bool callerCheckpointing = manager.IsCheckpointing;
+        // Same checkpoint pattern as the other Create methods: rolled back on failure, cleared on
+        // success when the caller had none open.
         manager.BeginCheckpoint();
         ProductAttribute newProductAttribute = (ProductAttribute) manager.CreateEntity(typeof(ProductAttribute));
         manager.GenerateId(newProductAttribute, ProductAttribute.IdEntityColumn);
@@ -59,6 +60,7 @@ namespace TELVITRA.Models
         newProductAttribute.ProductTypeId = productType;
         newProductAttribute.AddToManager();
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newProductAttribute;
       }
       catch (Exception ex)

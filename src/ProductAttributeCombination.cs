@@ -743,6 +743,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is opened before the entity exists so that a failure in any later step
         // can be undone as one unit.
         manager.BeginCheckpoint();
@@ -759,8 +760,8 @@ namespace TELVITRA.Models
         // are left for the caller.
         newCombination.AddToManager();
 
-        // The checkpoint is not committed here; on success it stays open for the caller to close
-        // or roll back.
+        // On success the checkpoint is cleared when the caller had none open.
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return newCombination;
       }
       catch (Exception ex)

@@ -704,9 +704,9 @@ namespace TELVITRA.Models {
     public static ProductBarcode Create(IdeaBlade.Persistence.PersistenceManager manager, Int64 companyCode,
       Int64 productId, string barcode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
       try {
-        // The checkpoint opened here is never accepted on the success path; the caller owns it and
-        // must accept or roll it back after saving. On failure it is rolled back below so a
-        // half-built entity does not stay in the manager.
+        bool callerCheckpointing = manager.IsCheckpointing;
+        // On success the checkpoint opened here is cleared when the caller had none open. On
+        // failure it is rolled back below so a half-built entity does not stay in the manager.
         manager.BeginCheckpoint();
 
         ProductBarcode item = (ProductBarcode)manager.CreateEntity(typeof(ProductBarcode));
@@ -721,6 +721,7 @@ namespace TELVITRA.Models {
         // has been added yet and the rollback only has to undo the Id generation.
         item.AddToManager();
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return item;
       } catch (Exception ex) {
         logger.LogException(ex, loggingLevel, String.Empty, String.Empty, String.Empty);

@@ -42,6 +42,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Starts the checkpoint before the entity exists, so a rollback discards the
                 // partly built entity and its generated id.
                 manager.BeginCheckpoint();
@@ -63,7 +64,8 @@ namespace TELVITRA.Models
                 // Added to the manager only after every field is set, so a failure above leaves
                 // nothing added.
                 thisObj.AddToManager();
-                // Returns with the checkpoint still open; the caller must commit or roll it back.
+                // On success the checkpoint is cleared when the caller had none open.
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return thisObj;
             }
             catch (Exception e)
@@ -91,6 +93,7 @@ namespace TELVITRA.Models
                                            bool allowOnWorkOrder,
                                            bool allowOnTransfer)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             manager.BeginCheckpoint();
             ProductStatus thisObj = (ProductStatus)manager.CreateEntity(typeof(ProductStatus));
             manager.GenerateId(thisObj, ProductStatus.IdEntityColumn);
@@ -104,6 +107,7 @@ namespace TELVITRA.Models
             thisObj.AllowOnServiceOrder = allowOnWorkOrder;
             thisObj.AllowOnTransfer = allowOnTransfer;
             thisObj.AddToManager();
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return thisObj;
         }
     }

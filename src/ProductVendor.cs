@@ -28,6 +28,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // A checkpoint is opened before the entity is created so that a failure can roll back the
         // partial entity.
         manager.BeginCheckpoint();
@@ -39,6 +40,7 @@ namespace TELVITRA.Models
         entity.ProductId = productId;
         entity.VendorId = vendorId;
         entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       }
       catch (Exception exc)
@@ -58,6 +60,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         ProductVendor entity = (ProductVendor)manager.CreateEntity(typeof(ProductVendor));
         manager.GenerateId(entity, ProductVendor.IdEntityColumn);
@@ -71,6 +74,7 @@ namespace TELVITRA.Models
         entity.PalletPrice = costByPallet;
         entity.QtyOnPallet = qtyOnPallet;
         entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       }
       catch (Exception exc)

@@ -34,7 +34,7 @@ namespace TELVITRA.Models
 
         /// <summary>
         /// On failure this rolls back the checkpoint and returns null. On success the checkpoint
-        /// that was begun stays open, and the caller must end it.
+        /// is cleared when the caller had none open.
         /// </summary>
         public static Promotion Create(PersistenceManager manager,
             long companyCode,
@@ -48,6 +48,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint is begun before the entity exists, so a rollback also discards
                 // the partly built row.
                 manager.BeginCheckpoint();
@@ -69,6 +70,7 @@ namespace TELVITRA.Models
 
                 entity.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -35,7 +35,7 @@ namespace TELVITRA.Models
 
         /// <summary>
         /// Uses the same checkpoint contract as Promotion.Create: rolled back and null on failure,
-        /// left open on success.
+        /// cleared on success when the caller had none open.
         /// </summary>
         public static PromotionPackageDetail Create(PersistenceManager manager,
             long promotionId,
@@ -47,6 +47,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 PromotionPackageDetail entity = (PromotionPackageDetail)manager.CreateEntity(typeof(PromotionPackageDetail));
 
@@ -64,6 +65,7 @@ namespace TELVITRA.Models
 
                 entity.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -28,6 +28,7 @@ namespace TELVITRA.Models {
         /// </summary>
         public static PurchaseOrderDetail Create(PersistenceManager manager, PurchaseOrderDetailParams fields, Interfaces.ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 PurchaseOrderDetail pod = (PurchaseOrderDetail)manager.CreateEntity(typeof(PurchaseOrderDetail));
@@ -55,6 +56,7 @@ namespace TELVITRA.Models {
 
                 pod.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return pod;
             }
             catch (Exception ex) {
@@ -73,6 +75,7 @@ namespace TELVITRA.Models {
         /// </summary>
         public static PurchaseOrderDetail Create(PersistenceManager manager, long companyCode, long workstationId, long createdBy, long purchaseOrderId, string vendorItemNum, string description, int qty, decimal cost, long productVendorId, string skuExtended, Interfaces.ILoggingService logger, string loggingLevel) {
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 PurchaseOrderDetail pod = (PurchaseOrderDetail)manager.CreateEntity(typeof(PurchaseOrderDetail));
@@ -96,6 +99,7 @@ namespace TELVITRA.Models {
 
                 pod.AddToManager();
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return pod;
             }
             catch (Exception ex) {

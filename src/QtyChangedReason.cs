@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
     PersistenceManager manager, string qtyName, string description, ILoggingService logger, string loggingLevel) {
 
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets the catch block undo the created entity if any later step
                 // throws. On failure the exception is logged and null is returned, so callers must
                 // check for null.
@@ -38,6 +39,7 @@ namespace TELVITRA.Models {
                 manager.GenerateId(qtyreason, IdEntityColumn);
 
                 qtyreason.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return (qtyreason);
 
             } catch (Exception ex) {
