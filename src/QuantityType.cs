@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
     PersistenceManager manager, string qtyName, string description, ILoggingService logger, string loggingLevel) {
 
             try {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets the catch block undo the created entity if any step throws.
                 // On failure the exception is logged and null is returned.
                 manager.BeginCheckpoint();
@@ -37,6 +38,7 @@ namespace TELVITRA.Models {
                 manager.GenerateId(quantityType, IdEntityColumn);
 
                 quantityType.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return (quantityType);
 
             } catch (Exception ex) {

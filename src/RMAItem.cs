@@ -37,8 +37,8 @@ namespace TELVITRA.Models
 	    // null instead of an exception, so callers must check for null.
 	    try
 	    {
-	        // The checkpoint opened here is not committed or cleared on the success path, so a
-	        // later rollback by the caller can still undo this line.
+	        bool callerCheckpointing = manager.IsCheckpointing;
+	        // The checkpoint opened here is cleared on success when the caller had none open.
 	        manager.BeginCheckpoint();
 	        RMAItem eRMAItem = (RMAItem)manager.CreateEntity(typeof(RMAItem));
 	        // The id is generated before any field is set, so the entity holds a key before it
@@ -55,6 +55,7 @@ namespace TELVITRA.Models
 	        // nothing attached.
 	        eRMAItem.AddToManager();
 	
+	        if (!callerCheckpointing) manager.ClearCheckpoints();
 	        return eRMAItem;
 	    }
 	    catch (Exception ex)

@@ -35,6 +35,7 @@ namespace TELVITRA.Models
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint is opened first so that every change made below (id generation,
 				// adding to the manager, field values) can be undone as one unit if a later step
 				// fails.
@@ -67,6 +68,7 @@ namespace TELVITRA.Models
 				receiptTender.TenderId = tenderTypeId;
 				receiptTender.TenderType = tenderType;
 
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return receiptTender;
 			}
 			catch (Exception ex)
@@ -83,11 +85,12 @@ namespace TELVITRA.Models
 
 		/// <summary>
 		/// Unlike the overload above, this one has no try/catch: an exception propagates to the
-		/// caller and the checkpoint begun here is neither rolled back nor committed in this
-		/// method.
+		/// caller and the checkpoint begun here is not rolled back in this method. On success it
+		/// is cleared when the caller had none open.
 		/// </summary>
 		public static ReceiptTender Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, long invGroupId, long workstationId, long employeeId, long transactionId, long tenderTypeId, string tenderType, decimal amount)
 		{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 
 				ReceiptTender receiptTender = manager.CreateEntity<ReceiptTender>();
@@ -106,6 +109,7 @@ namespace TELVITRA.Models
 				receiptTender.TenderId = tenderTypeId;
 				receiptTender.TenderType = tenderType;
 
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return receiptTender;
 		}
 

@@ -37,8 +37,9 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Opens a checkpoint so a failure part way through can be rolled back; on success
-                // the checkpoint is left open for the caller to close.
+                // the checkpoint is cleared when the caller had none open.
                 manager.BeginCheckpoint();
                 var receiving = (Receiving) manager.CreateEntity(typeof (Receiving));
                 // The id is generated before any field is set, so the entity has its key before it
@@ -64,6 +65,7 @@ namespace TELVITRA.Models
                 // overloads.
                 receiving.InvoiceNumModifyDate = new DateTime(2019, 01, 01);
                 receiving.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return receiving;
             }
             catch (Exception e)
@@ -90,6 +92,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var receiving = (Receiving) manager.CreateEntity(typeof (Receiving));
                 manager.GenerateId(receiving, Receiving.IdEntityColumn);
@@ -107,6 +110,7 @@ namespace TELVITRA.Models
                 receiving.InvoiceNum = invoiceNum;
                 receiving.InvoiceNumModifyDate = new DateTime(2019, 01, 01);
                 receiving.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return receiving;
             }
             catch (Exception e)

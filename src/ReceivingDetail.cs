@@ -35,6 +35,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Checkpoint lets a failure be rolled back; callers must check for a null return.
                 manager.BeginCheckpoint();
                 var receivingDetail = (ReceivingDetail) manager.CreateEntity(typeof (ReceivingDetail));
@@ -59,6 +60,7 @@ namespace TELVITRA.Models
                 receivingDetail.CreateDate = DateTime.Now;
                 receivingDetail.ModifyDate = DateTime.Now;
                 receivingDetail.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return receivingDetail;
             }
             catch (Exception e)
@@ -81,6 +83,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var receivingDetail = (ReceivingDetail)manager.CreateEntity(typeof(ReceivingDetail));
                 manager.GenerateId(receivingDetail, ReceivingDetail.IdEntityColumn);
@@ -102,6 +105,7 @@ namespace TELVITRA.Models
                 receivingDetail.CreateDate = DateTime.Now;
                 receivingDetail.ModifyDate = DateTime.Now;
                 receivingDetail.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return receivingDetail;
             }
             catch (Exception e)

@@ -28,8 +28,9 @@ namespace TELVITRA.Models
         {
             try
             {
-                // The checkpoint is opened but is only rolled back on failure; on success it is
-                // left open.
+                bool callerCheckpointing = manager.IsCheckpointing;
+                // The checkpoint is rolled back on failure; on success it is cleared when the
+                // caller had none open.
                 manager.BeginCheckpoint();
                 var entity = manager.CreateEntity<ReturnReason>();
                 entity.ReasonDescription = returnReason;
@@ -37,6 +38,7 @@ namespace TELVITRA.Models
 
                 manager.GenerateId(entity, ReturnReasonDataRow.IdEntityColumn);
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

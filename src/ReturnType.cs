@@ -21,13 +21,14 @@ namespace TELVITRA.Models
         public ReturnType(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 
         /// <summary>
-        /// Rolls back to the checkpoint and returns null on failure; the checkpoint stays open on
-        /// success.
+        /// Rolls back to the checkpoint and returns null on failure; on success the checkpoint is
+        /// cleared when the caller had none open.
         /// </summary>
         public static ReturnType Create(PersistenceManager manager, string name, string definition, ILoggingService logger, ExCoreInfo exCoreInfo)
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 var entity = manager.CreateEntity<ReturnType>();
@@ -36,6 +37,7 @@ namespace TELVITRA.Models
 
                 manager.GenerateId(entity, ReturnTypeDataRow.IdEntityColumn);
                 entity.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)
