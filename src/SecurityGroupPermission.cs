@@ -20,10 +20,10 @@ namespace TELVITRA.Models
         public static SecurityGroupPermission Create(PersistenceManager manager, long companyCode, long securityGroupId, long appPermissionId, ILoggingService logger, ExCoreInfo exCoreInfo)
         {
             // The checkpoint lets a failure anywhere after it undo the partly built entity in the
-            // manager. On the success path the checkpoint stays open, so the caller is left to
-            // commit or roll it back.
+            // manager. On success the checkpoint is cleared when the caller had none open.
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 SecurityGroupPermission entity = manager.CreateEntity<SecurityGroupPermission>();
                 // The Id must be generated before AddToManager, because the manager keys cached
@@ -35,6 +35,7 @@ namespace TELVITRA.Models
                 entity.SecurityGroupId = securityGroupId;
                 // The three foreign keys are set after the entity joins the manager, so the
                 // assignments are tracked as changes to a managed entity.
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -24,6 +24,7 @@ namespace TELVITRA.Models {
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint is opened first so the catch can roll back a partly built entity.
                 manager.BeginCheckpoint();
                 var sn = manager.CreateEntity<SerialNumber>();
@@ -42,6 +43,7 @@ namespace TELVITRA.Models {
                 // Id set.
                 manager.GenerateId(sn, IdEntityColumn);
                 sn.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return sn;
             }
             catch (Exception exc)

@@ -20,6 +20,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Opened before the entity exists, so a rollback also discards the half-built row
                 // and its generated id.
                 manager.BeginCheckpoint();  // Just in case we need to rollback.
@@ -38,6 +39,7 @@ namespace TELVITRA.Models
                 servicedItem.Description3 = fields.Description3;
                 servicedItem.Description4 = fields.Description4;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return servicedItem;
             }
             catch (Exception ex)

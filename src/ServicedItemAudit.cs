@@ -20,6 +20,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // Opened first so that a rollback removes the new audit row together with any
                 // partial field values.
                 manager.BeginCheckpoint();  // Just in case we need to rollback.
@@ -37,6 +38,7 @@ namespace TELVITRA.Models
                 servicedItemAudit.ActionType = fields.ActionType;
                 servicedItemAudit.Comment = fields.Comment;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return servicedItemAudit;
             }
             catch (Exception ex)

@@ -41,10 +41,11 @@ namespace TELVITRA.Models
     public static ShippingMethod Create(PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
 
-      // Unlike Shift4Setting.Create, this overload opens its own checkpoint and does not clear
-      // checkpoints on exit.
+      // Unlike Shift4Setting.Create, this overload opens its own checkpoint and clears
+      // checkpoints only on success, when the caller had none open.
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint lets the catch block undo any partial creation by rolling back to this
         // point.
         manager.BeginCheckpoint();
@@ -61,6 +62,7 @@ namespace TELVITRA.Models
         entity.IsEnabled = true;
         entity.IsTaxable = false;
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       }
       catch (Exception ex)

@@ -26,6 +26,7 @@ namespace TELVITRA.Models {
         public static new ShopifyAdminAccount Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, TELVITRA.Models.Unmapped.ExCoreInfo exCoreInfo) {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint lets a failure partway through creation be undone, so a
                 // half-built entity is not left in the manager.
                 manager.BeginCheckpoint();
@@ -36,8 +37,8 @@ namespace TELVITRA.Models {
                 manager.GenerateId(entity, ShopifyAdminAccountDataRow.IdEntityColumn);
                 entity.AddToManager();
 
-                // On success the checkpoint is left open; committing or rolling it back is up to
-                // the caller.
+                // On success the checkpoint is cleared when the caller had none open.
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -56,12 +56,14 @@ namespace TELVITRA.Models {
     /// <param name="manager">The <see cref="PersistenceManager"/> to attach this new entity to.</param>
     public static ShopifyOrderDetails Create(PersistenceManager manager,QueryStrategy queryStrategy,ILoggingService logger,ExCoreInfo exCoreInfo ) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is started before creation. queryStrategy is accepted but never used.
         manager.BeginCheckpoint();
         var entity = (ShopifyOrderDetails)manager.CreateEntity(typeof(ShopifyOrderDetails));
         // The id is generated before the entity is added to the manager.
         manager.GenerateId(entity, ShopifyOrderDetailsDataRow.RTPKIdEntityColumn);
         entity.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       } catch(Exception e) {
                 logger.LogException(e, exCoreInfo);
@@ -80,10 +82,12 @@ namespace TELVITRA.Models {
     	try {
 	        // This overload runs the same steps as the one above and differs only in logging with
 	        // the loggingLevel string.
+	        bool callerCheckpointing = manager.IsCheckpointing;
 	        manager.BeginCheckpoint();
 	        var entity = (ShopifyOrderDetails)manager.CreateEntity(typeof(ShopifyOrderDetails));
 	        manager.GenerateId(entity, ShopifyOrderDetailsDataRow.RTPKIdEntityColumn);
             entity.AddToManager();
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return entity;
     	} catch(Exception e) {
                 logger.LogException(e, loggingLevel);

@@ -20,6 +20,7 @@ namespace TELVITRA.Models
 
         public static ShopifyProduct Create(IdeaBlade.Persistence.PersistenceManager manager)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             // The checkpoint opens before the entity is created, so a rollback also discards the
             // new entity and its generated identifier.
             manager.BeginCheckpoint();
@@ -28,6 +29,7 @@ namespace TELVITRA.Models
             // with its key already set.
             manager.GenerateId(ret, ShopifyProductDataRow.RTPKIdEntityColumn);
             ret.AddToManager();
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return ret;
         }
 
@@ -42,10 +44,12 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var ret = (ShopifyProduct)manager.CreateEntity(typeof(ShopifyProduct));
                 manager.GenerateId(ret, ShopifyProductDataRow.RTPKIdEntityColumn);
                 ret.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return ret;
             }
             catch(Exception ex)
@@ -69,10 +73,12 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
                 var ret = (ShopifyProduct)manager.CreateEntity(typeof(ShopifyProduct));
                 manager.GenerateId(ret, ShopifyProductDataRow.RTPKIdEntityColumn);
                 ret.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return ret;
             }
             catch (Exception ex)

@@ -30,12 +30,14 @@ namespace TELVITRA.Models
 		{
 			try
 			{
+				bool callerCheckpointing = persistenceManager.IsCheckpointing;
 				persistenceManager.BeginCheckpoint();
 				var ret = (ShopifyStore)persistenceManager.CreateEntity(typeof(ShopifyStore));
 				// The identifier goes into IdEntityColumn, not the RTPKIdEntityColumn used for
 				// products.
 				persistenceManager.GenerateId(ret, ShopifyStoreDataRow.IdEntityColumn);
 				ret.AddToManager();
+				if (!callerCheckpointing) persistenceManager.ClearCheckpoints();
 				return ret;
 			}
 			catch (Exception ex)
