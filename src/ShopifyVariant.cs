@@ -7,8 +7,8 @@ namespace TELVITRA.Models {
 	using TELVITRA.Models.Unmapped;
 
 	/// <summary>
-	/// Variant rows are built only through the Create overloads. Each opens a checkpoint that stays
-	/// open on success, so the caller must commit or roll it back.
+	/// Variant rows are built only through the Create overloads. Each opens a checkpoint that is
+	/// cleared on success when the caller had none open.
 	/// </summary>
 	[Serializable()]
 	public sealed class ShopifyVariant : ShopifyVariantDataRow {
@@ -21,12 +21,14 @@ namespace TELVITRA.Models {
 
 		public static ShopifyVariant Create(PersistenceManager manager)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			ShopifyVariant entity = (ShopifyVariant)manager.CreateEntity(typeof(ShopifyVariant));
 			// The key is assigned before AddToManager, so the entity joins the manager with its id
 			// already set.
 			manager.GenerateId(entity, ShopifyVariantDataRow.RTPKIdEntityColumn);
 			entity.AddToManager();
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return entity;
 		}
 
@@ -38,10 +40,12 @@ namespace TELVITRA.Models {
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				ShopifyVariant entity = (ShopifyVariant)manager.CreateEntity(typeof(ShopifyVariant));
 				manager.GenerateId(entity, ShopifyVariantDataRow.RTPKIdEntityColumn);
 				entity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return entity;
 			}
 			catch (Exception ex)
@@ -57,10 +61,12 @@ namespace TELVITRA.Models {
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
 				ShopifyVariant entity = (ShopifyVariant)manager.CreateEntity(typeof(ShopifyVariant));
 				manager.GenerateId(entity, ShopifyVariantDataRow.RTPKIdEntityColumn);
 				entity.AddToManager();
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return entity;
 			}
 			catch (Exception ex)

@@ -42,6 +42,7 @@ namespace TELVITRA.Models
       try
       {
 
+        bool callerCheckpointing = manager.IsCheckpointing;
         // A checkpoint is opened before any change so a failure part way through can be rolled
         // back without touching earlier work in the manager.
         manager.BeginCheckpoint();
@@ -53,8 +54,9 @@ namespace TELVITRA.Models
         item.CompanyCode = companyCode;
         item.PageName = name;
         item.SpeedMenuId = menuId;
-        // On success the checkpoint stays open; the caller owns committing or rolling it back.
+        // On success the checkpoint is cleared when the caller had none open.
         item.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return item;
       }
       catch (Exception ex)

@@ -47,7 +47,8 @@ namespace TELVITRA.Models
             // Any failure after the checkpoint opens is logged and rolled back, so a half-built
             // tile is not left in the manager.
             try{
-                // The checkpoint stays open on success; the caller must commit or roll it back.
+                bool callerCheckpointing = manager.IsCheckpointing;
+                // The checkpoint is cleared on success when the caller had none open.
                 manager.BeginCheckpoint();
                 SpeedMenuPageItem entity = manager.CreateEntity<SpeedMenuPageItem>();
                 // The Id must be generated before the entity joins the manager, since the key
@@ -70,6 +71,7 @@ namespace TELVITRA.Models
                 // Added only after every field is set, so the manager never holds a tile with a
                 // partly filled row.
                 entity.AddToManager();            
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -31,6 +31,7 @@ namespace TELVITRA.Models
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint is opened before any entity is created so that a rollback can
 				// discard every partial step.
 				manager.BeginCheckpoint();
@@ -43,8 +44,8 @@ namespace TELVITRA.Models
 				subCategory.Description = subcategory;
 				subCategory.CompanyCode = companyCode;
 
-				// A successful call leaves its checkpoint open; the caller must commit or roll it
-				// back.
+				// A successful call clears its checkpoint when the caller had none open.
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return subCategory;
 			}
 			catch (Exception ex)

@@ -35,6 +35,7 @@ namespace TELVITRA.Models{
     /// <param name="exCoreInfo">Standard Exception Core Information.</param>
     public static TenderType Create(PersistenceManager manager, long companyCode, string type, ILoggingService logger, ExCoreInfo exCoreInfo) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // A checkpoint is opened so the catch block can roll back the partly built entity if any
         // later step throws.
         manager.BeginCheckpoint();
@@ -52,6 +53,7 @@ namespace TELVITRA.Models{
         // already set.
         manager.GenerateId(tenderType, IdEntityColumn);
         tenderType.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return tenderType;
       } catch (Exception ex) {
         logger.LogException(ex, exCoreInfo);
@@ -67,6 +69,7 @@ namespace TELVITRA.Models{
     /// the exception reaches the caller.
     /// </summary>
     public static TenderType Create(PersistenceManager manager, long companyCode, string type) {
+        bool callerCheckpointing = manager.IsCheckpointing;
         manager.BeginCheckpoint();
         var tenderType = manager.CreateEntity<TenderType>();
         tenderType.CompanyCode = companyCode;
@@ -78,6 +81,7 @@ namespace TELVITRA.Models{
         tenderType.UseCheckNumber = true;
         manager.GenerateId(tenderType, IdEntityColumn);
         tenderType.AddToManager();
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return tenderType;
     }
     #endregion

@@ -23,6 +23,7 @@ namespace TELVITRA.Models{
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint has to open before the entity is created. That way a rollback
                 // also discards the half-built entity.
                 manager.BeginCheckpoint();
@@ -48,13 +49,13 @@ namespace TELVITRA.Models{
                 // a key. The generated value may be temporary until the entity is saved.
                 manager.GenerateId(item, TillAdjust.IdEntityColumn);
                 item.AddToManager();
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return item;
             }
             catch (Exception ex)
             {
                 logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "");
-                // The checkpoint is committed nowhere in this method, so on success it stays open
-                // for the caller to deal with.
+                // On success the checkpoint is cleared instead, when the caller had none open.
                 manager.RollbackCheckpoint();
                 return null;
             }

@@ -25,6 +25,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // A checkpoint is opened before the entity is created, so a failure below can roll
                 // back everything done since then.
                 manager.BeginCheckpoint();
@@ -42,6 +43,7 @@ namespace TELVITRA.Models
                 t.CompanyCode = employee.CompanyCode;
                 t.EmployeeId = employee.EmployeeId;
                 t.ClockInDateTime = clockIn;
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return t;
             }
             catch (Exception ex)
@@ -50,7 +52,7 @@ namespace TELVITRA.Models
                 // result.
                 logger.LogException(ex, exCoreInfo, true);
                 // On failure the rollback undoes the work since the checkpoint; on success the
-                // checkpoint is left open for the caller.
+                // checkpoint is cleared when the caller had none open.
                 manager.RollbackCheckpoint();
                 return null;
             }
