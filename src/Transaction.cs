@@ -20,7 +20,7 @@ namespace TELVITRA.Models
     /// <summary>
     /// Builds and registers a new Transaction inside a checkpoint. Any failure is logged, the
     /// checkpoint is rolled back and null is returned, so callers must check for null. On success
-    /// the checkpoint is left open for the caller to commit or roll back.
+    /// the checkpoint is cleared when the caller had none open.
     /// </summary>
     public static Transaction Create( PersistenceManager manager,
                                       Int64 companyCode,
@@ -40,6 +40,7 @@ namespace TELVITRA.Models
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint must start before the entity is created so a rollback also
 				// removes the newly added row.
 				manager.BeginCheckpoint();
@@ -67,6 +68,7 @@ namespace TELVITRA.Models
         transaction.Subtotal = subTotal;
         transaction.TotalDiscounts = discounts;
         transaction.Total = grandTotal;
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return transaction;
       }
 			catch (System.Exception ex)
@@ -96,6 +98,7 @@ namespace TELVITRA.Models
                                      decimal taxes)
     {
 
+      bool callerCheckpointing = manager.IsCheckpointing;
       manager.BeginCheckpoint();
       var transaction = manager.CreateEntity<Transaction>();
       manager.GenerateId(transaction, IdEntityColumn);
@@ -116,6 +119,7 @@ namespace TELVITRA.Models
       transaction.Subtotal = subTotal;
       transaction.TotalDiscounts = discounts;
       transaction.Total = grandTotal;
+      if (!callerCheckpointing) manager.ClearCheckpoints();
       return transaction;
     }
 

@@ -18,12 +18,13 @@ namespace TELVITRA.Models
     public TransactionAddress( DataRowBuilder pRowBuilder ) : base( pRowBuilder ) { }
     /// <summary>
     /// Creates an address inside a checkpoint; on failure it logs, rolls back and returns null. On
-    /// success the checkpoint stays open for the caller.
+    /// success the checkpoint is cleared when the caller had none open.
     /// </summary>
     public static TransactionAddress Create(PersistenceManager manager, Int64 companyCode, Int64 transactionId, ILoggingService logger, string loggingLevel)
 		{
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				manager.BeginCheckpoint();
         var transactionAddress = manager.CreateEntity<TransactionAddress>();
         // The id is generated before AddToManager so the entity is cached with its key.
@@ -36,6 +37,7 @@ namespace TELVITRA.Models
         transactionAddress.IsBillAddress = false;
         transactionAddress.IsShipAddress = false;
         transactionAddress.Inactive = false;
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return transactionAddress;
       }
 			catch (System.Exception ex)
@@ -52,6 +54,7 @@ namespace TELVITRA.Models
     /// </summary>
     public static TransactionAddress Create( PersistenceManager manager, Int64 companyCode, Int64 transactionId )
     {
+      bool callerCheckpointing = manager.IsCheckpointing;
       manager.BeginCheckpoint();
       var transactionAddress = manager.CreateEntity<TransactionAddress>();
       manager.GenerateId( transactionAddress, IdEntityColumn );
@@ -61,6 +64,7 @@ namespace TELVITRA.Models
       transactionAddress.IsBillAddress = false;
       transactionAddress.IsShipAddress = false;
       transactionAddress.Inactive = false;
+      if (!callerCheckpointing) manager.ClearCheckpoints();
       return transactionAddress;
     }
   }

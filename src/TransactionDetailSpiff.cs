@@ -28,8 +28,8 @@ namespace TELVITRA.Models
 
         /// <summary>
         /// Creates one bonus row for a sale line and employee inside a checkpoint. On an exception
-        /// it logs, rolls back and returns null. On success the checkpoint stays open for the
-        /// caller.
+        /// it logs, rolls back and returns null. On success the checkpoint is cleared when the
+        /// caller had none open.
         /// </summary>
         public static TransactionDetailSpiff Create(
             PersistenceManager manager,
@@ -42,6 +42,7 @@ namespace TELVITRA.Models
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 manager.BeginCheckpoint();
 
                 TransactionDetailSpiff entity = manager.CreateEntity<TransactionDetailSpiff>();
@@ -54,6 +55,7 @@ namespace TELVITRA.Models
                 entity.SpiffAmount = spiffAmount;
                 entity.EmployeeId = employeeId;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return entity;
             }
             catch (Exception ex)

@@ -57,6 +57,7 @@ namespace TELVITRA.Models
 			// returns null. Callers must therefore test the result for null.
 			try
 			{
+				bool callerCheckpointing = manager.IsCheckpointing;
 				// The checkpoint is opened before the entity exists, so rolling back removes the
 				// entity, its id and its field values together.
 				manager.BeginCheckpoint();
@@ -75,6 +76,7 @@ namespace TELVITRA.Models
 				transactionShippingDetail.TransactionId = transactionId;
 				#endregion Data Initialization
 
+				if (!callerCheckpointing) manager.ClearCheckpoints();
 				return transactionShippingDetail;
 			}
 			catch (Exception ex)
@@ -95,6 +97,7 @@ namespace TELVITRA.Models
 		public static TransactionShippingDetail Create(
 			PersistenceManager manager, Int64 companyCode, Int64 transactionId, Int64 createdBy)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			TransactionShippingDetail transactionShippingDetail = manager.CreateEntity<TransactionShippingDetail>();
 			manager.GenerateId(transactionShippingDetail, TransactionShippingDetailDataRow.IdEntityColumn);
@@ -107,6 +110,7 @@ namespace TELVITRA.Models
 			transactionShippingDetail.TransactionId = transactionId;
 			#endregion Data Initialization
 
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return transactionShippingDetail;
 		}
 		#endregion Public Constructors

@@ -32,6 +32,7 @@ namespace TELVITRA.Models {
     public static Transfer Create(PersistenceManager manager, long companyCode, string transferNum, long sourceInvGroupId,
                                   long destinationInvGroupId, Employee employee, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
       try {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is opened before the entity is created, so a rollback removes the
         // half-built transfer from the manager.
         manager.BeginCheckpoint();
@@ -73,6 +74,7 @@ namespace TELVITRA.Models {
           // below.
           transfer.CreatedBy = employee.EmployeeId;
         }
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return transfer;
       }
       catch (Exception x) {

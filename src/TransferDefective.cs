@@ -35,6 +35,7 @@ public sealed class TransferDefective : TransferDefectiveDataRow
     {
         try
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             // The checkpoint is opened first so the catch block has a point to roll back to.
             manager.BeginCheckpoint();
             TransferDefective transferDefective = manager.CreateEntity<TransferDefective>();
@@ -51,6 +52,7 @@ public sealed class TransferDefective : TransferDefectiveDataRow
             transferDefective.DestinationInvGroup = destinationInvGroup;
             transferDefective.CreatedBy = createdBy;
 
+            if (!callerCheckpointing) manager.ClearCheckpoints();
             return transferDefective;
         }
         catch (Exception ex)

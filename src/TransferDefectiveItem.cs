@@ -30,6 +30,7 @@ public sealed class TransferDefectiveItem : TransferDefectiveItemDataRow
         {
             try
             {
+                bool callerCheckpointing = manager.IsCheckpointing;
                 // The checkpoint opens before the entity is created so a failure rolls back the
                 // new item.
                 manager.BeginCheckpoint();
@@ -43,6 +44,7 @@ public sealed class TransferDefectiveItem : TransferDefectiveItemDataRow
                 transferDefectiveItem.Quantity = quantity;
                 transferDefectiveItem.Comment = comment;
 
+                if (!callerCheckpointing) manager.ClearCheckpoints();
                 return transferDefectiveItem;
             }
             catch (Exception ex)

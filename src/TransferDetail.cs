@@ -36,8 +36,9 @@ namespace TELVITRA.Models
     {
       try
       {
-        // The checkpoint lets the catch block undo a half-built entity. It is left open on
-        // success, so the caller's later commit or rollback decides its fate.
+        bool callerCheckpointing = manager.IsCheckpointing;
+        // The checkpoint lets the catch block undo a half-built entity. On success it is cleared
+        // when the caller had none open.
         manager.BeginCheckpoint();
 
         TransferDetail transferDetail = manager.CreateEntity<TransferDetail>();
@@ -64,6 +65,7 @@ namespace TELVITRA.Models
         transferDetail.TransferQuantity = 0;
         transferDetail.UnitCost = 0.00M;
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return transferDetail;
       }
       catch (Exception ex)
@@ -85,6 +87,7 @@ namespace TELVITRA.Models
     {
       try
       {
+        bool callerCheckpointing = manager.IsCheckpointing;
         // Open the checkpoint first so the rollback below can discard the entity created after it.
         manager.BeginCheckpoint();
 
@@ -107,6 +110,7 @@ namespace TELVITRA.Models
         transferDetail.TransferQuantity = 0;
         transferDetail.UnitCost = 0.00M;
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return transferDetail;
       }
       catch (Exception ex)

@@ -18,10 +18,11 @@ public sealed partial class Vendor : VendorDataRow {
 	/// <summary>
 	/// Creates a vendor inside a new checkpoint and gives it a generated VendorId. On any exception
 	/// it logs the error, rolls back to the checkpoint and returns null, so callers must check for
-	/// null. On success the checkpoint stays open for the caller to commit or roll back.
+	/// null. On success the checkpoint is cleared when the caller had none open.
 	/// </summary>
 	public static Vendor Create(PersistenceManager manager, long companyCode, string vendor, string abvName,  ILoggingService logger, string loggingLevel) {
 		try {
+			bool callerCheckpointing = manager.IsCheckpointing;
 			manager.BeginCheckpoint();
 			Vendor vendorObj = manager.CreateEntity<Vendor>();
 			// The Id is generated before AddToManager, so the entity enters the manager already
@@ -31,6 +32,7 @@ public sealed partial class Vendor : VendorDataRow {
 			vendorObj.Name = vendor;
 			vendorObj.CompanyCode = companyCode;
 			vendorObj.AbvName = abvName;
+			if (!callerCheckpointing) manager.ClearCheckpoints();
 			return vendorObj;
 		}
 		catch (Exception ex) {
@@ -41,10 +43,11 @@ public sealed partial class Vendor : VendorDataRow {
 	}
 
 	/// <summary>
-	/// Same as the overload above but with no handling: exceptions reach the caller, and the
-	/// checkpoint opened here is left open.
+	/// Same as the overload above but with no handling: exceptions reach the caller with the
+	/// checkpoint opened here still open; on success it is cleared when the caller had none open.
 	/// </summary>
 	public static Vendor Create(PersistenceManager manager, long companyCode, string vendor, string abvName) {
+		bool callerCheckpointing = manager.IsCheckpointing;
 		manager.BeginCheckpoint();
 		Vendor vendorObj = manager.CreateEntity<Vendor>();
 		manager.GenerateId(vendorObj, Vendor.VendorIdEntityColumn);
@@ -52,6 +55,7 @@ public sealed partial class Vendor : VendorDataRow {
 		vendorObj.Name = vendor;
 		vendorObj.CompanyCode = companyCode;
 		vendorObj.AbvName = abvName;
+		if (!callerCheckpointing) manager.ClearCheckpoints();
 		return vendorObj;
 	}
 	#endregion	

@@ -68,8 +68,9 @@ namespace TELVITRA.Models
 		{
 				try
 				{
+						bool callerCheckpointing = manager.IsCheckpointing;
 						// The checkpoint lets a failure below be undone in the manager; on success
-						// it is left open for the caller to accept or roll back.
+						// it is cleared when the caller had none open.
 						manager.BeginCheckpoint();
 						
 						// Create a new WorkOrderDeposit.
@@ -89,6 +90,7 @@ namespace TELVITRA.Models
 						// does the manager track it for saving.
 						workOrderDeposit.AddToManager();
 
+						if (!callerCheckpointing) manager.ClearCheckpoints();
 						return workOrderDeposit ;
 				}
 				catch (Exception ex)

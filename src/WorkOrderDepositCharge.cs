@@ -52,8 +52,9 @@ namespace TELVITRA.Models
 				
 				try
 				{
+						bool callerCheckpointing = manager.IsCheckpointing;
 						// The checkpoint lets a failure below be undone in the manager; on success
-						// it is left open for the caller to accept or roll back.
+						// it is cleared when the caller had none open.
 						manager.BeginCheckpoint();
 						
 						// Create a new WorkOrderDepositCharge.
@@ -69,6 +70,7 @@ namespace TELVITRA.Models
 						
 						workOrderDepositCharge.AddToManager();
 
+						if (!callerCheckpointing) manager.ClearCheckpoints();
 						return workOrderDepositCharge ;
 				}
 				catch (Exception ex)

@@ -37,6 +37,7 @@ namespace TELVITRA.Models {
 
       try {
 
+        bool callerCheckpointing = manager.IsCheckpointing;
         // The checkpoint is opened before any entity is created, so a rollback in the catch block
         // discards the half-built row together with anything else changed since this point.
         manager.BeginCheckpoint();
@@ -52,10 +53,10 @@ namespace TELVITRA.Models {
         // duplicates or gaps, so the caller owns that ordering.
         wo.ImageIndex = index;
 
-        // If creation succeeds, the checkpoint stays open; committing or ending it is left to the
-        // caller.
+        // If creation succeeds, the checkpoint is cleared when the caller had none open.
         wo.AddToManager();
 
+        if (!callerCheckpointing) manager.ClearCheckpoints();
         return wo;
 
       } catch (Exception ex) {
