@@ -22,6 +22,7 @@ using TELVITRA.Models;
 #region Custom code
     public static APPayment Create(IdeaBlade.Persistence.PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
                 {
+                    bool callerCheckpointing = manager.IsCheckpointing;
                     try
                     {
                         APPayment createdEntity = (APPayment)manager.CreateEntity(typeof(APPayment));
@@ -43,9 +44,10 @@ using TELVITRA.Models;
                     }
                     finally
                     {
-                        // Runs on success as well, so every checkpoint on the manager is cleared
-                        // after each call, not only after a rollback.
-                        manager.ClearCheckpoints();
+                        // Clears checkpoints only when the caller had none open, so a caller's
+                        // checkpoints survive this call.
+                        if (!callerCheckpointing)
+                                manager.ClearCheckpoints();
                     }
                 }
 #endregion

@@ -21,6 +21,7 @@ namespace TELVITRA.Models {
     #endregion
 
     public static ASPDNSF_Manufacturer Create(PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         var entityDataRow = ((ASPDNSF_Manufacturer)manager.CreateEntity(typeof(ASPDNSF_Manufacturer)));
 
@@ -42,9 +43,11 @@ namespace TELVITRA.Models {
         return null;
       }
       finally {
-        // Runs after both success and failure, so no checkpoint remains on the manager once this
-        // call returns.
-        manager.ClearCheckpoints();
+        // Runs after both success and failure, but clears checkpoints only when the caller had none
+        // open, so a caller's checkpoints survive this call.
+        if (!callerCheckpointing) {
+          manager.ClearCheckpoints();
+        }
       }
     }
   }

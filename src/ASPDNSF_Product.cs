@@ -24,6 +24,7 @@ namespace TELVITRA.Models
     /// </summary>
     public static ASPDNSF_Product Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try
       {
         var entity = (ASPDNSF_Product)manager.CreateEntity(typeof(ASPDNSF_Product));
@@ -56,8 +57,11 @@ namespace TELVITRA.Models
       }
       finally
       {
-        // Runs on success and on failure, so any checkpoint is cleared before returning.
-        manager.ClearCheckpoints();
+        // Runs on success and on failure; clears checkpoints only when the caller had none open.
+        if (!callerCheckpointing)
+        {
+          manager.ClearCheckpoints();
+        }
       }
     }
     #endregion CreateMethods
