@@ -32,10 +32,11 @@ namespace TELVITRA.Models {
 		}
 		/// <summary>
 		/// On any failure this logs, rolls back an open checkpoint and returns null. The finally
-		/// clears checkpoints even on success.
+		/// clears checkpoints, even on success, only when the caller had none open.
 		/// </summary>
 		public static QB_ErrorLog Create(PersistenceManager manager,long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
 				var item = (QB_ErrorLog)manager.CreateEntity(typeof(QB_ErrorLog));
@@ -55,7 +56,10 @@ namespace TELVITRA.Models {
 			}
             finally
             {
-				manager.ClearCheckpoints();
+				if (!callerCheckpointing)
+				{
+					manager.ClearCheckpoints();
+				}
 			}
 				
 		}

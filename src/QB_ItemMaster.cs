@@ -21,10 +21,12 @@ namespace TELVITRA.Models {
 
 		/// <summary>
 		/// On any failure this logs, rolls back an open checkpoint and returns null, so callers
-		/// must check for null. The finally clears checkpoints even on success.
+		/// must check for null. The finally clears checkpoints, even on success, only when the
+		/// caller had none open.
 		/// </summary>
 		public static QB_ItemMaster Create(PersistenceManager manager,long companyCode,int quickbookId, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
         {
+			bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
 				var item = (QB_ItemMaster)manager.CreateEntity(typeof(QB_ItemMaster));
@@ -47,7 +49,10 @@ namespace TELVITRA.Models {
 			}
             finally
             {
-				manager.ClearCheckpoints();
+				if (!callerCheckpointing)
+				{
+					manager.ClearCheckpoints();
+				}
             }
 		}
 	}

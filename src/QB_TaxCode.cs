@@ -22,6 +22,7 @@ namespace TELVITRA.Models {
     /// Creates a new instance of <see cref="QB_TaxCode" />
     /// </summary>
     public static QB_TaxCode Create(PersistenceManager manager, long companyCode, string quickbookId, ILoggingService logger, string loggingLevel) {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try {
           // Steps run in a fixed order: the Id is generated before AddToManager, because the
           // manager keys entities by their id and a row added without one could collide with
@@ -48,8 +49,10 @@ namespace TELVITRA.Models {
           return null;
       }
       finally {
-          // Runs on both success and failure, so no checkpoint outlives this call.
-          manager.ClearCheckpoints();
+          // Runs on both success and failure; clears checkpoints only when the caller had none open.
+          if (!callerCheckpointing) {
+              manager.ClearCheckpoints();
+          }
       }
     }
 
