@@ -22,6 +22,7 @@ namespace TELVITRA.Models {
 
         public static SerialNumberAudit Create(PersistenceManager manager, SerialNumber serialNumber, long companyCode, ILoggingService logger, string loggingLevel)
         {
+            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var audit = (SerialNumberAudit)manager.CreateEntity(typeof(SerialNumberAudit));
@@ -48,8 +49,12 @@ namespace TELVITRA.Models {
             }
             finally
             {
-                // Runs on both success and failure, so checkpoints are cleared either way.
-                manager.ClearCheckpoints();
+                // Runs on both success and failure; clears checkpoints only when the caller had
+                // none open.
+                if (!callerCheckpointing)
+                {
+                    manager.ClearCheckpoints();
+                }
             }
         }
     }

@@ -41,6 +41,7 @@ namespace TELVITRA.Models
 
     public static Shift4Setting Create(PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
+      bool callerCheckpointing = manager.IsCheckpointing;
 
       // Any exception while building the entity is logged and turns into a null return, so callers
       // must check for null rather than catch.
@@ -82,8 +83,11 @@ namespace TELVITRA.Models
       }
       finally
       {
-        // Clear any checkpoints.
-        manager.ClearCheckpoints();
+        // Clear any checkpoints, unless the caller had one open.
+        if (!callerCheckpointing)
+        {
+          manager.ClearCheckpoints();
+        }
       }
     }
 
