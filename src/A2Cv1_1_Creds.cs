@@ -16,10 +16,11 @@ namespace TELVITRA.Models
 		
 		public static A2Cv1_1_Creds Create(PersistenceManager manager, ILoggingService logger, string loggingLevel)
 		{
+			bool callerCheckpointing = manager.IsCheckpointing;
 			try
 			{
 				// The checkpoint lets a failure undo the partial create; finally clears it on both
-				// success and failure.
+				// success and failure, unless the caller already had a checkpoint open.
 				manager.BeginCheckpoint();
 				var entity = (A2Cv1_1_Creds)manager.CreateEntity(typeof(A2Cv1_1_Creds));
 				manager.GenerateId(entity, IdEntityColumn);
@@ -35,7 +36,7 @@ namespace TELVITRA.Models
 			}
 			finally
 			{
-				manager.ClearCheckpoints();
+				if (!callerCheckpointing) { manager.ClearCheckpoints(); }
 			}
 		}
 	}

@@ -28,6 +28,7 @@ namespace TELVITRA.Models {
     /// </summary>
     public static TELVITRA.Models.CashDrawerAudit Create( IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)  
     {
+      bool callerCheckpointing = manager.IsCheckpointing;
       try
       {
         // A checkpoint lets a failure part way through undo the entity creation and id generation.
@@ -55,8 +56,11 @@ namespace TELVITRA.Models {
       }
       finally
       {
-        // Runs on both paths so no checkpoint is left open on the manager after this call.
-        manager.ClearCheckpoints();
+        // Runs on both paths; clears checkpoints only when the caller had none open.
+        if (!callerCheckpointing)
+        {
+          manager.ClearCheckpoints();
+        }
       }
     }
   }

@@ -31,6 +31,7 @@ namespace TELVITRA.Models {
 		
 		#region email history factory
 		public static EmailHistory Create(PersistenceManager manager, EmailHistoryParams emailParams , ILoggingService logger, string loggingLevel) {
+			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				// The checkpoint lets a failure undo the partly built entity so the manager is
 				// left as it was before the call.
@@ -71,9 +72,11 @@ namespace TELVITRA.Models {
 				return null;
 			}
 			finally {
-				// Runs on both paths so no checkpoint is left behind, whether the entity was
-				// created or rolled back.
-				manager.ClearCheckpoints();
+				// Runs on both paths, whether the entity was created or rolled back, but clears
+				// checkpoints only when the caller had none open.
+				if (!callerCheckpointing) {
+					manager.ClearCheckpoints();
+				}
 			}
 		}
 		#endregion
