@@ -41,6 +41,7 @@ namespace TELVITRA.Models {
         if (!callerCheckpointing) manager.ClearCheckpoints();
         return detail;
       } catch (Exception ex) {
+        manager.RollbackCheckpoint();
         logger.LogException(ex, exCoreInfo);
       }
 

@@ -28,8 +28,7 @@ namespace TELVITRA.Models {
 
 		/// <summary>
 		/// Creates, keys and attaches a new image for the given company. Exceptions are logged, not
-		/// rethrown. The result is null if creation itself failed, or an entity never added to the
-		/// manager if a later step failed.
+		/// rethrown; the checkpoint is rolled back and the result is null.
 		/// </summary>
 		public static PoleDisplayInactiveImage Create(PersistenceManager manager, long companyCode, string imageUrl, ILoggingService logger, ExCoreInfo exCoreInfo) {
 			PoleDisplayInactiveImage newPoleDisplayInactiveImage = null;
@@ -53,6 +52,8 @@ namespace TELVITRA.Models {
 				// The logger must be non-null, because an exception thrown inside this catch
 				// escapes the method.
 				logger.LogException(ex, exCoreInfo);
+				manager.RollbackCheckpoint();
+				newPoleDisplayInactiveImage = null;
 			}
 			return newPoleDisplayInactiveImage;
 		}

@@ -66,6 +66,7 @@ namespace TELVITRA.Models {
         if (!callerCheckpointing) manager.ClearCheckpoints();
         return entity;
       } catch(Exception e) {
+                manager.RollbackCheckpoint();
                 logger.LogException(e, exCoreInfo);
                 return null;
       }
@@ -90,6 +91,7 @@ namespace TELVITRA.Models {
             if (!callerCheckpointing) manager.ClearCheckpoints();
             return entity;
     	} catch(Exception e) {
+                manager.RollbackCheckpoint();
                 logger.LogException(e, loggingLevel);
                 return null;
     	}

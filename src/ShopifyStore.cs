@@ -42,6 +42,7 @@ namespace TELVITRA.Models
 			}
 			catch (Exception ex)
 			{
+				persistenceManager.RollbackCheckpoint();
 				instance.LogException(ex, exCoreInfo);
 			}
 			return null;
