@@ -53,6 +53,7 @@ public sealed class DocTrailerTemplate : DocTrailerTemplateDataRow {
     , string text
   ) {
 
+    bool callerCheckpointing = persistenceManager.IsCheckpointing;
     try {
       persistenceManager.BeginCheckpoint();
       DocTrailerTemplate entity = (DocTrailerTemplate) persistenceManager.CreateEntity(typeof(DocTrailerTemplate));
@@ -73,9 +74,8 @@ public sealed class DocTrailerTemplate : DocTrailerTemplateDataRow {
       if (persistenceManager.IsCheckpointing) persistenceManager.RollbackCheckpoint();
       return null;
     } finally {
-      // Checkpoints are cleared on both success and failure, so no checkpoint opened before this
-      // call survives it.
-      persistenceManager.ClearCheckpoints();
+      // Checkpoints are cleared on success and failure when the caller had none open.
+      if (!callerCheckpointing) persistenceManager.ClearCheckpoints();
     }
   }
 }
