@@ -334,6 +334,17 @@ namespace TELVITRA.Models.Tests
         }
 
         [Fact]
+        public void AFactoryThatSucceededIsNotUndoneByALaterFailure()
+        {
+            var pm = new PersistenceManager();
+            var brand = Brand.Create(pm, "Acme", Company, 1, logger, Level);
+
+            Assert.Null(ASPDNSF_Order.Create(pm, null, Company, logger, Level));
+
+            Assert.Equal(new Entity[] { brand }, pm.GetEntities(System.Data.DataRowState.Added));
+        }
+
+        [Fact]
         public void J48_GeneratedProcedureWrapperReturnsTheLinePriceBookPrice()
         {
             var pm = new PersistenceManager();
