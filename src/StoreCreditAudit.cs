@@ -42,7 +42,6 @@ namespace TELVITRA.Models {
             // copying leaves a partly filled row in the manager.
             entity.AddToManager();
 
-            // Changed As Issue : EVSALIO-631
             entity.CompanyCode      = auditParams.CompanyCode;
             entity.CreatedBy        = auditParams.CreatedBy;
             entity.CustomerId       = auditParams.CustomerId;
@@ -55,7 +54,6 @@ namespace TELVITRA.Models {
             entity.TransactionId    = auditParams.TransactionId;
             entity.ChangeType       = auditParams.ChangeType;
 
-            // Changed As Issue : EVSALIO-631
             return entity;
         }
         #endregion
