@@ -20,8 +20,8 @@ namespace TELVITRA.Models.RpcClasses
 			IEntityQuery query = new PassthruRdbQuery(typeParam, sqlStr);
 
 
-			var foo = aPersistenceManager.GetEntities<DynamicEntity>(query);
-			if (foo.Count > 0 && foo[0]["LastUpdate"] is DateTime lastUpdate) output = lastUpdate;
+			var lastUpdateRows = aPersistenceManager.GetEntities<DynamicEntity>(query);
+			if (lastUpdateRows.Count > 0 && lastUpdateRows[0]["LastUpdate"] is DateTime lastUpdate) output = lastUpdate;
 
 			return output;
 		}
