@@ -15,7 +15,7 @@ namespace TELVITRA.Models.RpcClasses
         [AllowRpc]
         public static string RpcTest(IPrincipal pPrincipal, PersistenceManager aPersistenceManager, params object[] pArgs)
         {
-            var r = "";
+            var message = "";
 
             try
             {
@@ -24,23 +24,23 @@ namespace TELVITRA.Models.RpcClasses
                 q.PageSize = 1000;
                 q.PagesShouldOverlap = false;
 
-                var iq = aPersistenceManager.GetEntities<InvStoreQty>(q, QueryStrategy.Normal);
+                var invStoreQtys = aPersistenceManager.GetEntities<InvStoreQty>(q, QueryStrategy.Normal);
 
-                r = "Retrieved " + (iq?.Count ?? 0) + " Qty Records";
+                message = "Retrieved " + (invStoreQtys?.Count ?? 0) + " Qty Records";
             }
             catch (Exception ex)
             {
-                r = "Server Exception: " + ex.Message;
+                message = "Server Exception: " + ex.Message;
             }
 
-            return r;
+            return message;
         }
         #region Deduct Transaction Quantities
 
         [AllowRpc]
         public static MethodResult<Entity> DeductTransactionQtys(IPrincipal pPrincipal, PersistenceManager aPersistenceManager, params object[] pArgs)
         {
-            int cfvInvHasSerialNum = 1;
+            int minUomMultiplier = 1;
 
             MethodResult<Entity> methodResult = new MethodResult<Entity>();
             EntityList<Entity> elEntity = new EntityList<Entity>();
@@ -67,8 +67,8 @@ namespace TELVITRA.Models.RpcClasses
 
                         RdbQuery ciq = new RdbQuery(typeof(CompanyInfo));
                         ciq.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, tr_main?.CompanyCode);
-                        var ci = aPersistenceManager.GetEntity<CompanyInfo>(ciq, QueryStrategy.DataSourceThenCache); // Get_Detail CompanyInfo using CompanyCode from Transaction to retrieve SOInventoryAction (Int32)
-                        int soInvAction = ci != null ? ci.SOInventoryAction : 1;
+                        var companyInfo = aPersistenceManager.GetEntity<CompanyInfo>(ciq, QueryStrategy.DataSourceThenCache); // Get_Detail CompanyInfo using CompanyCode from Transaction to retrieve SOInventoryAction (Int32)
+                        int soInvAction = companyInfo != null ? companyInfo.SOInventoryAction : 1;
 
                         RdbQuery attqq = new RdbQuery(typeof(viewTransQtysToDeduct)); // get_detail Transaction Qtys in View viewTransQtysToDeduct according to cTransactionId
                         attqq.AddClause(viewTransQtysToDeduct.TransactionIdEntityColumn, EntityQueryOp.EQ, cTransactionId);
@@ -97,7 +97,7 @@ namespace TELVITRA.Models.RpcClasses
 
                             lstProducts.AddRange(transaction_to_deduct_qty?.Where(w => w.UOMUsed == true && w.UomBaseProductId != null).Select(s => (long)s.UomBaseProductId).ToList());
 
-                            var one_way = transaction_to_deduct_qty!.Where(x => x.IsAllocated == false && x.Quantity > 0 && x.IsReturnItem != 1).ToList();
+                            var saleItems = transaction_to_deduct_qty!.Where(x => x.IsAllocated == false && x.Quantity > 0 && x.IsReturnItem != 1).ToList();
 
                             // Retrieve All InvStoreQty Records Based On The Keys In The Provided Dictionary
                             var qtyToUpdate = GetInvStoreQty(aPersistenceManager, lstProducts.ToList(), invGroupId);
@@ -111,18 +111,18 @@ namespace TELVITRA.Models.RpcClasses
                             RdbQuery snq = new RdbQuery(typeof(SerialNumber)); // Get SerialNumbers of Return items
                             snq.AddClause(SerialNumberDataRow.TransactionDetailIdEntityColumn, EntityQueryOp.In, orig_trans_detail_ids);
                             var serialNums = aPersistenceManager.GetEntities<SerialNumber>(snq, QueryStrategy.DataSourceThenCache);
-                            var ret_trans = trans_detail.Where(w => w.Quantity < 0 || w.UOMQty < 0).ToList();
+                            var returnItems = trans_detail.Where(w => w.Quantity < 0 || w.UOMQty < 0).ToList();
                             var transaction_type_name = "Sales";
-                            if (ret_trans.Count > 0 && one_way.Count == 0)
+                            if (returnItems.Count > 0 && saleItems.Count == 0)
                             {
                                 transaction_type_name = "Return";
                             }
-                            else if (ret_trans.Count > 0 && one_way.Count > 0)
+                            else if (returnItems.Count > 0 && saleItems.Count > 0)
                             {
                                 transaction_type_name = "Exchange";
                             }
                             int retDeductedCount = 0;
-                            foreach (var item in ret_trans)
+                            foreach (var item in returnItems)
                             {
                                 // Get Transaction Return Items Ids To Update Return Flag
                                 if (item.OrigTransactionDetailId > 0)
@@ -146,7 +146,7 @@ namespace TELVITRA.Models.RpcClasses
                                 if (!item.IsFlashItem || (pItem != null && pItem.IsNonInventory != true))
                                 {
                                     decimal uomQty_toDeduct = Math.Abs(item.UOMQty);
-                                    decimal uomBaseConv = (decimal?)(pItem.UomBaseQtyMultiplier >= cfvInvHasSerialNum ? pItem.UomBaseQtyMultiplier : decimal.One) ?? decimal.One;
+                                    decimal uomBaseConv = (decimal?)(pItem.UomBaseQtyMultiplier >= minUomMultiplier ? pItem.UomBaseQtyMultiplier : decimal.One) ?? decimal.One;
                                     decimal qty_To_Deduct = uomQty_toDeduct * uomBaseConv;
                                     long pId = (long)(pItem.UomBaseProductId > 0 ? pItem.UomBaseProductId : item.ProductId);
                                     var qty_to_update = qtyToUpdate?.FirstOrDefault(i => i.ProductId.Equals(pId) && i.InvGroupId.Equals(item.InvGroupId));
@@ -265,11 +265,11 @@ namespace TELVITRA.Models.RpcClasses
                             }
 
                             int salesDeductCount = 0;
-                            foreach (var item in one_way)
+                            foreach (var item in saleItems)
                             {
                                 decimal actualQty_toDeduct = item.Quantity ?? 0;
                                 decimal uomQty_toDeduct = actualQty_toDeduct;
-                                decimal uomBaseConv = (decimal?)(item.UomBaseQtyMultiplier >= cfvInvHasSerialNum ? item.UomBaseQtyMultiplier : decimal.One) ?? decimal.One;
+                                decimal uomBaseConv = (decimal?)(item.UomBaseQtyMultiplier >= minUomMultiplier ? item.UomBaseQtyMultiplier : decimal.One) ?? decimal.One;
                                 decimal qty_To_Deduct = uomQty_toDeduct * uomBaseConv;
                                 long pId = (long)(item.UomBaseProductId > 0 ? item.UomBaseProductId : item.ProductId);
                                 var qty_to_update = ((BindableList<InvStoreQty>)qtyToUpdate!).Find(x => x.ProductId == pId && x.InvGroupId == invGroupId);
@@ -487,8 +487,8 @@ namespace TELVITRA.Models.RpcClasses
                                 WebQtyPushRPC.CreatePushRequests(aPersistenceManager, lstWebQtyPushRequest);
                             }
 
-                            methodResult.Log = $"Found {one_way.Count} sale items to deduct." +
-                            $"{Environment.NewLine}And {ret_trans.Count} return items to process." +
+                            methodResult.Log = $"Found {saleItems.Count} sale items to deduct." +
+                            $"{Environment.NewLine}And {returnItems.Count} return items to process." +
                             $"{Environment.NewLine}And {qtyToUpdate?.Count} qty records to update." +
                             $"{Environment.NewLine}And TransactionType is {transaction_type_name}." +
                             $"{Environment.NewLine}Updated Qtys for {retDeductedCount} return items." +
@@ -594,7 +594,7 @@ namespace TELVITRA.Models.RpcClasses
                                                                  long companyCode)
         {
             var result = new MethodResult<Entity> { ContinueOn = false, Log = "GetInvStoreQty Logging" };
-            string pointer = "Start";
+            string progressNote = "Start";
             try
             {
                 int QtysCreated = 0;
@@ -602,41 +602,41 @@ namespace TELVITRA.Models.RpcClasses
 
                 List<long> lstProduct = products?.Select(s => s.Key).ToList();
 
-                pointer = $"productId List Pulled. Count: {lstProduct?.Count}";
-                result.Log = result.Log + Environment.NewLine + pointer;
+                progressNote = $"productId List Pulled. Count: {lstProduct?.Count}";
+                result.Log = result.Log + Environment.NewLine + progressNote;
 
 
                 var InvStoreQtys = GetInvStoreQty(manager, lstProduct!.ToList(), invGroupId);
-                pointer = $"Existing Qty Records Pulled. Count: {InvStoreQtys?.Count}";
-                result.Log = result.Log + Environment.NewLine + pointer;
+                progressNote = $"Existing Qty Records Pulled. Count: {InvStoreQtys?.Count}";
+                result.Log = result.Log + Environment.NewLine + progressNote;
 
                 foreach (var product in products!)
                 {
                     long productId = product.Key;
                     string sku = product.Value;
                     var invStoreQty = InvStoreQtys?.FirstOrDefault(x => x.ProductId == productId && x.InvGroupId == invGroupId);
-                    pointer = "Checked Retrieved List For Existing";
+                    progressNote = "Checked Retrieved List For Existing";
                     if (invStoreQty != null && !invStoreQty.IsNullEntity)
                     {
-                        pointer = "Existing Record Found";
+                        progressNote = "Existing Record Found";
                         continue;
                     }
 
                     // Create Structure
                     QtysCreated++;
-                    pointer = "Before Create New Record";
+                    progressNote = "Before Create New Record";
                     invStoreQty = InvStoreQty.Create(manager, companyCode, invGroupId, productId, sku, 0, 0, 0, 0, 0);
-                    pointer = "New Record Created";
+                    progressNote = "New Record Created";
                     elEntity.Add(invStoreQty);
                     InvStoreQtys?.Add(invStoreQty);
 
                 }
-                pointer = "Checking If Save Needed";
+                progressNote = "Checking If Save Needed";
                 if (elEntity?.Count > 0)
                 {
-                    pointer = "Starting Save";
+                    progressNote = "Starting Save";
                     var saveResult = manager.SaveChanges(elEntity);
-                    pointer = "Save Attempt Complete";
+                    progressNote = "Save Attempt Complete";
 
                     if (saveResult?.Ok ?? false)
                     {
@@ -654,7 +654,7 @@ namespace TELVITRA.Models.RpcClasses
             catch (Exception ex)
             {
                 result.Exception = ex;
-                result.Log = result.Log + $"{Environment.NewLine}Checkpoint: {pointer}";
+                result.Log = result.Log + $"{Environment.NewLine}Checkpoint: {progressNote}";
                 result.ContinueOn = false;
             }
 
@@ -663,29 +663,29 @@ namespace TELVITRA.Models.RpcClasses
 
         private static EntityList<InvStoreQty> GetInvStoreQty(PersistenceManager manager, List<long> productIds, long invGroupId)
         {
-            var myList = new EntityList<InvStoreQty>();
+            var invStoreQtys = new EntityList<InvStoreQty>();
 
             int maxToProcess = 100;
 
-            var ints = productIds.ToList();
-            while (ints.Count > maxToProcess)
+            var remainingProductIds = productIds.ToList();
+            while (remainingProductIds.Count > maxToProcess)
             {
-                var itemsBatch = ints.Take(maxToProcess).ToList();
-                ints.RemoveRange(0, maxToProcess);
-                myList.AddRange(GetInvStoreQty_retrieve(manager, itemsBatch, invGroupId));
+                var itemsBatch = remainingProductIds.Take(maxToProcess).ToList();
+                remainingProductIds.RemoveRange(0, maxToProcess);
+                invStoreQtys.AddRange(GetInvStoreQty_retrieve(manager, itemsBatch, invGroupId));
             }
 
-            myList.AddRange(GetInvStoreQty_retrieve(manager, ints, invGroupId));
+            invStoreQtys.AddRange(GetInvStoreQty_retrieve(manager, remainingProductIds, invGroupId));
 
-            return myList;
+            return invStoreQtys;
         }
         private static EntityList<InvStoreQty> GetInvStoreQty_retrieve(PersistenceManager manager, List<long> productIds, long invGroupId)
         {
-            RdbQuery iq = new RdbQuery(typeof(InvStoreQty));
-            iq.AddClause(InvStoreQtyDataRow.ProductIdEntityColumn, EntityQueryOp.In, productIds);
-            iq.AddClause(InvStoreQtyDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
+            RdbQuery query = new RdbQuery(typeof(InvStoreQty));
+            query.AddClause(InvStoreQtyDataRow.ProductIdEntityColumn, EntityQueryOp.In, productIds);
+            query.AddClause(InvStoreQtyDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
 
-            return manager.GetEntities<InvStoreQty>(iq, QueryStrategy.DataSourceThenCache);
+            return manager.GetEntities<InvStoreQty>(query, QueryStrategy.DataSourceThenCache);
         }
         #endregion
 
