@@ -537,7 +537,7 @@ namespace TELVITRA.Models.RpcClasses
                 var staleQueueItems = manager.GetEntities<A2Cv1_1_PushRequests>(resetQuery, QueryStrategy.DataSourceThenCache);
                 if (staleQueueItems?.Count > 0)
                 {
-                    var tot = 0;
+                    var deletedCount = 0;
                     // Items are removed from the list as each is deleted, so the loop ends once
                     // the list is empty. A single save commits all the deletions.
                     while(staleQueueItems.Count > 0)
@@ -546,35 +546,35 @@ namespace TELVITRA.Models.RpcClasses
                         staleQueueItems.RemoveAt(0);
 
                         singleItem.Delete();
-                        tot += 1;
+                        deletedCount += 1;
                     }                    
-                    if(tot > 0)
+                    if(deletedCount > 0)
                     {
                         manager.SaveChanges();
                     }
                 }
 
                 EntityList<viewWebMapping_Api2CartV1_1> webIdEntities = new EntityList<viewWebMapping_Api2CartV1_1>();
-                var keyToWork = keyValues.ToList();
+                var remainingAdjustments = keyValues.ToList();
                 // Product ids are looked up in chunks of 50 to bound the IN clause. For example,
                 // 120 changes give queries of 50, 50 and 20.
-                var kLen = 50;
+                var batchSize = 50;
 
                 // The do-while runs at least once, so an empty input still issues one query, with
                 // an empty id list.
                 do
                 {
-                    List<TELVITRA.Models.Unmapped.a2cQtyAdjustAmount> k = new List<TELVITRA.Models.Unmapped.a2cQtyAdjustAmount>();
-                    if (keyToWork.Count > kLen)
+                    List<TELVITRA.Models.Unmapped.a2cQtyAdjustAmount> batch = new List<TELVITRA.Models.Unmapped.a2cQtyAdjustAmount>();
+                    if (remainingAdjustments.Count > batchSize)
                     {
-                        k = keyToWork.Take(kLen).ToList();
+                        batch = remainingAdjustments.Take(batchSize).ToList();
                     }
                     else
                     {
-                        k = keyToWork.ToList();
+                        batch = remainingAdjustments.ToList();
                     }
-                    var rtProductIdList = k.Select(s => s.ProductId).ToList();
-                    keyToWork.RemoveRange(0, k.Count);
+                    var rtProductIdList = batch.Select(s => s.ProductId).ToList();
+                    remainingAdjustments.RemoveRange(0, batch.Count);
 
                     RdbQuery webIdQuery = new RdbQuery(typeof(viewWebMapping_Api2CartV1_1));
                     webIdQuery.AddClause(viewWebMapping_Api2CartV1_1DataRow.RtProductidEntityColumn, EntityQueryOp.In, rtProductIdList);
@@ -588,7 +588,7 @@ namespace TELVITRA.Models.RpcClasses
                     {
                         webIdEntities.AddRange(webIds);
                     }
-                } while (keyToWork.Count > 0);
+                } while (remainingAdjustments.Count > 0);
                 if (webIdEntities?.Count > 0)
                 {
                     EntityList<Entity> toSave = new EntityList<Entity>();
