@@ -741,7 +741,7 @@ namespace TELVITRA.Models.RpcClasses
 
 										var recId = $"{workstation.WorkstationName}-{seq}";
 
-										var end = a2cOrder.WebModifiedAt;
+										var completedAt = a2cOrder.WebModifiedAt;
 
 										// Where the ship fee line below adds the shipping, the total starts without it.
 										completeTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Complete", 4, recId, a2cOrder.SubTotal, 0, a2cOrderUtils.CheckAllowShipment(cartCred.CartType) ? a2cOrder.Total : a2cOrder.Total - a2cOrder.ShippingTotal, a2cOrder.Tax);
@@ -749,7 +749,7 @@ namespace TELVITRA.Models.RpcClasses
 											entityList.Add(completeTransaction);
 
 										completeTransaction.StartDate = a2cOrder.WebCreateAt;
-										completeTransaction.EndDate = end;
+										completeTransaction.EndDate = completedAt;
 										completeTransaction.PrimaryVendors = string.Empty;
 										completeTransaction.A2COrderId = a2cOrder.Id;
 
@@ -782,7 +782,7 @@ namespace TELVITRA.Models.RpcClasses
 
 										tender.Reason = string.Empty;
 										tender.CheckNumber = string.Empty;
-										tender.TenderTimeStamp = end;
+										tender.TenderTimeStamp = completedAt;
 									}
 								}
 								else if (completeTransaction.TransactionStatus != "Complete")
@@ -919,7 +919,7 @@ namespace TELVITRA.Models.RpcClasses
 
 											var recId = $"{workstation.WorkstationName}-{seq}";
 
-											var end = a2cOrder.WebModifiedAt;
+											var completedAt = a2cOrder.WebModifiedAt;
 
 											// Shipment transactions start at zero and grow as
 											// their items are added, because a shipment may cover
@@ -936,7 +936,7 @@ namespace TELVITRA.Models.RpcClasses
 												entityList.Add(shipVM.Transaction);
 
 											shipVM.Transaction.StartDate = a2cOrder.WebCreateAt;
-											shipVM.Transaction.EndDate = end;
+											shipVM.Transaction.EndDate = completedAt;
 											shipVM.Transaction.A2COrderId = a2cOrder.Id;
 											shipVM.Transaction.PrimaryVendors = string.Empty;
 
@@ -964,7 +964,7 @@ namespace TELVITRA.Models.RpcClasses
 
 											tender.Reason = string.Empty;
 											tender.CheckNumber = string.Empty;
-											tender.TenderTimeStamp = end;
+											tender.TenderTimeStamp = completedAt;
 
 
 											// The ship fee here comes from the shipping method's
@@ -1231,9 +1231,9 @@ namespace TELVITRA.Models.RpcClasses
 						transaction.Taxes += aveUnitTax;
 						transaction.Total += detailItem.TotalLineItemPrice + aveUnitTax;
 
-						var ticket = transaction.ReceiptTenders?.FirstOrDefault();
-						if (ticket != null && !ticket.IsNullEntity)
-							ticket.Amount = transaction.Total;
+						var tender = transaction.ReceiptTenders?.FirstOrDefault();
+						if (tender != null && !tender.IsNullEntity)
+							tender.Amount = transaction.Total;
 					}
 
 					eList.Add(detailItem);
@@ -1269,9 +1269,9 @@ namespace TELVITRA.Models.RpcClasses
 					transaction.Taxes += realizedTax;
 					transaction.Total += detailItem.TotalLineItemPrice + realizedTax;
 
-					var ticket = transaction.ReceiptTenders?.FirstOrDefault();
-					if (ticket != null && !ticket.IsNullEntity)
-						ticket.Amount = transaction.Total;
+					var tender = transaction.ReceiptTenders?.FirstOrDefault();
+					if (tender != null && !tender.IsNullEntity)
+						tender.Amount = transaction.Total;
 				}
 
 				eList.Add(detailItem);
@@ -1304,9 +1304,9 @@ namespace TELVITRA.Models.RpcClasses
 						transaction.Taxes += aveUnitTax;
 						transaction.Total += detailItem.TotalLineItemPrice + aveUnitTax;
 
-						var ticket = transaction.ReceiptTenders?.FirstOrDefault();
-						if (ticket != null && !ticket.IsNullEntity)
-							ticket.Amount = transaction.Total;
+						var tender = transaction.ReceiptTenders?.FirstOrDefault();
+						if (tender != null && !tender.IsNullEntity)
+							tender.Amount = transaction.Total;
 					}
 
 					eList.Add(detailItem);
@@ -1320,7 +1320,7 @@ namespace TELVITRA.Models.RpcClasses
 			// used instead.
 			if (tdetails.Count > 0 && qtyRecord != null && !qtyRecord.IsNullEntity && !rtProduct.IsNonInventory)
 			{
-				var vm = new InvStoreQtyAuditParams(transaction.CompanyCode)
+				var auditParams = new InvStoreQtyAuditParams(transaction.CompanyCode)
 				{
 					InvGroupId = transaction.InvGroupId,
 					WorkstationId = transaction.WorkstationId,
@@ -1340,7 +1340,7 @@ namespace TELVITRA.Models.RpcClasses
 					UOM_PreviousQty = rtProduct.IsUOM ? qtyRecord.UOMStoreQty : 0
 				};
 
-				var audit = InvStoreQtyAudit.Create(manager, vm);
+				var audit = InvStoreQtyAudit.Create(manager, auditParams);
 				if (eList.Contains(audit) == false)
 					eList.Add(audit);
 
@@ -1409,9 +1409,9 @@ namespace TELVITRA.Models.RpcClasses
 				transaction.Total += detailItem.TotalLineItemPrice;
 
 				// The first tender on the transaction is kept equal to the new total.
-				var ticket = transaction.ReceiptTenders?.FirstOrDefault();
-				if (ticket != null && !ticket.IsNullEntity)
-					ticket.Amount = transaction.Total;
+				var tender = transaction.ReceiptTenders?.FirstOrDefault();
+				if (tender != null && !tender.IsNullEntity)
+					tender.Amount = transaction.Total;
 
 
 				eList.AddSafe(detailItem);
