@@ -77,7 +77,7 @@ namespace TELVITRA.Models.Utilities
         /// </summary>
         public static List<long> GetNextOpenSkus(PersistenceManager manager, QueryStrategy strategy, ILoggingService logger, ExCoreInfo exCoreinfo, int startVal, int maxStep, int maxOpenCount = 1)
         {
-            var mLog = new List<long>();
+            var openSkus = new List<long>();
 
             var usedCount = 0;
             var useCount = 0;
@@ -89,17 +89,17 @@ namespace TELVITRA.Models.Utilities
                 var query = new RdbQuery(typeof(viewSkuList));
                 var products = manager.GetEntities<viewSkuList>(query, strategy);
                 // Only the presence of each key is used; the counts themselves are not read.
-                var counted = products.Where(w => w.SkuAsNumeric.HasValue).GroupBy(g => g.SkuAsNumeric).ToDictionary(x => x.Key, y => y.Count());
+                var usedSkus = products.Where(w => w.SkuAsNumeric.HasValue).GroupBy(g => g.SkuAsNumeric).ToDictionary(x => x.Key, y => y.Count());
 
                 for (long i = startVal; i < max; i++)
                 {
-                    if (counted.ContainsKey(i))
+                    if (usedSkus.ContainsKey(i))
                     {
                         usedCount++;
                         continue;
                     }
 
-                    mLog.Add(i);
+                    openSkus.Add(i);
                     useCount++;
 
                     //*** We only want a total of one by default otherwise I would go up to the maxOpenCount
@@ -114,7 +114,7 @@ namespace TELVITRA.Models.Utilities
                 logger.LogException(ex, exCoreinfo);
             }
 
-            return mLog;
+            return openSkus;
         }
     }
 }
