@@ -14,7 +14,7 @@ namespace TELVITRA.Models.Utilities
         {
             long transactionSequenceNumber = 0;
 
-            var i = 3;
+            var retriesLeft = 3;
             // Runs up to four queries, stopping at the first that returns rows; a parse failure
             // does not retry.
             do
@@ -38,7 +38,7 @@ namespace TELVITRA.Models.Utilities
                     break;
                 }
 
-            } while (i-- > 0);
+            } while (retriesLeft-- > 0);
 
             return transactionSequenceNumber;
         }
