@@ -18,33 +18,33 @@ namespace TELVITRA.Models {
         // The checkpoint must be opened before CreateEntity so that the rollback in the catch
         // block covers the new entity.
         manager.BeginCheckpoint();
-        var ots = manager.CreateEntity<OpenToBuySnapshot>();
+        var snapshot = manager.CreateEntity<OpenToBuySnapshot>();
 
-        manager.GenerateId(ots, OpenToBuySnapshotDataRow.IdEntityColumn);
+        manager.GenerateId(snapshot, OpenToBuySnapshotDataRow.IdEntityColumn);
 
-        ots.DepartmentCode = otbItem.DepartmentCode;
-        ots.CategoryCode = otbItem.CategoryCode;
-        ots.SubCategoryCode = otbItem.SubCategoryCode;
-        ots.YearNumeric = otbItem?.SnapshotYear ?? 0;
-        ots.MonthNumeric = otbItem?.SnapshotMonth ?? 0;
-        ots.MonthString = GetMonthFromInt(otbItem.SnapshotMonth ?? 0);
+        snapshot.DepartmentCode = otbItem.DepartmentCode;
+        snapshot.CategoryCode = otbItem.CategoryCode;
+        snapshot.SubCategoryCode = otbItem.SubCategoryCode;
+        snapshot.YearNumeric = otbItem?.SnapshotYear ?? 0;
+        snapshot.MonthNumeric = otbItem?.SnapshotMonth ?? 0;
+        snapshot.MonthString = GetMonthFromInt(otbItem.SnapshotMonth ?? 0);
         // When procOpenToBuyData is null, all on-hand and on-order figures are stored as zero.
-        ots.OnHandCost = procOpenToBuyData?.OnHandCost ?? 0;
-        ots.OnHandQty = procOpenToBuyData?.OnHandQty ?? 0;
-        ots.OnHandRetail = procOpenToBuyData?.OnHandRetail ?? 0;
-        ots.OnOrderCost = procOpenToBuyData?.OnOrderCost ?? 0;
-        ots.OnOrderQty = procOpenToBuyData?.OnOrderQty ?? 0;
-        ots.OnOrderRetail = procOpenToBuyData?.OnOrderRetail ?? 0;
+        snapshot.OnHandCost = procOpenToBuyData?.OnHandCost ?? 0;
+        snapshot.OnHandQty = procOpenToBuyData?.OnHandQty ?? 0;
+        snapshot.OnHandRetail = procOpenToBuyData?.OnHandRetail ?? 0;
+        snapshot.OnOrderCost = procOpenToBuyData?.OnOrderCost ?? 0;
+        snapshot.OnOrderQty = procOpenToBuyData?.OnOrderQty ?? 0;
+        snapshot.OnOrderRetail = procOpenToBuyData?.OnOrderRetail ?? 0;
 
-        ots.TotalSales = otbItem?.TotalExtPrice ?? 0;
-        ots.YearNumeric = otbItem?.SnapshotYear ?? 0;
-        ots.InvGroupId = otbItem.InvGroupId;
+        snapshot.TotalSales = otbItem?.TotalExtPrice ?? 0;
+        snapshot.YearNumeric = otbItem?.SnapshotYear ?? 0;
+        snapshot.InvGroupId = otbItem.InvGroupId;
 
-        ots.AddToManager();
+        snapshot.AddToManager();
 
-        ots.CompanyCode = exCoreInfo.CompanyCode;
+        snapshot.CompanyCode = exCoreInfo.CompanyCode;
         if (!callerCheckpointing) manager.ClearCheckpoints();
-        return ots;
+        return snapshot;
       }
       catch (Exception ex)
       {
