@@ -41,33 +41,33 @@ namespace TELVITRA.Models {
     /// surface only through the logger at the given level.
     /// </summary>
     public static StorePriceInfo Create(IdeaBlade.Persistence.PersistenceManager manager, StorePriceInfoParams infoParams, ILoggingService logger, string loggingLevel) {
-      StorePriceInfo entity1 = null;
+      StorePriceInfo entity = null;
       bool wasCheckpointing = manager.IsCheckpointing;
       try {
         // The entity is created through the manager so that it belongs to that manager's typed
         // table.
-        entity1 = (StorePriceInfo)manager.CreateEntity(typeof(StorePriceInfo));
+        entity = (StorePriceInfo)manager.CreateEntity(typeof(StorePriceInfo));
         // The Id is generated before the row is added to the manager, so the row enters the
         // manager already keyed.
-        manager.GenerateId(entity1, IdEntityColumn);
+        manager.GenerateId(entity, IdEntityColumn);
         // The row is attached before its fields are set. If a later assignment throws, the
         // attached row is removed again in the catch below.
-        entity1.AddToManager();
+        entity.AddToManager();
 
         // Values are copied as given from infoParams, with no range checks. A null infoParams
         // throws here and is handled by the catch below.
-        entity1.InvGroupId = infoParams.InvGroupId;
-        entity1.ProductId = infoParams.ProductId;
-        entity1.StorePrice = infoParams.StorePrice;
-        entity1.UseStorePrice = infoParams.UseStorePrice;
+        entity.InvGroupId = infoParams.InvGroupId;
+        entity.ProductId = infoParams.ProductId;
+        entity.StorePrice = infoParams.StorePrice;
+        entity.UseStorePrice = infoParams.UseStorePrice;
 
-        return entity1;
+        return entity;
       } catch (Exception ex) {
         // The three empty strings are passed as the extra logging context, so the entry holds only
         // the exception and the level.
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty);
         // A partially filled row that was already attached is removed from the manager.
-        if (entity1 != null && entity1.RowState == DataRowState.Added) entity1.RejectChanges();
+        if (entity != null && entity.RowState == DataRowState.Added) entity.RejectChanges();
         return null;
       } finally {
         // Runs on success and failure alike, clearing checkpoints on the manager only when the
