@@ -20,18 +20,18 @@ namespace TELVITRA.Models
             bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
-                var dr = (QB_ClassMaster)manager.CreateEntity(typeof(QB_ClassMaster));
+                var classMaster = (QB_ClassMaster)manager.CreateEntity(typeof(QB_ClassMaster));
 
                 // The key is generated before the entity is added to the manager, so the record is
                 // registered with its final key.
-                manager.GenerateId(dr, ClassIdEntityColumn);
-                dr.AddToManager();
+                manager.GenerateId(classMaster, ClassIdEntityColumn);
+                classMaster.AddToManager();
 
-                dr.CompanyCode = companyCode;
-                dr.QuickBookId = quickbookId;
-                dr.Active = true;
+                classMaster.CompanyCode = companyCode;
+                classMaster.QuickBookId = quickbookId;
+                classMaster.Active = true;
 
-                return dr;
+                return classMaster;
             }
             catch (Exception ex)
             {
