@@ -92,13 +92,13 @@ namespace TELVITRA.Models {
       // Selecting "*" fetches every column of the view. Only the three columns mapped below get
       // typed accessors.
       info.SourceColumnNames = "*";
-      var ca = ((TableMappingInfo)info).TableMapping.ColumnMappings;
+      var columnMappings = ((TableMappingInfo)info).TableMapping.ColumnMappings;
       // Clearing first prevents mappings from being added twice if this runs again on the same
       // TableMapping.
-      ca.Clear();
-      ca.Add("DepartmentCode", "DepartmentCode");
-      ca.Add("Description", "Description");
-      ca.Add("Inactive", "Inactive");
+      columnMappings.Clear();
+      columnMappings.Add("DepartmentCode", "DepartmentCode");
+      columnMappings.Add("Description", "Description");
+      columnMappings.Add("Inactive", "Inactive");
       return info;
     }
     protected override void UpdateTableMappingInfo() {
