@@ -398,7 +398,7 @@ namespace TELVITRA.Models
     /// A System.String. 
     /// </value> 
     [DBDataType( typeof( String) )]
-    [MaxTextLength( (int)250)] 
+    [MaxTextLength( 250)] 
     public virtual String Notes {
       get {
         String tempValue;
