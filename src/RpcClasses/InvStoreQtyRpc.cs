@@ -100,7 +100,7 @@ namespace TELVITRA.Models.RpcClasses
                             var saleItems = transaction_to_deduct_qty!.Where(x => x.IsAllocated == false && x.Quantity > 0 && x.IsReturnItem != 1).ToList();
 
                             // Retrieve All InvStoreQty Records Based On The Keys In The Provided Dictionary
-                            var qtyToUpdate = GetInvStoreQty(aPersistenceManager, lstProducts.ToList(), invGroupId);
+                            var qtyToUpdate = GetInvStoreQty(aPersistenceManager, lstProducts, invGroupId);
 
                             RdbQuery attq = new RdbQuery(typeof(TransactionDetail)); // Get Transaction Detail Records
                             attq.AddClause(TransactionDetailDataRow.TransactionIdEntityColumn, EntityQueryOp.EQ, cTransactionId);
@@ -606,7 +606,7 @@ namespace TELVITRA.Models.RpcClasses
                 result.Log = result.Log + Environment.NewLine + progressNote;
 
 
-                var InvStoreQtys = GetInvStoreQty(manager, lstProduct!.ToList(), invGroupId);
+                var InvStoreQtys = GetInvStoreQty(manager, lstProduct!, invGroupId);
                 progressNote = $"Existing Qty Records Pulled. Count: {InvStoreQtys?.Count}";
                 result.Log = result.Log + Environment.NewLine + progressNote;
 
