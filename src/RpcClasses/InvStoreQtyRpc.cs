@@ -112,14 +112,14 @@ namespace TELVITRA.Models.RpcClasses
                             snq.AddClause(SerialNumberDataRow.TransactionDetailIdEntityColumn, EntityQueryOp.In, orig_trans_detail_ids);
                             var serialNums = aPersistenceManager.GetEntities<SerialNumber>(snq, QueryStrategy.DataSourceThenCache);
                             var returnItems = trans_detail.Where(w => w.Quantity < 0 || w.UOMQty < 0).ToList();
-                            var transaction_type_name = "Sales";
+                            var transaction_type_name = DocTypeConstants.SALES;
                             if (returnItems.Count > 0 && saleItems.Count == 0)
                             {
-                                transaction_type_name = "Return";
+                                transaction_type_name = DocTypeConstants.RETURN;
                             }
                             else if (returnItems.Count > 0 && saleItems.Count > 0)
                             {
-                                transaction_type_name = "Exchange";
+                                transaction_type_name = DocTypeConstants.EXCHANGE;
                             }
                             int retDeductedCount = 0;
                             foreach (var item in returnItems)
@@ -162,7 +162,7 @@ namespace TELVITRA.Models.RpcClasses
                                     if(BoolCompare.IsEqual(item.ReturnType.Name,"Resellable"))
                                     {
                                         auditParams.ReasonId = 4; // Transaction with No Inventory Effect
-                                        auditParams.QtyType = 1; // Avail Qty
+                                        auditParams.QtyType = (long)QuantityTypeEnums.Available; // Avail Qty
                                         auditParams.DocType = transaction_type_name;
                                         var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                         qtyItemAudit.TransactionId = cTransactionId;
@@ -197,7 +197,7 @@ namespace TELVITRA.Models.RpcClasses
                                     else
                                     {
                                         auditParams.ReasonId = 4; // Transaction with No Inventory Effect
-                                        auditParams.QtyType = 2; // Defective Qty
+                                        auditParams.QtyType = (long)QuantityTypeEnums.Defective; // Defective Qty
                                         auditParams.PreviousQty = item.UOMUsed ? 0 : qty_to_update.DeffectiveQuantity;
                                         auditParams.UOM_PreviousQty = item.UOMUsed ? qty_to_update.UOMDefectiveQty : 0;
                                         auditParams.DocType = transaction_type_name;
@@ -282,13 +282,13 @@ namespace TELVITRA.Models.RpcClasses
 
                                         var auditParams = new InvStoreQtyAuditParams(item.CompanyCode) { InvGroupId = invGroupId, WorkstationId = workstationId, ProductId = prod.Id, ProductVendorId = null, InvStoreQtyId = qty_to_update.Id, Quantity = item.UOMUsed ? 0 : (int)item.Quantity!, UOM_Quantity = (item.UOMUsed ? qty_To_Deduct : 0), PreviousQty = (item.UOMUsed ? 0 : qty_to_update.StoreQuantity), UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMStoreQty : 0), Increment = false, CreatedBy = createdBy, AverageCost = prod.AverageCost, CatalogPrice = prod.Price };
 
-                                        if (tr_main.TransactionTypeId.Equals(3) && soInvAction > 0)
+                                        if (tr_main.TransactionTypeId.Equals((long)TransactionTypeEnum.SalesOrder) && soInvAction > 0)
                                         {
                                             #region Update QtyToUpdate With Transaction Allocated Qty - ReservedQty Not Included
 
-                                            auditParams.ReasonId = 13; // Transaction with Allocated Qty being put back into A1 StoreQty
-                                            auditParams.QtyType = 7; // SO Qty
-                                            auditParams.DocType = tr_main.TransactionTypeId == 3 ? "Sales Order" : "Sales";
+                                            auditParams.ReasonId = (long)QuantityChangedReasonEnums.ALLOCATED_SO_SOLD; // Transaction with Allocated Qty being put back into A1 StoreQty
+                                            auditParams.QtyType = (long)QuantityTypeEnums.AllocatedSalesOrder; // SO Qty
+                                            auditParams.DocType = tr_main.TransactionTypeId == (long)TransactionTypeEnum.SalesOrder ? DocTypeConstants.SALES_ORDER : DocTypeConstants.SALES;
                                             auditParams.PreviousQty = (item.UOMUsed ? 0 : qty_to_update.AllocatedSalesOrderQty);
                                             auditParams.UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty : 0);
 
@@ -313,13 +313,13 @@ namespace TELVITRA.Models.RpcClasses
                                             #endregion
 
                                         }
-                                        else if (tr_main.TransactionTypeId.Equals(4)) // Allocated For Web Order
+                                        else if (tr_main.TransactionTypeId.Equals((long)TransactionTypeEnum.WebOrder)) // Allocated For Web Order
                                         {
                                             #region Update QtyToUpdate With Transaction Allocated Qty - ReservedQty Not Included
 
-                                            auditParams.ReasonId = 21; // Transaction with Allocated Qty being put back into A1 StoreQty
-                                            auditParams.QtyType = 8; // Web Qty
-                                            auditParams.DocType = tr_main.TransactionTypeId == 4 ? "Allocated to Web Order" : "Sales";
+                                            auditParams.ReasonId = (long)QuantityChangedReasonEnums.WEB_ORDER_SHIPPED; // Transaction with Allocated Qty being put back into A1 StoreQty
+                                            auditParams.QtyType = (long)QuantityTypeEnums.AllocatedWebOrder; // Web Qty
+                                            auditParams.DocType = tr_main.TransactionTypeId == (long)TransactionTypeEnum.WebOrder ? DocTypeConstants.ALLOCATED_TO_WEB_ORDER : DocTypeConstants.SALES;
 
                                             var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                             qtyItemAudit.TransactionId = tr_main.Id;
@@ -345,9 +345,9 @@ namespace TELVITRA.Models.RpcClasses
                                         {
                                             #region Update QtyToUpdate With Transaction Qty
 
-                                            auditParams.ReasonId = 3; // Transaction SalesDeduct (Sales, Quotes, Web Orders)
-                                            auditParams.QtyType = 1; // Avail Qty
-                                            auditParams.DocType = tr_main.TransactionTypeId == 3 ? "Sales Order" : transaction_type_name;
+                                            auditParams.ReasonId = (long)QuantityChangedReasonEnums.PRODUCTS_SOLD; // Transaction SalesDeduct (Sales, Quotes, Web Orders)
+                                            auditParams.QtyType = (long)QuantityTypeEnums.Available; // Avail Qty
+                                            auditParams.DocType = tr_main.TransactionTypeId == (long)TransactionTypeEnum.SalesOrder ? DocTypeConstants.SALES_ORDER : transaction_type_name;
                                             var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                             qtyItemAudit.TransactionId = tr_main.Id;
 
@@ -425,9 +425,9 @@ namespace TELVITRA.Models.RpcClasses
 
                                         var auditParams = new InvStoreQtyAuditParams(item.CompanyCode) { InvGroupId = invGroupId, WorkstationId = workstationId, ProductId = prod.Id, ProductVendorId = null, InvStoreQtyId = qty_to_update.Id, UOM_Quantity = (item.UOMUsed ? uomQty_toDeduct : 0), Quantity = item.UOMUsed ? 0 : (int)actualQty_toDeduct, PreviousQty = (item.UOMUsed ? 0 : qty_to_update.StoreQuantity), UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMStoreQty : 0), Increment = false, CreatedBy = createdBy, AverageCost = prod.AverageCost, CatalogPrice = prod.Price };
 
-                                        auditParams.ReasonId = 13; // Transaction with Allocated Qty being put back into A1 StoreQty
-                                        auditParams.QtyType = 7; // SO Qty
-                                        auditParams.DocType = tr_main.TransactionTypeId == 3 ? "Sales Order" : "Sales";
+                                        auditParams.ReasonId = (long)QuantityChangedReasonEnums.ALLOCATED_SO_SOLD; // Transaction with Allocated Qty being put back into A1 StoreQty
+                                        auditParams.QtyType = (long)QuantityTypeEnums.AllocatedSalesOrder; // SO Qty
+                                        auditParams.DocType = tr_main.TransactionTypeId == (long)TransactionTypeEnum.SalesOrder ? DocTypeConstants.SALES_ORDER : DocTypeConstants.SALES;
                                         auditParams.PreviousQty = (item.UOMUsed ? 0 : qty_to_update.AllocatedSalesOrderQty);
                                         auditParams.UOM_PreviousQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty : 0);
 
