@@ -678,7 +678,7 @@ namespace TELVITRA.Models.RpcClasses
 										// sequence, for example "FRONT-1000".
 										var recId = $"{workstation.WorkstationName}-{seq}";
 
-										pickupTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Held", 4, recId, a2cOrder.SubTotal, 0, a2cOrder.Total, a2cOrder.Tax);
+										pickupTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, TransactionStatusConstants.Held, (long)TransactionTypeEnum.WebOrder, recId, a2cOrder.SubTotal, 0, a2cOrder.Total, a2cOrder.Tax);
 										if (entityList.Contains(pickupTransaction) == false)
 											entityList.Add(pickupTransaction);
 
@@ -703,10 +703,10 @@ namespace TELVITRA.Models.RpcClasses
 							}
 							else if ((status.Equals("Complete") && !origStatus.Equals("Cancelled") && pickup && (order.additional_fields?.fulfillments?.Count() ?? 0) == 0))
 							{
-								var transaction = a2cOrder.Transactions?.FirstOrDefault(f => !f.TransactionStatus.Equals("Complete"));
+								var transaction = a2cOrder.Transactions?.FirstOrDefault(f => !f.TransactionStatus.Equals(TransactionStatusConstants.Complete));
 								if(transaction != null && transaction.IsNullEntity == false)
                                 {
-									transaction.TransactionStatus = "Complete";
+									transaction.TransactionStatus = TransactionStatusConstants.Complete;
 									transaction.EndDate = a2cOrder.WebModifiedAt;
 								}
 							}
@@ -744,7 +744,7 @@ namespace TELVITRA.Models.RpcClasses
 										var completedAt = a2cOrder.WebModifiedAt;
 
 										// Where the ship fee line below adds the shipping, the total starts without it.
-										completeTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Complete", 4, recId, a2cOrder.SubTotal, 0, a2cOrderUtils.CheckAllowShipment(cartCred.CartType) ? a2cOrder.Total : a2cOrder.Total - a2cOrder.ShippingTotal, a2cOrder.Tax);
+										completeTransaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, TransactionStatusConstants.Complete, (long)TransactionTypeEnum.WebOrder, recId, a2cOrder.SubTotal, 0, a2cOrderUtils.CheckAllowShipment(cartCred.CartType) ? a2cOrder.Total : a2cOrder.Total - a2cOrder.ShippingTotal, a2cOrder.Tax);
 										if (entityList.Contains(completeTransaction) == false)
 											entityList.Add(completeTransaction);
 
@@ -785,9 +785,9 @@ namespace TELVITRA.Models.RpcClasses
 										tender.TenderTimeStamp = completedAt;
 									}
 								}
-								else if (completeTransaction.TransactionStatus != "Complete")
+								else if (completeTransaction.TransactionStatus != TransactionStatusConstants.Complete)
 								{
-									completeTransaction.TransactionStatus = "Complete";
+									completeTransaction.TransactionStatus = TransactionStatusConstants.Complete;
 									completeTransaction.EndDate = a2cOrder.WebModifiedAt;
 
 									if (!a2cOrderUtils.CheckAllowShipment(cartCred.CartType))
@@ -888,10 +888,10 @@ namespace TELVITRA.Models.RpcClasses
 									// transaction rather than starting a new sale.
 									if (pickup)
 									{
-										shipTransaction = a2cOrder.Transactions?.FirstOrDefault(f => !f.TransactionStatus.Equals("Complete"));
+										shipTransaction = a2cOrder.Transactions?.FirstOrDefault(f => !f.TransactionStatus.Equals(TransactionStatusConstants.Complete));
 										if (shipTransaction != null && shipTransaction.IsNullEntity == false)
 										{
-											shipTransaction.TransactionStatus = "Complete";
+											shipTransaction.TransactionStatus = TransactionStatusConstants.Complete;
 											shipTransaction.EndDate = a2cOrder.WebModifiedAt;
 										}
 									}
@@ -930,7 +930,7 @@ namespace TELVITRA.Models.RpcClasses
 
 											var shipVM = new a2cShipTransaction()
                                             {
-												Transaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, "Complete", 4, recId, fulfillmentSubtotal, 0, fulfillmentTotal, fulfillmentTaxTotal)
+												Transaction = Transaction.Create(manager, provider.CompanyCode, invGroup, workstation, employee, employee, TransactionStatusConstants.Complete, (long)TransactionTypeEnum.WebOrder, recId, fulfillmentSubtotal, 0, fulfillmentTotal, fulfillmentTaxTotal)
 											};
 											if (entityList.Contains(shipVM.Transaction) == false)
 												entityList.Add(shipVM.Transaction);
@@ -1330,10 +1330,10 @@ namespace TELVITRA.Models.RpcClasses
 					Quantity = rtProduct.IsUOM ? 0 : qty,
 					PreviousQty = rtProduct.IsUOM ? 0 : qtyRecord.StoreQuantity,
 					Increment = false,
-					QtyType = 1,
+					QtyType = (long)QuantityTypeEnums.Available,
 					CreatedBy = transaction.EmployeeId,
-					ReasonId = 21,
-					DocType = "Web Order Shipped",
+					ReasonId = (long)QuantityChangedReasonEnums.WEB_ORDER_SHIPPED,
+					DocType = DocTypeConstants.WEB_ORDER_SHIPPED,
 					AverageCost = rtProduct.AverageCost,
 					CatalogPrice = rtProduct != null ? rtProduct.Price : 0,
 					UOM_Quantity = rtProduct.IsUOM ? quantity : 0,
