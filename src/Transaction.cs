@@ -164,7 +164,7 @@ namespace TELVITRA.Models
       {
         // Once the stored type is 3 further assignments are ignored silently; any other stored
         // type accepts the new value.
-        if (base.TransactionTypeId != 3)
+        if (base.TransactionTypeId != (long)TransactionTypeEnum.SalesOrder)
         {
           base.TransactionTypeId = value;
         }
