@@ -1,5 +1,0 @@
-namespace TELVITRA.Models {
-    using IdeaBlade.Persistence;
-    using IdeaBlade.Persistence.Rdb;
-    using IdeaBlade.Util;
-}
