@@ -29,7 +29,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TransactionNumber",
 				typeof(string),
-				false,   // is readonly
+				false,   // is nullable
 				true,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -42,7 +42,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CompanyCode",
 				typeof(long),
-				false,   // is readonly
+				false,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -55,7 +55,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TransactionStatus",
 				typeof(string),
-				false,   // is readonly
+				false,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -68,7 +68,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"StoreName",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -81,7 +81,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerFirstName",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -94,7 +94,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerLastName",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -107,7 +107,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerEmail",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -120,7 +120,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerPhone",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -133,7 +133,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerId",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -146,7 +146,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TransactionType",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -159,7 +159,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CostOfGoodsSold",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -172,7 +172,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TransactionSubTotal",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -185,7 +185,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TotalDiscounts",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -198,7 +198,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"Quantity",
 				typeof(int),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -211,7 +211,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"Tax",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -224,7 +224,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"ShippingCharge",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -237,7 +237,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"ShippingTaxes",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -250,7 +250,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"TransactionTotal",
 				typeof(decimal),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -263,7 +263,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"StartDate",
 				typeof(System.DateTime),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -276,7 +276,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CompanyName",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -289,7 +289,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"EndDate",
 				typeof(System.DateTime),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -302,7 +302,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"WorkstationName",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
@@ -315,7 +315,7 @@ namespace   TELVITRA.Models
 				typeof(TELVITRA.Models.viewQuickBooksTransaction),
 				"CustomerCompany",
 				typeof(string),
-				true,   // is readonly
+				true,   // is nullable
 				false,    // is primary key
 				false,   // is foreign key
 				(IdeaBlade.Persistence.DataSourceAccessType) 0);
