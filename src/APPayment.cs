@@ -22,7 +22,6 @@ using TELVITRA.Models;
 #region Custom code
     public static APPayment Create(IdeaBlade.Persistence.PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
                 {
-                    bool callerCheckpointing = manager.IsCheckpointing;
                     try
                     {
                         APPayment createdEntity = (APPayment)manager.CreateEntity(typeof(APPayment));
@@ -41,13 +40,6 @@ using TELVITRA.Models;
                         // Failures surface as null rather than an exception, so callers must check
                         // the result.
                         return null;
-                    }
-                    finally
-                    {
-                        // Clears checkpoints only when the caller had none open, so a caller's
-                        // checkpoints survive this call.
-                        if (!callerCheckpointing)
-                                manager.ClearCheckpoints();
                     }
                 }
 #endregion

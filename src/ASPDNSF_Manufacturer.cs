@@ -21,7 +21,6 @@ namespace TELVITRA.Models {
     #endregion
 
     public static ASPDNSF_Manufacturer Create(PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         var entityDataRow = ((ASPDNSF_Manufacturer)manager.CreateEntity(typeof(ASPDNSF_Manufacturer)));
 
@@ -41,13 +40,6 @@ namespace TELVITRA.Models {
         }
         // Any failure yields null, so callers must check the result before using it.
         return null;
-      }
-      finally {
-        // Runs after both success and failure, but clears checkpoints only when the caller had none
-        // open, so a caller's checkpoints survive this call.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
   }

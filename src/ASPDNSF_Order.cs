@@ -242,10 +242,6 @@ namespace TELVITRA.Models {
         if (manager.IsCheckpointing) manager.RollbackCheckpoint();
         else if (vASPDNSF_Order != null && vASPDNSF_Order.RowState != System.Data.DataRowState.Detached) vASPDNSF_Order.Delete();
         return null;
-      } finally {
-        // Runs on success and on failure; checkpoints are cleared only when none is open, so a
-        // caller can still roll back afterwards to a checkpoint taken before this call.
-        if (!manager.IsCheckpointing) manager.ClearCheckpoints();
       }
     }
 

@@ -24,7 +24,6 @@ namespace TELVITRA.Models
     /// </summary>
     public static ASPDNSF_Product Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try
       {
         var entity = (ASPDNSF_Product)manager.CreateEntity(typeof(ASPDNSF_Product));
@@ -54,14 +53,6 @@ namespace TELVITRA.Models
           manager.RollbackCheckpoint();
         }
         return null;
-      }
-      finally
-      {
-        // Runs on success and on failure; clears checkpoints only when the caller had none open.
-        if (!callerCheckpointing)
-        {
-          manager.ClearCheckpoints();
-        }
       }
     }
     #endregion CreateMethods

@@ -20,7 +20,6 @@ namespace TELVITRA.Models
     /// </summary>
     public static ASPDNSF_ShippingMethod Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
     {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try
       {
         var entity = (ASPDNSF_ShippingMethod)manager.CreateEntity(typeof(ASPDNSF_ShippingMethod));
@@ -34,20 +33,12 @@ namespace TELVITRA.Models
       {
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty,
           "Create", @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\ASPDNSF_ShippingMethod.cs", 100);
-        // Rolls back only if a checkpoint is open. The finally block clears checkpoints only
-        // when none were open before the call.
+        // Rolls back only if a checkpoint is open.
         if (manager.IsCheckpointing)
         {
           manager.RollbackCheckpoint();
         }
         return null;
-      }
-      finally
-      {
-        if (!callerCheckpointing)
-        {
-          manager.ClearCheckpoints();
-        }
       }
     }
     #endregion CreateMethods

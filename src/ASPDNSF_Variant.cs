@@ -38,7 +38,6 @@ namespace TELVITRA.Models {
 		/// </summary>
 		public static ASPDNSF_Variant Create(PersistenceManager manager, long companyCode, long aspdnsfProductId, long productId, ILoggingService logger, string loggingLevel)
 		{
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try
 			{
 				ASPDNSF_Variant variant = (ASPDNSF_Variant)manager.CreateEntity(typeof(ASPDNSF_Variant));
@@ -67,13 +66,6 @@ namespace TELVITRA.Models {
 				if (manager.IsCheckpointing)
 					manager.RollbackCheckpoint();
 				return null;
-			}
-			finally
-			{
-				// Clears checkpoints only when none was open on entry, so a caller's checkpoint
-				// is kept.
-				if (!callerCheckpointing)
-					manager.ClearCheckpoints();
 			}
 		}
 		#endregion

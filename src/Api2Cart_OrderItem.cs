@@ -20,9 +20,6 @@ namespace TELVITRA.Models {
 		/// throwing, so callers must check for null.
 		/// </summary>
 		public static Api2Cart_OrderItem Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-			// The finally block clears checkpoints only when the caller had none open, so a
-			// checkpoint opened by the caller survives this call.
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				// Create the new Entity using the PersistenceManager.
 				Api2Cart_OrderItem entity = (Api2Cart_OrderItem)manager.CreateEntity(typeof(Api2Cart_OrderItem));
@@ -44,12 +41,6 @@ namespace TELVITRA.Models {
 					manager.RollbackCheckpoint();
 				}
 				return null;
-			}
-			finally {
-				// Close all open checkpoints.
-				if (!callerCheckpointing) {
-					manager.ClearCheckpoints();
-				}
 			}
 		}
 	}

@@ -25,7 +25,6 @@ namespace TELVITRA.Models
       ILoggingService logger,
       string loggingLevel
     ) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         Api2Cart_Product product = (Api2Cart_Product)manager.CreateEntity(typeof(Api2Cart_Product));
         manager.GenerateId(product, IdEntityColumn);
@@ -35,12 +34,10 @@ namespace TELVITRA.Models
 
       } catch (Exception ex) {
         logger.LogException(ex, loggingLevel, string.Empty, string.Empty, string.Empty, false, "", "", "", "", "Create");
-        // Rolls back only when a checkpoint is open; the finally block then clears checkpoints
-        // whether creation succeeded or failed, unless the caller had one open.
+        // Rolls back only when a checkpoint is open.
         if (manager.IsCheckpointing) { manager.RollbackCheckpoint(); }
         return null;
       }
-      finally { if (!callerCheckpointing) { manager.ClearCheckpoints(); } }
     }
 
     #endregion

@@ -31,7 +31,6 @@ namespace TELVITRA.Models
 		/// <param name="manager">The persistence manager that holds the new entity.</param>
 		/// <returns>Returns a <see cref="Api2Cart_Variant"/>, or null if creation failed.</returns>
 		public static Api2Cart_Variant Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				var entity = (Api2Cart_Variant)manager.CreateEntity(typeof(Api2Cart_Variant));
 				// The id is generated before the entity is added, so it enters the manager with
@@ -44,11 +43,6 @@ namespace TELVITRA.Models
 			catch (Exception ex) {
 				logger.LogException(ex, loggingLevel);
 				return null;
-			}
-			finally {
-				// Checkpoints are cleared only when the caller had none open,
-				// whether creation succeeded or failed.
-				if (!callerCheckpointing) manager.ClearCheckpoints();
 			}
 		}
 	}

@@ -26,7 +26,6 @@ namespace TELVITRA.Models {
       ILoggingService logger,
       string loggingLevel) {
 
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
 
         var result = (AutoActionAudit)manager.CreateEntity(typeof(AutoActionAudit));
@@ -44,12 +43,6 @@ namespace TELVITRA.Models {
           manager.RollbackCheckpoint();
         }
         return null;
-      }
-      finally {
-        // Checkpoints are cleared only when the caller had none open.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
   }

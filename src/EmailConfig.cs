@@ -19,7 +19,6 @@ namespace TELVITRA.Models {
     /// back any open checkpoint and returns null, so callers must check for null.
     /// </summary>
     public static EmailConfig Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         var entity = (EmailConfig)manager.CreateEntity(typeof(EmailConfig));
         // The Id is generated before AddToManager, so the entity joins the manager with its key
@@ -42,12 +41,6 @@ namespace TELVITRA.Models {
           manager.RollbackCheckpoint();
         }
         return null;
-      } finally {
-        // Checkpoints are cleared only when the caller had none open, so the caller's checkpoints
-        // are kept.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }      
   }

@@ -23,7 +23,6 @@ namespace TELVITRA.Models {
       /// <summary>Factory method for EmailTemplate instances.</summary>
     public static EmailTemplate Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
     
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
 
         // Creating the entity alone does not attach it; it receives an id and is added to the
@@ -46,12 +45,6 @@ namespace TELVITRA.Models {
             manager.RollbackCheckpoint();
           }
           return null;
-      } finally {
-        // Checkpoints are cleared on both the success path and the failure path, but only when
-        // the caller had none open, so a caller's checkpoints stay open after Create returns.
-        if(!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
   } // EmailTemplate

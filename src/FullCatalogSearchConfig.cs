@@ -32,7 +32,6 @@ namespace TELVITRA.Models {
     /// </summary>
     public static FullCatalogSearchConfig Create (PersistenceManager manager, Int64 companyCode, ILoggingService logger, string loggingLevel) {
 
-      bool wasCheckpointing = manager.IsCheckpointing;
       try {
 
         FullCatalogSearchConfig item = (FullCatalogSearchConfig)manager.CreateEntity(typeof(FullCatalogSearchConfig));
@@ -57,13 +56,7 @@ namespace TELVITRA.Models {
         }
 
         return null;
-		} finally {
-        // Runs on both success and failure; checkpoints are cleared only when none were open
-        // before the call, so ones opened by the caller are kept.
-        if (!wasCheckpointing) {
-          manager.ClearCheckpoints();
-        }
-      }
+		}
     }
     #endregion
   }

@@ -43,7 +43,6 @@ namespace TELVITRA.Models {
                                          TELVITRA.Models.Interfaces.ILoggingService logger,
                                          string loggingLevel) {
 
-            bool callerCheckpointing = manager.IsCheckpointing;
             try {
                 QBD_Config newQBD_Config = (QBD_Config) manager.CreateEntity(typeof(QBD_Config));
 
@@ -72,13 +71,6 @@ namespace TELVITRA.Models {
                 }
 
                 return null;
-            }
-            finally {
-                // Checkpoints are cleared only when the caller had none open, so ones opened by
-                // the caller are kept.
-                if (!callerCheckpointing) {
-                    manager.ClearCheckpoints();
-                }
             }
         }
 

@@ -17,7 +17,6 @@ namespace TELVITRA.Models
         #region 5) public static methods ============================
         public static QB_ClassMaster Create(PersistenceManager manager, long companyCode, string quickbookId, ILoggingService logger, string loggingLevel)
         {
-            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var classMaster = (QB_ClassMaster)manager.CreateEntity(typeof(QB_ClassMaster));
@@ -37,23 +36,8 @@ namespace TELVITRA.Models
             {
                 logger.LogException(ex, loggingLevel);
 
-                // Rolling back is only attempted while a checkpoint not opened by the caller is open.
-                if (manager.IsCheckpointing && !callerCheckpointing)
-                {
-                    manager.RollbackCheckpoint();
-                }
-
                 // Callers must handle a null result when creation fails.
                 return null;
-            }
-            finally
-            {
-                // The finally block clears checkpoints, on success or failure, unless the caller
-                // had a checkpoint open before this call.
-                if (!callerCheckpointing)
-                {
-                    manager.ClearCheckpoints();
-                }
             }
         }
         #endregion

@@ -19,7 +19,6 @@ namespace TELVITRA.Models {
 		/// exception is only logged.
 		/// </summary>
 		public static QB_CustomerMaster Create(PersistenceManager manager, long companyCode, int quickbookId, ILoggingService logger, string loggingLevel) {
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				var companyquickbooksetting = (QB_CustomerMaster)manager.CreateEntity(typeof(QB_CustomerMaster));
 				// The key is generated before the entity joins the manager, so it already has its
@@ -41,13 +40,6 @@ namespace TELVITRA.Models {
             }
 
             return null; // Return null to indicate failure
-        }
-        finally {
-            // Runs on success too, but clears checkpoints only when the caller had none open, so
-            // any checkpoints the caller set on this manager are kept.
-            if (!callerCheckpointing) {
-                manager.ClearCheckpoints();
-            }
         }
 			}
 	}

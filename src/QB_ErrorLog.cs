@@ -31,12 +31,10 @@ namespace TELVITRA.Models {
 			return item;
 		}
 		/// <summary>
-		/// On any failure this logs, rolls back an open checkpoint and returns null. The finally
-		/// clears checkpoints, even on success, only when the caller had none open.
+		/// On any failure this logs, rolls back an open checkpoint and returns null.
 		/// </summary>
 		public static QB_ErrorLog Create(PersistenceManager manager,long companyCode, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
 		{
-			bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
 				var item = (QB_ErrorLog)manager.CreateEntity(typeof(QB_ErrorLog));
@@ -53,13 +51,6 @@ namespace TELVITRA.Models {
 					manager.RollbackCheckpoint();
 				}
 				return null;
-			}
-            finally
-            {
-				if (!callerCheckpointing)
-				{
-					manager.ClearCheckpoints();
-				}
 			}
 				
 		}

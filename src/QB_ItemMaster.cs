@@ -21,12 +21,10 @@ namespace TELVITRA.Models {
 
 		/// <summary>
 		/// On any failure this logs, rolls back an open checkpoint and returns null, so callers
-		/// must check for null. The finally clears checkpoints, even on success, only when the
-		/// caller had none open.
+		/// must check for null.
 		/// </summary>
 		public static QB_ItemMaster Create(PersistenceManager manager,long companyCode,int quickbookId, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel)
         {
-			bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
 				var item = (QB_ItemMaster)manager.CreateEntity(typeof(QB_ItemMaster));
@@ -47,13 +45,6 @@ namespace TELVITRA.Models {
 				}
 				return null;
 			}
-            finally
-            {
-				if (!callerCheckpointing)
-				{
-					manager.ClearCheckpoints();
-				}
-            }
 		}
 	}
 	#endregion

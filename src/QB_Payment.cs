@@ -19,7 +19,6 @@ namespace TELVITRA.Models {
 		#region Create
 		public static QB_Payment Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel)
 		{
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try
 			{
 				QB_Payment rt = (QB_Payment) manager.CreateEntity(typeof(QB_Payment));
@@ -38,14 +37,6 @@ namespace TELVITRA.Models {
 					manager.RollbackCheckpoint();
 				}
 				return null;
-			}
-			finally
-			{
-				// Checkpoints are cleared only when the caller had none open.
-				if (!callerCheckpointing)
-				{
-					manager.ClearCheckpoints();
-				}
 			}
 		}
 		#endregion

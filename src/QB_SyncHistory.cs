@@ -21,7 +21,6 @@ namespace TELVITRA.Models {
     public static QB_SyncHistory Create(IdeaBlade.Persistence.PersistenceManager manager,
                                     long companyCode,
                                     TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         var result = (QB_SyncHistory)manager.CreateEntity(typeof(QB_SyncHistory));
         // Create gives no key, so one is generated before AddToManager attaches the row;
@@ -39,12 +38,6 @@ namespace TELVITRA.Models {
           manager.RollbackCheckpoint();
         }
         return null;
-      }
-      finally {
-        // Runs on success and failure alike; clears checkpoints only when the caller had none open.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
   }

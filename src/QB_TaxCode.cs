@@ -22,7 +22,6 @@ namespace TELVITRA.Models {
     /// Creates a new instance of <see cref="QB_TaxCode" />
     /// </summary>
     public static QB_TaxCode Create(PersistenceManager manager, long companyCode, string quickbookId, ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
           // Steps run in a fixed order: the Id is generated before AddToManager, because the
           // manager keys entities by their id and a row added without one could collide with
@@ -47,12 +46,6 @@ namespace TELVITRA.Models {
               manager.RollbackCheckpoint();
           }
           return null;
-      }
-      finally {
-          // Runs on both success and failure; clears checkpoints only when the caller had none open.
-          if (!callerCheckpointing) {
-              manager.ClearCheckpoints();
-          }
       }
     }
 

@@ -22,7 +22,6 @@ namespace TELVITRA.Models {
     /// rolls back an open checkpoint and returns null, so callers must check for null.
     /// </summary>
     public static QB_VendorMaster Create(IdeaBlade.Persistence.PersistenceManager manager, long companyCode, int quickbookId, ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
         QB_VendorMaster entity = (QB_VendorMaster)manager.CreateEntity(typeof(QB_VendorMaster));
         manager.GenerateId(entity, QB_VendorMaster.VendorIdEntityColumn);
@@ -38,12 +37,6 @@ namespace TELVITRA.Models {
           manager.RollbackCheckpoint();
         }
         return null;
-      }
-      finally {
-        // Also runs on success; checkpoints are cleared only when the caller had none open.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
 

@@ -34,7 +34,6 @@ namespace TELVITRA.Models {
 		public static QbExportAccount Create(PersistenceManager manager, long companyCode, 
 											long qbExportSetId, string rtAccountName, 
 											ILoggingService logger, string loggingLevel) {
-			bool callerCheckpointing = manager.IsCheckpointing;
 			// Returns null instead of throwing, so every caller has to check the result. Any
 			// failure is logged first at the given level.
 			try {
@@ -65,13 +64,6 @@ namespace TELVITRA.Models {
 					manager.RollbackCheckpoint();
 				}
 				return null;
-			}
-		    finally {
-				// Runs on both paths, but clears checkpoints only when the caller had none open, so
-				// ones the caller opened earlier are kept.
-				if (!callerCheckpointing) {
-					manager.ClearCheckpoints();
-				}
 			}
 		}
 	}

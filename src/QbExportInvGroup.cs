@@ -25,12 +25,10 @@ namespace TELVITRA.Models
 
 
         /// <summary>
-        /// Returns null on any failure after logging, so callers must check the result. Checkpoints
-        /// are cleared only when the caller had none open.
+        /// Returns null on any failure after logging, so callers must check the result.
         /// </summary>
         public static QbExportInvGroup Create(PersistenceManager manager, long companyCode, long qbExportSetId, long invGroupId, bool inactive, ILoggingService logger, string loggingLevel)
         {
-            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var qbExportInvGroup = (QbExportInvGroup)manager.CreateEntity(typeof(QbExportInvGroup));
@@ -55,13 +53,6 @@ namespace TELVITRA.Models
                     manager.RollbackCheckpoint();
                 }
                 return null;
-            }
-            finally {
-                // Clears checkpoints only when the caller had none open, so a caller can still
-                // roll back its own checkpoint afterwards.
-                if (!callerCheckpointing) {
-                    manager.ClearCheckpoints();
-                }
             }
         }
     }

@@ -23,7 +23,6 @@ namespace TELVITRA.Models
 
     public static QbExportSet Create(PersistenceManager manager, long companyCode, long createdBy, ILoggingService logger, string loggingLevel)
     {
-      bool callerCheckpoint = manager.IsCheckpointing;
       try
       {
         // The order matters: an id is generated before AddToManager so the row enters the manager
@@ -43,23 +42,9 @@ namespace TELVITRA.Models
       {
         // Handle exceptions
         logger.LogException(ex, loggingLevel);
-        // Rollback checkpoint if exception occurs
-        if (manager.IsCheckpointing && !callerCheckpoint)
-        {
-          // Undoes work only if a checkpoint not opened by the caller was open when the failure happened.
-          manager.RollbackCheckpoint();
-        }
         // On any failure the exception is logged and null is returned, so callers must check for
         // null.
         return null;
-      }
-      finally
-      {
-        // Clear checkpoints in the finally block unless the caller opened one
-        if (!callerCheckpoint)
-        {
-          manager.ClearCheckpoints();
-        }
       }
     }
   }

@@ -28,7 +28,6 @@ namespace TELVITRA.Models {
         /// <param name="manager">The <see cref="PersistenceManager"/> from which to create the <see cref="Entity"/>.</param>
         /// <returns>The newly created <see cref="ReceivingPayment"/> instance, or <c>null</c> if creation failed.</returns>
         public static ReceivingPayment Create(PersistenceManager manager, TELVITRA.Models.Interfaces.ILoggingService logger, string loggingLevel) {
-			bool callerCheckpointing = manager.IsCheckpointing;
 			try {
 				ReceivingPayment entity = (ReceivingPayment) manager.CreateEntity(typeof(ReceivingPayment));
 				// The id must be assigned before AddToManager so the entity never enters the cache
@@ -38,20 +37,8 @@ namespace TELVITRA.Models {
 				return entity;
 			} catch(Exception ex) {
 				logger.LogException(ex, loggingLevel, "", "", "", false, "", "", "", "", "Create", "C:\\TELVITRA Dev\\TELVITRA-BETA\\Models\\TELVITRA.Models\\ReceivingPayment.cs", 97);
-				// Undo any checkpoint opened during this call so a partly added entity
-				// does not stay in the manager.
-				if (!callerCheckpointing && manager.IsCheckpointing) {
-					manager.RollbackCheckpoint();
-				}
 				// Callers must test for null; a failure is logged here and never rethrown.
 				return null;
-			}
-			finally {
-				// Runs on success and on failure, so checkpoints opened during this call never
-				// outlive it either way.
-				if (!callerCheckpointing) {
-					manager.ClearCheckpoints();
-				}
 			}
         }
 

@@ -22,7 +22,6 @@ namespace TELVITRA.Models {
 
         public static SerialNumberAudit Create(PersistenceManager manager, SerialNumber serialNumber, long companyCode, ILoggingService logger, string loggingLevel)
         {
-            bool callerCheckpointing = manager.IsCheckpointing;
             try
             {
                 var audit = (SerialNumberAudit)manager.CreateEntity(typeof(SerialNumberAudit));
@@ -46,15 +45,6 @@ namespace TELVITRA.Models {
                     manager.RollbackCheckpoint();
                 }
                 return null;
-            }
-            finally
-            {
-                // Runs on both success and failure; clears checkpoints only when the caller had
-                // none open.
-                if (!callerCheckpointing)
-                {
-                    manager.ClearCheckpoints();
-                }
             }
         }
     }

@@ -22,7 +22,6 @@ namespace TELVITRA.Models {
 
         /// <summary>Static factory method for the <see cref="SmsConfig"/> class.</summary>
         public static SmsConfig Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-            bool callerCheckpointing = manager.IsCheckpointing;
             try {
                 var smsconfig = (SmsConfig) manager.CreateEntity(typeof(SmsConfig));
                 manager.GenerateId(smsconfig, SmsConfig.IdEntityColumn);
@@ -40,11 +39,6 @@ namespace TELVITRA.Models {
                 }
                 // After logging, failure is reported to the caller only as null.
                 return null;
-            } finally {
-                // Clears the manager's checkpoints only when the caller had none open.
-                if (!callerCheckpointing) {
-                    manager.ClearCheckpoints();
-                }
             }
         }
     }

@@ -23,7 +23,6 @@ namespace TELVITRA.Models {
     /// returns null, so callers must check for null.
     /// </summary>
     public static SmsTextAudit Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-      bool callerCheckpointing = manager.IsCheckpointing;
       try {
                 SmsTextAudit smsTextAudit = (SmsTextAudit)manager.CreateEntity(typeof(SmsTextAudit));
                 // The key is generated before the row is added to the manager, so the row never
@@ -40,12 +39,6 @@ namespace TELVITRA.Models {
           manager.RollbackCheckpoint();
         }
         return null;
-      } finally {
-        // This runs on success and on failure. Checkpoints are cleared only when the caller had
-        // none open, so the caller can still roll back to its own afterwards.
-        if (!callerCheckpointing) {
-          manager.ClearCheckpoints();
-        }
       }
     }
   } // SmsTextAudit

@@ -32,7 +32,6 @@ namespace TELVITRA.Models {
         /// <param name="manager">The <b>PersistenceManager</b> instance in which to create the object.</param>
         /// <returns>The newly created object.</returns>
         public static SmsTextTemplate Create(PersistenceManager manager, long companyCode, ILoggingService logger, string loggingLevel) {
-            bool callerCheckpointing = manager.IsCheckpointing;
             try {
                 // The id is generated before the entity is added to the manager. CompanyCode is
                 // set only after that.
@@ -59,21 +58,10 @@ namespace TELVITRA.Models {
                     "Create",
                     @"C:\TELVITRA Dev\TELVITRA-BETA\Models\TELVITRA.Models\SmsTextTemplate.cs", 101);
 
-                // Only a checkpoint opened during this call is rolled back. The finally block
-                // clears checkpoints only when the caller had none open.
-                if (!callerCheckpointing && manager.IsCheckpointing) {
-                    manager.RollbackCheckpoint();
-                }
-
                 // On any failure this returns null instead of throwing, so callers must check the
                 // result. The logger is used inside the catch block, so a null logger will throw
                 // from here.
                 return null;
-
-            }   finally {
-                if (!callerCheckpointing) {
-                    manager.ClearCheckpoints();
-                }
 
             }
         }

@@ -42,7 +42,6 @@ namespace TELVITRA.Models {
     /// </summary>
     public static StorePriceInfo Create(IdeaBlade.Persistence.PersistenceManager manager, StorePriceInfoParams infoParams, ILoggingService logger, string loggingLevel) {
       StorePriceInfo entity = null;
-      bool wasCheckpointing = manager.IsCheckpointing;
       try {
         // The entity is created through the manager so that it belongs to that manager's typed
         // table.
@@ -69,10 +68,6 @@ namespace TELVITRA.Models {
         // A partially filled row that was already attached is removed from the manager.
         if (entity != null && entity.RowState == DataRowState.Added) entity.RejectChanges();
         return null;
-      } finally {
-        // Runs on success and failure alike, clearing checkpoints on the manager only when the
-        // caller had none open before calling Create.
-        if (!wasCheckpointing) manager.ClearCheckpoints();
       }
     }
 

@@ -39,7 +39,6 @@ namespace TELVITRA.Models
       long workOrderId, string name, string value,
       ILoggingService logger, ExCoreInfo exCoreInfo)
     {
-      bool callerCheckpointing = manager.IsCheckpointing;
       // Any failure inside this block is logged and turned into a null return, so callers must
       // check for null instead of catching an exception.
       try
@@ -77,16 +76,8 @@ namespace TELVITRA.Models
         if (manager.IsCheckpointing)
           manager.RollbackCheckpoint();
 
-        // A null return is the only failure signal. The finally block still clears checkpoints,
-        // unless the caller had one open, before this value reaches the caller.
+        // A null return is the only failure signal.
         return null;
-      }
-      finally
-      {
-        // finished with checkpoint, clear any checkpoints 
-        // that were saved to support entity rollback, unless the caller had one open
-        if (!callerCheckpointing)
-          manager.ClearCheckpoints();
       }
     }
 

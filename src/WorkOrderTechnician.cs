@@ -30,7 +30,6 @@ public sealed class WorkOrderTechnician : WorkOrderTechnicianDataRow {
           decimal totalHours,
           TELVITRA.Models.Interfaces.ILoggingService logger,
           Models.Unmapped.ExCoreInfo exCoreInfo) {
-        bool callerCheckpointing = manager.IsCheckpointing;
         try {
             // The entity is created and given an id before it is added to the manager, so it
             // already has its key when it joins the cache.
@@ -48,18 +47,7 @@ public sealed class WorkOrderTechnician : WorkOrderTechnicianDataRow {
             return result;
         } catch (System.Exception ex) {
             logger.LogException(ex, exCoreInfo);
-            // Only a checkpoint opened during this call is rolled back; Create never opens one
-            // itself, so the caller's checkpoint is kept.
-            if (!callerCheckpointing && manager.IsCheckpointing) {
-                manager.RollbackCheckpoint();
-            }
             return null;
-        } finally {
-            // The finally block clears checkpoints only when the caller had none open, so a
-            // checkpoint opened before calling Create is kept.
-            if (!callerCheckpointing) {
-                manager.ClearCheckpoints();
-            }
         }
     }
 }
