@@ -295,8 +295,8 @@ namespace TELVITRA.Models.RpcClasses
                                             var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                             qtyItemAudit.TransactionId = tr_main.Id;
 
-                                            qty_to_update.AllocatedSalesOrderQty = (item.UOMUsed ? 0 : qty_to_update.AllocatedSalesOrderQty - Convert.ToInt32(actualQty_toDeduct));
-                                            qty_to_update.UOMAllocatedForSOQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty - qty_To_Deduct : 0);
+                                            qty_to_update.AllocatedSalesOrderQty = (item.UOMUsed ? qty_to_update.AllocatedSalesOrderQty : qty_to_update.AllocatedSalesOrderQty - Convert.ToInt32(actualQty_toDeduct));
+                                            qty_to_update.UOMAllocatedForSOQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty - qty_To_Deduct : qty_to_update.UOMAllocatedForSOQty);
 
                                             qty_to_update.LastSold = DateTime.Now;
                                             qty_to_update.ModifyDate = DateTime.Now;
@@ -324,8 +324,8 @@ namespace TELVITRA.Models.RpcClasses
                                             var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                             qtyItemAudit.TransactionId = tr_main.Id;
 
-                                            qty_to_update.AllocatedWebOrderQty = (item.UOMUsed ? 0 : qty_to_update.AllocatedWebOrderQty - Convert.ToInt32(actualQty_toDeduct));
-                                            qty_to_update.UOMAllocatedForWebOrder = (item.UOMUsed ? qty_to_update.UOMAllocatedForWebOrder - qty_To_Deduct : 0);
+                                            qty_to_update.AllocatedWebOrderQty = (item.UOMUsed ? qty_to_update.AllocatedWebOrderQty : qty_to_update.AllocatedWebOrderQty - Convert.ToInt32(actualQty_toDeduct));
+                                            qty_to_update.UOMAllocatedForWebOrder = (item.UOMUsed ? qty_to_update.UOMAllocatedForWebOrder - qty_To_Deduct : qty_to_update.UOMAllocatedForWebOrder);
 
                                             qty_to_update.LastSold = DateTime.Now;
                                             qty_to_update.ModifyDate = DateTime.Now;
@@ -434,8 +434,8 @@ namespace TELVITRA.Models.RpcClasses
                                         var qtyItemAudit = InvStoreQtyAudit.Create(aPersistenceManager, auditParams);
                                         qtyItemAudit.TransactionId = tr_main.Id;
 
-                                        qty_to_update.AllocatedSalesOrderQty = (item.UOMUsed ? 0 : qty_to_update.AllocatedSalesOrderQty - Convert.ToInt32(actualQty_toDeduct));
-                                        qty_to_update.UOMAllocatedForSOQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty - uomQty_toDeduct : 0);
+                                        qty_to_update.AllocatedSalesOrderQty = (item.UOMUsed ? qty_to_update.AllocatedSalesOrderQty : qty_to_update.AllocatedSalesOrderQty - Convert.ToInt32(actualQty_toDeduct));
+                                        qty_to_update.UOMAllocatedForSOQty = (item.UOMUsed ? qty_to_update.UOMAllocatedForSOQty - uomQty_toDeduct : qty_to_update.UOMAllocatedForSOQty);
 
 
                                         qty_to_update.LastSold = DateTime.Now;

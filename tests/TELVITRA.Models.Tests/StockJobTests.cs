@@ -128,10 +128,13 @@ namespace TELVITRA.Models.Tests
             var store = OpenStore(pm, 1);
             var table = Stocked(pm, store, "J1-TABLE", 5);
             StockOf(pm, table).AllocatedSalesOrderQty = 3;
+            StockOf(pm, table).UOMAllocatedForSOQty = 1.5m;
             var lamp = Stocked(pm, store, "J1-LAMP", 5);
             StockOf(pm, lamp).AllocatedWebOrderQty = 2;
+            StockOf(pm, lamp).UOMAllocatedForWebOrder = 2.5m;
             var chair = Stocked(pm, store, "J1-CHAIR", 5);
             StockOf(pm, chair).AllocatedSalesOrderQty = 1;
+            StockOf(pm, chair).UOMAllocatedForSOQty = 0.5m;
             var salesOrder = Sale(pm, store, TransactionTypeEnum.SalesOrder);
             Line(pm, salesOrder, table, 3);
             var webOrder = Sale(pm, store, TransactionTypeEnum.WebOrder);
@@ -150,9 +153,9 @@ namespace TELVITRA.Models.Tests
             }
             Assert.True(Deduct(pm, plainStore, plainOrder).ContinueOn);
 
-            Assert.Equal((5, 0), (StockOf(table).StoreQuantity, StockOf(table).AllocatedSalesOrderQty));
-            Assert.Equal((5, 0), (StockOf(lamp).StoreQuantity, StockOf(lamp).AllocatedWebOrderQty));
-            Assert.Equal((5, 0), (StockOf(chair).StoreQuantity, StockOf(chair).AllocatedSalesOrderQty));
+            Assert.Equal((5, 0, 1.5m), (StockOf(table).StoreQuantity, StockOf(table).AllocatedSalesOrderQty, StockOf(table).UOMAllocatedForSOQty));
+            Assert.Equal((5, 0, 2.5m), (StockOf(lamp).StoreQuantity, StockOf(lamp).AllocatedWebOrderQty, StockOf(lamp).UOMAllocatedForWebOrder));
+            Assert.Equal((5, 0, 0.5m), (StockOf(chair).StoreQuantity, StockOf(chair).AllocatedSalesOrderQty, StockOf(chair).UOMAllocatedForSOQty));
             Assert.Equal(4, StockOf(desk).StoreQuantity);
             var reasons = new[] { salesOrder, webOrder, pickup, plainOrder }.Select(t =>
                 Read<InvStoreQtyAudit>(InvStoreQtyAuditDataRow.TransactionIdEntityColumn, t.Id).Single())
