@@ -123,8 +123,8 @@ namespace TELVITRA.Models
 		/// <summary>
 		/// Gets a related Employee.
 		/// </summary>
-		/// <remarks>This property relates to the <b>Employee_TillAdjust</b> relation.</remarks>
-		[RelationProperty("Employee_TillAdjust", QueryDirection.ParentQuery)]
+		/// <remarks>This property relates to the <b>Employee_TillAdjust_1</b> relation.</remarks>
+		[RelationProperty("Employee_TillAdjust_1", QueryDirection.ParentQuery)]
 		public virtual Employee Employee_1
 		{
 			get
@@ -137,9 +137,8 @@ namespace TELVITRA.Models
 				
 				Employee PropertyGetterCore()
 				{
-					// Reads through the same Employee_TillAdjust relation as the Employee
-					// property.
-					return GetParent<Employee>(EntityRelations.Employee_TillAdjust, PersistenceManager.DefaultQueryStrategy);
+					// Reads through the Employee_TillAdjust_1 relation, on EmployeeId.
+					return GetParent<Employee>(EntityRelations.Employee_TillAdjust_1, PersistenceManager.DefaultQueryStrategy);
 				}
 			}
 			set 

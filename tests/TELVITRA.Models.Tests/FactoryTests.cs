@@ -45,6 +45,8 @@ namespace TELVITRA.Models.Tests
             TransactionDetail.Create(pm, Company, store.InvGroupId, sale.Id, 0.06m, 0m, 0m, 0m, 0m, 0m, 0m, logger, Level);
             ReceiptTender.Create(pm, Company, store.InvGroupId, till.WorkstationId, clerk.EmployeeId, sale.Id, 1, "Cash", 21.2m, logger, info);
             CashDrawerCount.Create(pm, Company, store.InvGroupId, till.WorkstationId, clerk.EmployeeId, logger, Level);
+            var manager = Employee.Create(pm, Company, 36, "te.manager", "Jo", "Lead", 0, logger, Level);
+            var payout = TillAdjust.Create(pm, Company, store.InvGroupId, till.WorkstationId, clerk.EmployeeId, manager.EmployeeId, "Payout", 5m, false, "Float", logger, Level);
             Save(pm);
 
             var read = Read<Transaction>(TransactionDataRow.IdEntityColumn, sale.Id, EntityRelations.Transaction_TransactionDetail, EntityRelations.Transaction_ReceiptTender).Single();
@@ -52,6 +54,7 @@ namespace TELVITRA.Models.Tests
             Assert.Equal(0.06m, read.TransactionDetails.Single().StateTaxRate);
             Assert.Equal(21.2m, read.TotalPayments);
             Assert.Single(Read<CashDrawerCount>(CashDrawerCountDataRow.WorkstationIdEntityColumn, till.WorkstationId));
+            Assert.Equal((clerk.EmployeeId, manager.EmployeeId), (payout.Employee_1.EmployeeId, payout.Employee.EmployeeId));
         }
 
         [Fact]
