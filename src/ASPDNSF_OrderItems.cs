@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using TELVITRA.Models.Interfaces;
 using AspDotNetStorefrontImportResultGetOrdersResponse;
 
@@ -61,16 +62,15 @@ namespace TELVITRA.Models {
 				entity.CompanyCode = companyCode;
 
 				// DateTime CreatedOn
-				DateTime.TryParse(item.CreatedOn, out DateTime createdOnResult);
-				// Unparseable text becomes DateTime.MinValue. Parsing follows the current thread
-				// culture, so a text such as "03/04/2020" can be read as either March 4 or April
-				// 3.
+				DateTime.TryParse(item.CreatedOn, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime createdOnResult);
+				// Unparseable text becomes DateTime.MinValue. Parsing follows the feed's invariant
+				// format, not the server's culture.
 				entity.CreatedOn = createdOnResult;
 
 				// decimal? CustomerEntersPrice
-				decimal.TryParse(item.CustomerEntersPrice, out decimal customerEntersPriceResult);
-				// Decimal parsing also follows the current culture. For example, "1,5" reads as 15
-				// under a culture that uses the comma for grouping.
+				decimal.TryParse(item.CustomerEntersPrice, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal customerEntersPriceResult);
+				// Decimal parsing also follows the invariant format, so "12.50" reads the same on
+				// every server.
 				entity.CustomerEntersPrice = customerEntersPriceResult;
 
 				// string CustomerEntersPricePrompt
@@ -148,7 +148,7 @@ namespace TELVITRA.Models {
 				entity.Notes = item.Notes;
 
 				// decimal? OrderedProductExtendedPrice
-				decimal.TryParse(item.OrderedProductExtendedPrice, out decimal orderedProductExtendedPriceResult);
+				decimal.TryParse(item.OrderedProductExtendedPrice, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal orderedProductExtendedPriceResult);
 				entity.OrderedProductExtendedPrice = orderedProductExtendedPriceResult;
 
 				// string OrderedProductManufacturerPartNumber
@@ -167,15 +167,15 @@ namespace TELVITRA.Models {
 				entity.OrderedProductQuantityDiscountName = item.OrderedProductQuantityDiscountName;
 
 				// decimal? OrderedProductQuantityDiscountPercent
-				decimal.TryParse(item.OrderedProductQuantityDiscountPercent, out decimal orderedProductQuantityDiscountPercentResult);
+				decimal.TryParse(item.OrderedProductQuantityDiscountPercent, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal orderedProductQuantityDiscountPercentResult);
 				entity.OrderedProductQuantityDiscountPercent = orderedProductQuantityDiscountPercentResult;
 
 				// decimal? OrderedProductRegularPrice
-				decimal.TryParse(item.OrderedProductRegularPrice, out decimal orderedProductRegularPriceResult);
+				decimal.TryParse(item.OrderedProductRegularPrice, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal orderedProductRegularPriceResult);
 				entity.OrderedProductRegularPrice = orderedProductRegularPriceResult;
 
 				// decimal? OrderedProductSalePrice
-				decimal.TryParse(item.OrderedProductSalePrice, out decimal orderedProductSalePriceResult);
+				decimal.TryParse(item.OrderedProductSalePrice, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal orderedProductSalePriceResult);
 				entity.OrderedProductSalePrice = orderedProductSalePriceResult;
 
 				// string OrderedProductSKU

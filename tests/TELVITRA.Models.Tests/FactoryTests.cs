@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using AspDotNetStorefrontImportResultGetOrdersResponse;
@@ -313,7 +314,11 @@ namespace TELVITRA.Models.Tests
             var imported = new AspDotNetStorefrontImportResultGetOrder { OrderNumber = 4201, OrderNumber1 = "4201", OrderGUID = "g-4201", ParentOrderNumber = "", IsPrinted = "True", AlreadyConfirmed = "Y", CouponDiscountAmount = 2.5m, Email = "ann@example.com" };
             var order = ASPDNSF_Order.Create(pm, imported, Company, logger, Level);
             var line = new AspDotNetStorefrontImportResultGetOrderItem { OrderNumber = 4201, ProductID = "77", Quantity = "2", VariantID = "v1", IsTaxable = "true", OrderedProductSalePrice = "12.50", ChosenSizeSKUModifier = "", CustomerEntersPricePrompt = "" };
+            // The import runs on a server whose culture groups digits with the point.
+            var serverCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             var item = ASPDNSF_OrderItems.Create(pm, order, Company, line, logger, Level);
+            CultureInfo.CurrentCulture = serverCulture;
             Save(pm);
 
             var readOrder = Read<ASPDNSF_Order>(ASPDNSF_OrderDataRow.IdEntityColumn, order.Id).Single();
