@@ -57,13 +57,14 @@ namespace TELVITRA.Models {
       string _fileName = "";
 
       try {
-        // The app settings ModelUpdateLocalFolder and ModelUpdateFtpUrl point the update at another folder and server.
+        // The app settings ModelUpdateLocalFolder and ModelUpdateFtpUrl point the update at another folder and server,
+        // and ModelUpdateFtpUser and ModelUpdateFtpPassword give the server's login.
         string _directoryLocal = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateLocalFolder"] ?? @"C:\inetpub\wwwroot\HeadOffice2_5\bin";
 
         string _directoryFTP = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateFtpUrl"] ?? @"ftp://updates.example/modelUpdates/HeadOffice2_5/bin/";
 
-        string _ftpUsername = "ftpuser";
-        string _ftpPwd = "<FTP_PASSWORD>";
+        string _ftpUsername = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateFtpUser"] ?? "ftpuser";
+        string _ftpPwd = System.Configuration.ConfigurationManager.AppSettings["ModelUpdateFtpPassword"] ?? "<FTP_PASSWORD>";
 
         _result = _result + "Directory Local: " + _directoryLocal;
         _result = _result + System.Environment.NewLine + "Directory FTP: " + _directoryFTP;
@@ -104,8 +105,9 @@ namespace TELVITRA.Models {
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 Stream ftpStream = response.GetResponseStream();
 
-                //Open a File Stream to Write the Downloaded File
-                FileStream localFileStream = new FileStream(fullFileName, FileMode.Create);
+                //Open a File Stream to Write the Downloaded File, which replaces the local file once it is complete
+                string downloadFileName = Path.GetTempFileName();
+                FileStream localFileStream = new FileStream(downloadFileName, FileMode.Create);
 
                 //Buffer for the Downloaded Data
                 int bufferSize = 2048;
@@ -121,6 +123,8 @@ namespace TELVITRA.Models {
                 //Resource Cleanup
                 ftpStream.Close();
                 localFileStream.Close();
+                File.Copy(downloadFileName, fullFileName, true);
+                File.Delete(downloadFileName);
                 request = null;
                 response = null;
 
@@ -131,6 +135,8 @@ namespace TELVITRA.Models {
               if (ftpResponse != null && ftpResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable) {
                 _result1 = _result1 + "File Not Found";
               }
+            } finally {
+              response2.Close();
             }
 
             if (_result != "")
