@@ -143,7 +143,7 @@ namespace TELVITRA.Models.RpcClasses
 
                                 // Increment Inv If Return Has Been Applied To Products
                                 var pItem = transaction_to_deduct_qty?.FirstOrDefault(f => f.ProductId.Equals(item.ProductId));
-                                if (!item.IsFlashItem || (pItem != null && pItem.IsNonInventory != true))
+                                if ((!item.IsFlashItem || pItem != null) && pItem?.IsNonInventory != true)
                                 {
                                     decimal uomQty_toDeduct = Math.Abs(item.UOMQty);
                                     decimal uomBaseConv = (decimal?)(pItem.UomBaseQtyMultiplier >= minUomMultiplier ? pItem.UomBaseQtyMultiplier : decimal.One) ?? decimal.One;

@@ -70,12 +70,15 @@ namespace TELVITRA.Models.Tests
             var damaged = ReturnType.Create(pm, "Damaged", "Written off");
             var mug = Stocked(pm, store, "J1-MUG", 1);
             var radio = Stocked(pm, store, "J1-RADIO", 3);
+            var fitting = Stocked(pm, store, "J1-FITTING", 0);
+            fitting.IsNonInventory = true;
             var firstSale = Sale(pm, store, TransactionTypeEnum.Sales);
             var soldRadio = Line(pm, firstSale, radio, 2);
             var serial = SerialNumber.Create(pm, store.Company.CompanyCode, radio.Id, store.Group.InvGroupId, "SN-J1-1", null, "");
             serial.TransactionDetailId = soldRadio.Id;
             var refund = Sale(pm, store, TransactionTypeEnum.Return);
             Line(pm, refund, mug, -1).ReturnTypeId = resellable.Id;
+            Line(pm, refund, fitting, -1).ReturnTypeId = resellable.Id;
             var brokenRadio = Line(pm, refund, radio, -2);
             brokenRadio.ReturnTypeId = damaged.Id;
             brokenRadio.ReturnReason = "Cracked case";
@@ -85,7 +88,7 @@ namespace TELVITRA.Models.Tests
             var result = Deduct(pm, store, refund);
 
             Assert.Contains("TransactionType is Return", result.Log);
-            Assert.Equal(2, StockOf(mug).StoreQuantity);
+            Assert.Equal((2, 0), (StockOf(mug).StoreQuantity, StockOf(fitting).StoreQuantity));
             Assert.Equal((3, 2), (StockOf(radio).StoreQuantity, StockOf(radio).DeffectiveQuantity));
             var writeOff = Read<InvStoreQtyAudit>(InvStoreQtyAuditDataRow.TransactionIdEntityColumn, refund.Id).Single(a => a.QtyTypeId == 2);
             Assert.Equal((0, 2), (writeOff.InitialQty, writeOff.ResultingQty));
