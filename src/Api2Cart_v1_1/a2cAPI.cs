@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json;
 using TELVITRA.Models.Api2Cart_v1_1.Json;
@@ -81,8 +82,8 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                 _ = !string.IsNullOrWhiteSpace(listParams.tags) ? parms["tags"] = $"{listParams.tags}" : "";
                 // Dates are formatted as text without an offset, so the caller's DateTime kind
                 // decides what time they represent.
-                _ = listParams.CreatedFrom.HasValue ? parms["created_from"] = $"{listParams.CreatedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}" : "";
-                _ = listParams.ModifiedFrom.HasValue ? parms["modified_from"] = $"{listParams.ModifiedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}" : "";
+                _ = listParams.CreatedFrom.HasValue ? parms["created_from"] = $"{listParams.CreatedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}" : "";
+                _ = listParams.ModifiedFrom.HasValue ? parms["modified_from"] = $"{listParams.ModifiedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}" : "";
 
                 string response = api.initRequest("order.count", parms).ToString();
                 api2Response.RawResponse = a2cUtils.FormatJsonString(response);
@@ -137,9 +138,9 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                 parms["count"] = $"{listParams.Count}";
 
                 if (listParams.CreatedFrom.HasValue)
-                    parms["created_from"] = $"{listParams.CreatedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}";
+                    parms["created_from"] = $"{listParams.CreatedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}";
                 if (listParams.ModifiedFrom.HasValue)
-                    parms["modified_from"] = $"{listParams.ModifiedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss")}";
+                    parms["modified_from"] = $"{listParams.ModifiedFrom.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}";
                 if (!string.IsNullOrWhiteSpace(listParams.PageCursor))
                     parms["page_cursor"] = listParams.PageCursor;
                 // Excludes that transactions block from the payload. The value is sent exactly as

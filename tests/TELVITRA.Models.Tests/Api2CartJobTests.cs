@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Api2Cart;
 using TELVITRA.Models.Api2Cart_v1_1;
@@ -99,9 +101,15 @@ namespace TELVITRA.Models.Tests
             var shipments = a2cOrder.Shipment_List(api, new orderListParams { OrderId = orders[2].OrderId });
             var info = a2cOrder.info(api, new orderListParams { OrderId = orders[2].OrderId });
             var found = a2cCustomer.list(api, new customerListParams { find_value = "kim81552@example.com", find_where = "email" });
+            // A server whose culture writes times with points asks for the orders since yesterday.
+            var serverCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fi-FI");
+            var sinceYesterday = a2cOrder.list(api, new orderListParams { Count = 5, CreatedFrom = DateTime.Now.AddDays(-1), ModifiedFrom = DateTime.Now.AddDays(-1) });
+            CultureInfo.CurrentCulture = serverCulture;
 
             Assert.Equal(orders.Select(o => o.OrderId), first.OrderList.Concat(second.OrderList).Select(o => o.order_id));
             Assert.Null(second.PageNext);
+            Assert.Equal(3, sinceYesterday.OrderList.Count);
             Assert.Equal(shipped.shipment_id, Assert.Single(shipments.ShipmentList).id);
             Assert.Equal(("partial", "Open"), (info.Response.order.additional_fields.fulfillment_status, info.Response.order.status.name));
             Assert.Equal(buyer.Id, Assert.Single(found.CustomerList).id);
