@@ -4,6 +4,7 @@ using TELVITRA.Models.Api2Cart_v1_1.Json;
 using TELVITRA.Models.Api2Cart_v1_1.RequestJson;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace TELVITRA.Models.Api2Cart_v1_1
 {
@@ -230,7 +231,7 @@ namespace TELVITRA.Models.Api2Cart_v1_1
                 {
                     // Formatted in the local culture with a 24-hour clock, for example "2024-12-31
                     // 23:59:59".
-                    _parameters["modified_from"] = listParams.ModifiedFrom!.Value.ToString("yyyy-MM-dd HH:mm:ss");; // "2024-12-31 23:59:59";
+                    _parameters["modified_from"] = listParams.ModifiedFrom!.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);; // "2024-12-31 23:59:59";
                 }
 
                 _parameters["product_variant_params"] = "force_all";
