@@ -357,7 +357,8 @@ namespace TELVITRA.Models.RpcClasses
                                 // A wholesale cart uses the wholesale price when it changed after
                                 // the last sync. It falls back to the catalog price when the
                                 // wholesale price is zero or less. Otherwise the catalog price is
-                                // sent only if it changed after the last sync.
+                                // sent only if it changed after the last sync, and not to a
+                                // wholesale cart that has a wholesale price.
                                 if (cartCred.IsWholesaleCart
                                     && wholesalePriceChange > lastQtySync)
                                 {
@@ -370,7 +371,7 @@ namespace TELVITRA.Models.RpcClasses
                                         newPrice = webVariant.CatalogPrice;
                                     }
                                 }
-                                else if (catalogPriceChange > lastQtySync)
+                                else if (!(cartCred.IsWholesaleCart && webVariant.WholesalePrice > 0) && catalogPriceChange > lastQtySync)
                                 {
                                     newPrice = webVariant.CatalogPrice;
                                 }

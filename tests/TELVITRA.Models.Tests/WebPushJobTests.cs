@@ -132,6 +132,11 @@ namespace TELVITRA.Models.Tests
             var syncedSince = shop.AddProduct("WP81525C", 10);
             foreach (var product in new[] { repriced, unchanged, syncedSince })
                 shop.AddWebProduct(cart, creds, product.Sku, product, withVariant: true, quantity: 10);
+            // A trade cart sells the repriced product at its own wholesale price, which did not change.
+            var (trade, tradeCreds) = shop.AddCart(_server, "Shopify", "loc-2", "Trade", isDefault: false);
+            tradeCreds.IsWholesaleCart = true;
+            repriced.WholesalePrice = 8m;
+            shop.AddWebProduct(trade, tradeCreds, repriced.Sku, repriced, withVariant: true, quantity: 10);
             var priced = ProductRPC.ProcessPriceChanges(shop.Pm, new[] { repriced, syncedSince }
                 .Select(p => new PriceChangeAuditPreview { CompanyCode = shop.CompanyCode, ProductId = p.Id, ModifiedField = "Catalog Price", OriginalModifiedFieldValue = 10m, ResultingFieldValue = 14.99m, RoundingDirection = "N/A" }).ToList());
             Assert.True(priced.Succeeded, priced.RPCException?.ToString());
@@ -145,6 +150,7 @@ namespace TELVITRA.Models.Tests
             Assert.Equal((14.99m, 9m), prices["WP81525A"]);
             Assert.Equal((10m, 9m), prices["WP81525B"]);
             Assert.Equal((10m, 9m), prices["WP81525C"]);
+            Assert.Equal((10m, 9m), trade.Products.Select(p => p.Variants.Single()).Select(v => (v.Price, v.Quantity)).Single());
         }
 
         [Fact]
