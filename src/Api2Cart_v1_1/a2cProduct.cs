@@ -229,8 +229,8 @@ namespace TELVITRA.Models.Api2Cart_v1_1
 
                 if (listParams.ModifiedFrom.HasValue)
                 {
-                    // Formatted in the local culture with a 24-hour clock, for example "2024-12-31
-                    // 23:59:59".
+                    // Formatted in the invariant culture with a 24-hour clock, for example
+                    // "2024-12-31 23:59:59".
                     _parameters["modified_from"] = listParams.ModifiedFrom!.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);; // "2024-12-31 23:59:59";
                 }
 
